@@ -1,0 +1,106 @@
+using System.Data;
+using System.Collections.Generic;
+using Shop.Tools;
+using Shop.SQLDataAccess;
+using Norritec.UserCsv.DataAccess;
+
+namespace Norritec.UserCsv.DataAccess
+{
+    /// <summary>
+    /// DAL:PNorritec_Csv_Export
+    /// </summary des="数据库访问层">
+    public interface PNorritec_Csv_Export_interface
+    {
+
+        #region  基本方法
+        /// <summary>
+        /// 获取单条值
+        /// </summary>
+        string GetValue(string colName, string strWhere);
+        /// <summary>
+        /// 获取单条值
+        /// </summary>
+        string GetValue(string colName, SQLPara para);
+        /// <summary>
+        /// 计算有多少条符合
+        /// </summary>
+        int Counts(string strWhere);
+        /// <summary>
+        /// 计算有多少条符合
+        /// </summary>
+        int Counts(SQLPara para);
+        /// <summary>
+        /// 获取ID最大值
+        /// </summary>
+        int GetMaxID(string strWhere);
+        /// <summary>
+        /// 获取ID最大值
+        /// </summary>
+        int GetMaxID(SQLPara para);
+
+        /// <summary>
+        /// 增加
+        /// </summary>
+        int Add(PNorritec_Csv_Export model);
+        /// <summary>
+        /// 更新
+        /// </summary>
+        void Update(PNorritec_Csv_Export model);
+        /// <summary>
+        /// 删除指定ID的数据
+        /// </summary>
+        void Delete(int id);
+        /// <summary>
+        /// 按条件,删除相应的数据
+        /// </summary>
+        void Delete(string strWhere);
+        /// <summary>
+        /// 按条件,删除相应的数据
+        /// </summary>
+        void Delete(SQLPara para);
+        /// <summary>
+        /// 获得指定ID的数据
+        /// </summary>
+        PNorritec_Csv_Export GetModel(int id);
+        /// <summary>
+        /// 获得指定条件的数据
+        /// </summary>
+        PNorritec_Csv_Export GetModel(string strWhere);
+        /// <summary>
+        /// 获得指定条件的数据
+        /// </summary>
+        PNorritec_Csv_Export GetModel(SQLPara para);
+
+        /// <summary>
+        /// 获得数据列表分页
+        /// </summary>
+        List<PNorritec_Csv_Export> GetList(string strWhere, string strFieldOrder, int PageSize, int page);
+        /// <summary>
+        /// 获得数据列表分页
+        /// </summary>
+        List<PNorritec_Csv_Export> GetList(SQLPara para, int PageSize, int page);
+        /// <summary>
+        /// 获得数据列表
+        /// </summary>
+        List<PNorritec_Csv_Export> GetList(string strWhere, string strFieldOrder);
+        /// <summary>
+        /// 获得数据列表
+        /// </summary>
+        List<PNorritec_Csv_Export> GetList(SQLPara para);
+
+        /// <summary>
+        /// 表单转Model
+        /// </summary>
+        PNorritec_Csv_Export BindForm(PNorritec_Csv_Export model);
+        /// <summary>
+        /// 表单转Model
+        /// </summary>
+        PNorritec_Csv_Export SafeBindForm(PNorritec_Csv_Export model);
+        /// <summary>
+        /// IDataReader转Model
+        /// </summary>
+        PNorritec_Csv_Export ReaderBind(IDataReader dataReader);
+
+        #endregion
+    }
+}
