@@ -1,9 +1,7 @@
-using DM.SyneLor;
 using System.Collections.Generic;
 using LB.DataAccess;
 using System.Data;
 using LB.Tools;
-using Tools.SyneLor;
 
 namespace DB.SyneLor
 {

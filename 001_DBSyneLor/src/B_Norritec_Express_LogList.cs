@@ -7,7 +7,7 @@ using LB.Tools;
 namespace DB.SyneLor
 {
 	/// <summary>
-	/// Static pass-through layer over D_Norritec_Express_LogList.Instance. It adds no checks,
+	/// Static pass-through layer over D_Norritec_Express_Log.Instance. It adds no checks,
 	/// caching or transactions, so every rule on input, nulls and failures comes from the data
 	/// layer.
 	/// </summary>
@@ -28,7 +28,7 @@ namespace DB.SyneLor
         /// </summary>
         public static string GetValue(string col, string where, int seconds = 0)
         {
-            return D_Norritec_Express_LogList.Instance.GetValue(col, where, seconds);
+            return D_Norritec_Express_Log.Instance.GetValue(col, where, seconds);
         }
 
 
@@ -39,7 +39,7 @@ namespace DB.SyneLor
 		{
             // The where text is forwarded without alteration, so the caller controls exactly what
             // it contains.
-            return D_Norritec_Express_LogList.Instance.Counts(where, seconds);
+            return D_Norritec_Express_Log.Instance.Counts(where, seconds);
 		}
 
         /// <summary>
@@ -47,23 +47,23 @@ namespace DB.SyneLor
         /// </summary>
         public static int Counts(SQLPara para, int seconds = 0)
         {
-            return D_Norritec_Express_LogList.Instance.Counts(para, seconds);
+            return D_Norritec_Express_Log.Instance.Counts(para, seconds);
         }
 
 
 		/// <summary>
 		/// 增加一条数据
 		/// </summary>
-		public static int Add(Norritec_Express_LogList model)
+		public static int Add(Norritec_Express_Log model)
 		{
-			return D_Norritec_Express_LogList.Instance.Add(model);
+			return D_Norritec_Express_Log.Instance.Add(model);
 		}
 		/// <summary>
 		/// 更新一条数据
 		/// </summary>
-		public static void Update(Norritec_Express_LogList model)
+		public static void Update(Norritec_Express_Log model)
 		{
-            D_Norritec_Express_LogList.Instance.Update(model);
+            D_Norritec_Express_Log.Instance.Update(model);
 		}
 
 		/// <summary>
@@ -71,7 +71,7 @@ namespace DB.SyneLor
 		/// </summary>
 		public static void Delete(int id)
 		{
-            D_Norritec_Express_LogList.Instance.Delete(id);
+            D_Norritec_Express_Log.Instance.Delete(id);
 		}
 
         /// <summary>
@@ -79,7 +79,7 @@ namespace DB.SyneLor
         /// </summary>
         public static void Delete(string where)
         {
-            D_Norritec_Express_LogList.Instance.Delete(where);
+            D_Norritec_Express_Log.Instance.Delete(where);
         }
 
         /// <summary>
@@ -87,31 +87,31 @@ namespace DB.SyneLor
         /// </summary>
         public static void Delete(SQLPara para)
         {
-            D_Norritec_Express_LogList.Instance.Delete(para);
+            D_Norritec_Express_Log.Instance.Delete(para);
         }
 
 		/// <summary>
 		/// 得到一个对象实体
 		/// </summary>
-		public static Norritec_Express_LogList GetModel(int id, int seconds = 0)
+		public static Norritec_Express_Log GetModel(int id, int seconds = 0)
 		{
-            return D_Norritec_Express_LogList.Instance.GetModel(id, seconds);
+            return D_Norritec_Express_Log.Instance.GetModel(id, seconds);
 		}
 
         /// <summary>
         /// 得到一个对象实体
         /// </summary>
-        public static Norritec_Express_LogList GetModel(string where, int seconds = 0)
+        public static Norritec_Express_Log GetModel(string where, int seconds = 0)
         {
-            return D_Norritec_Express_LogList.Instance.GetModel(where, seconds);
+            return D_Norritec_Express_Log.Instance.GetModel(where, seconds);
         }
 
         /// <summary>
         /// 得到一个对象实体
         /// </summary>
-        public static Norritec_Express_LogList GetModel(SQLPara para, int seconds = 0)
+        public static Norritec_Express_Log GetModel(SQLPara para, int seconds = 0)
         {
-            return D_Norritec_Express_LogList.Instance.GetModel(para, seconds);
+            return D_Norritec_Express_Log.Instance.GetModel(para, seconds);
         }
 
 		/// <summary>
@@ -121,7 +121,7 @@ namespace DB.SyneLor
 		{
             // An empty string is passed as the filter, so this behaves the same as calling
             // GetMaxId with an empty where.
-            return D_Norritec_Express_LogList.Instance.GetMaxID("");
+            return D_Norritec_Express_Log.Instance.GetMaxID("");
 		}
 
         /// <summary>
@@ -129,7 +129,7 @@ namespace DB.SyneLor
         /// </summary>
         public static int GetMaxId(SQLPara para)
         {
-            return D_Norritec_Express_LogList.Instance.GetMaxID(para);
+            return D_Norritec_Express_Log.Instance.GetMaxID(para);
         }
 
         /// <summary>
@@ -137,61 +137,61 @@ namespace DB.SyneLor
         /// </summary>
         public static int GetMaxId(string strWhere)
         {
-            return D_Norritec_Express_LogList.Instance.GetMaxID(strWhere);
+            return D_Norritec_Express_Log.Instance.GetMaxID(strWhere);
         }
 
 
 		/// <summary>
 		/// 获得数据列表
 		/// </summary>
-		public static List<Norritec_Express_LogList> GetList(string strWhere, string strFieldOrder, int seconds = 0)
+		public static List<Norritec_Express_Log> GetList(string strWhere, string strFieldOrder, int seconds = 0)
 		{
-			return D_Norritec_Express_LogList.Instance.GetList(strWhere, strFieldOrder, seconds);
+			return D_Norritec_Express_Log.Instance.GetList(strWhere, strFieldOrder, seconds);
 		}
         /// <summary>
         /// 获得数据列表
         /// </summary>
-        public static List<Norritec_Express_LogList> GetList(SQLPara para, int seconds = 0)
+        public static List<Norritec_Express_Log> GetList(SQLPara para, int seconds = 0)
         {
-            return D_Norritec_Express_LogList.Instance.GetList(para, seconds);
+            return D_Norritec_Express_Log.Instance.GetList(para, seconds);
         }
 
         /// <summary>
 		/// 获得数据列表
 		/// </summary>
-		public static List<Norritec_Express_LogList> GetList(string strWhere, string strFieldOrder, int PageSize, int page, int seconds = 0)
+		public static List<Norritec_Express_Log> GetList(string strWhere, string strFieldOrder, int PageSize, int page, int seconds = 0)
 		{
             // PageSize and page are forwarded unchecked. Bounds and page numbering follow whatever
             // the data layer applies.
-            return D_Norritec_Express_LogList.Instance.GetList( strWhere, strFieldOrder, PageSize, page, seconds);
+            return D_Norritec_Express_Log.Instance.GetList( strWhere, strFieldOrder, PageSize, page, seconds);
 		}
         /// <summary>
         /// 获得数据列表
         /// </summary>
-        public static List<Norritec_Express_LogList> GetList(SQLPara para, int PageSize, int page, int seconds = 0)
+        public static List<Norritec_Express_Log> GetList(SQLPara para, int PageSize, int page, int seconds = 0)
         {
-            return D_Norritec_Express_LogList.Instance.GetList(para, PageSize, page, seconds);
+            return D_Norritec_Express_Log.Instance.GetList(para, PageSize, page, seconds);
         }
 
         /// <summary>
         /// 页面参数绑定
         /// </summary>
-        public static Norritec_Express_LogList BindForm(Norritec_Express_LogList model)
+        public static Norritec_Express_Log BindForm(Norritec_Express_Log model)
         {
             // Input is bound into the given model by the data layer, and that layer's result is
             // returned.
-            return D_Norritec_Express_LogList.Instance.BindForm(model);
+            return D_Norritec_Express_Log.Instance.BindForm(model);
         }
         /// <summary>
         /// 页面参数绑定 - 安全输出HTML编码过的参数
         /// </summary>
         /// <param name="model"></param>
         /// <returns></returns>
-        public static Norritec_Express_LogList SafeBindForm(Norritec_Express_LogList model)
+        public static Norritec_Express_Log SafeBindForm(Norritec_Express_Log model)
         {
             // Same as BindForm, but the summary says values come back HTML-encoded. Use this
             // overload when the bound values will be written into page output.
-            return D_Norritec_Express_LogList.Instance.SafeBindForm(model);
+            return D_Norritec_Express_Log.Instance.SafeBindForm(model);
         }
 		#endregion  Method
 	}

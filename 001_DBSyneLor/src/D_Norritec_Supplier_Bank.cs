@@ -4,7 +4,7 @@ using System.Data;
 using System.Text;
 using System.Data.SqlClient;
 using LB.DataAccess;
-using LB.DataAccess.BaseUtils;
+using static LB.DataAccess.BaseUtils;
 
 namespace DB.SyneLor
 {

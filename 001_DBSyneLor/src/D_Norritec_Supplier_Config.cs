@@ -539,7 +539,7 @@ DB.Instance.TextExecuteNonQuery(strSql.ToString().Replace(", where id=@id"," whe
 			string tablename = TableName;
 		    StringBuilder strSql = new StringBuilder();
             strSql.Append("select " + para.ShowField + " from " + tablename);
-            if (para != null)
+            if (para.Where != "")
                 strSql.Append(" where " + para.Where);
             if (para.Order != "")
                 strSql.Append(" order by " + para.Order);

@@ -10,6 +10,7 @@ using System.Web;
 
 namespace DB.SyneLor
 {
+    using DB = LB.DataAccess.DB;
     public class D_Norritec_Supplier_Delivery
     {
         private static D_Norritec_Supplier_Delivery _Instance;

@@ -561,7 +561,7 @@ namespace DB.SyneLor
 
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select " + para.ShowField + " from " + strTable + " ");
-            if (para != null) strSql.Append(" where " + para.Where + " ");
+            if (para.Where != "") strSql.Append(" where " + para.Where + " ");
             if (para.Order != "") strSql.Append(" order by " + para.Order + " ");
             string ptSql = "";
             string key = "";

@@ -681,7 +681,7 @@ namespace DB.SyneLor
 
             System.Text.StringBuilder SqlCmd = new System.Text.StringBuilder();
             SqlCmd.Append("select " + para.ShowField + " from " + TableName ?? "");
-            if (para != null) SqlCmd.Append(" where " + para.Where ?? "");
+            if (para.Where != "") SqlCmd.Append(" where " + para.Where ?? "");
             if (para.Order != "") SqlCmd.Append(" order by " + para.Order ?? "");
             string strKey = "";
             string strDepKey = "";

@@ -428,7 +428,7 @@ namespace DB.SyneLor
             string tbname = @TableName;
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select " + para.ShowField + " from " + tbname + "");
-            if (para != null) strSql.Append(" where " + para.Where + "");
+            if (para.Where != "") strSql.Append(" where " + para.Where + "");
             if (para.Order != "") strSql.Append(" order by " + para.Order + "");
             string mecachekey = "";
             string md5key = "";

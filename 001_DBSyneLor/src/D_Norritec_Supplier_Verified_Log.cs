@@ -644,7 +644,7 @@ namespace DB.SyneLor
 			string sTableName = this.TableName;
 			StringBuilder stringBuilder = new StringBuilder();
 			stringBuilder.Append("select " + para.ShowField + " from " + sTableName + "");
-			if (para != null)
+			if (para.Where != "")
 			{
 				stringBuilder.Append(" where " + para.Where + "");
 			}

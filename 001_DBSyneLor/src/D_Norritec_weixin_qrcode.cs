@@ -564,7 +564,7 @@ int rtValue=0;
 			string tablename=TableName;
 			StringBuilder strSql=new StringBuilder();
 			strSql.Append("select "+para.ShowField+" from "+tablename+" ");
-			if (para != null) strSql.Append(" where "+para.Where);
+			if (para.Where != "") strSql.Append(" where "+para.Where);
 			if (para.Order!="")
 			    strSql.Append(" order by "+para.Order);
 				

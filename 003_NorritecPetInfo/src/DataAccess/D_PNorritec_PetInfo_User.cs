@@ -154,7 +154,7 @@ namespace Norritec.PetInfo.DataAccess
             public int GetMaxID(SQLPara para)
             {
                 StringBuilder strSql = new StringBuilder();
-                strSql.Append("select count(1) from [Norritec_PetInfo_User]");
+                strSql.Append("select max(id) from [Norritec_PetInfo_User]");
                 if (para.Where != "")
                 {
                     strSql.Append(" where " + para.Where);
@@ -1334,7 +1334,7 @@ namespace Norritec.PetInfo.DataAccess
             public int GetMaxID(SQLPara para)
             {
                 StringBuilder strSql = new StringBuilder();
-                strSql.Append("select count(1) from [Norritec_PetInfo_User]");
+                strSql.Append("select max(id) from [Norritec_PetInfo_User]");
                 if (para.Where != "")
                 {
                     strSql.Append(" where " + para.Where);

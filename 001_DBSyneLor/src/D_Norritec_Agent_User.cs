@@ -1,0 +1,27 @@
+namespace DB.SyneLor
+{
+    /// <summary>
+    /// 数据访问类D_Norritec_Agent_User: the generic D_Base over table Norritec_Agent_User.
+    /// </summary>
+    public class D_Norritec_Agent_User : D_Base<Norritec_Agent_User, LB.DataAccess.SQLPara>
+    {
+        private static D_Norritec_Agent_User _Instance;
+
+        public static D_Norritec_Agent_User Instance
+        {
+            get
+            {
+                if (_Instance == null)
+                {
+                    _Instance = new D_Norritec_Agent_User("Norritec_Agent_User");
+                }
+                return _Instance;
+            }
+            set { _Instance = value; }
+        }
+
+        public D_Norritec_Agent_User(string tablename) : base(tablename)
+        {
+        }
+    }
+}

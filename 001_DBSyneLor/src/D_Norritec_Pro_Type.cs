@@ -1,0 +1,27 @@
+namespace DB.SyneLor
+{
+    /// <summary>
+    /// 数据访问类D_Norritec_Pro_Type: the generic D_Base over table Norritec_Pro_Type.
+    /// </summary>
+    public class D_Norritec_Pro_Type : D_Base<Norritec_Pro_Type, LB.DataAccess.SQLPara>
+    {
+        private static D_Norritec_Pro_Type _Instance;
+
+        public static D_Norritec_Pro_Type Instance
+        {
+            get
+            {
+                if (_Instance == null)
+                {
+                    _Instance = new D_Norritec_Pro_Type("Norritec_Pro_Type");
+                }
+                return _Instance;
+            }
+            set { _Instance = value; }
+        }
+
+        public D_Norritec_Pro_Type(string tablename) : base(tablename)
+        {
+        }
+    }
+}

@@ -1,0 +1,45 @@
+using System;
+
+namespace DB.SyneLor
+{
+    /// <summary>
+    /// 实体类:Norritec_Cnzz
+    /// </summary>
+    [Serializable]
+    public class Norritec_Cnzz
+    {
+        #region 数据库结构
+
+        private int _id;
+        public int id
+        {
+            get { return _id; }
+            set { _id = value; }
+        }
+
+        private string _ccontent = "";
+        public string Ccontent
+        {
+            get { return _ccontent; }
+            set { _ccontent = value; }
+        }
+
+        private int _state;
+        public int state
+        {
+            get { return _state; }
+            set { _state = value; }
+        }
+
+        private string _updatecols = "";
+        /// <summary>
+        /// Columns Update writes, comma separated; empty writes them all.
+        /// </summary>
+        public string UpdateCols
+        {
+            get { return _updatecols; }
+            set { _updatecols = value; }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,45 @@
+using System;
+
+namespace DB.SyneLor
+{
+    /// <summary>
+    /// 实体类:Norritec_PickUp
+    /// </summary>
+    [Serializable]
+    public class Norritec_PickUp
+    {
+        #region 数据库结构
+
+        private int _id;
+        public int id
+        {
+            get { return _id; }
+            set { _id = value; }
+        }
+
+        private string _name = "";
+        public string Name
+        {
+            get { return _name; }
+            set { _name = value; }
+        }
+
+        private int _supplier_id;
+        public int Supplier_id
+        {
+            get { return _supplier_id; }
+            set { _supplier_id = value; }
+        }
+
+        private string _updatecols = "";
+        /// <summary>
+        /// Columns Update writes, comma separated; empty writes them all.
+        /// </summary>
+        public string UpdateCols
+        {
+            get { return _updatecols; }
+            set { _updatecols = value; }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,59 @@
+using System;
+
+namespace DB.SyneLor
+{
+    /// <summary>
+    /// 实体类:Norritec_Supplier_Delivery
+    /// </summary>
+    [Serializable]
+    public class Norritec_Supplier_Delivery
+    {
+        #region 数据库结构
+
+        private int _id;
+        public int id
+        {
+            get { return _id; }
+            set { _id = value; }
+        }
+
+        private string _name = "";
+        public string Name
+        {
+            get { return _name; }
+            set { _name = value; }
+        }
+
+        private string _remark = "";
+        public string Remark
+        {
+            get { return _remark; }
+            set { _remark = value; }
+        }
+
+        private int _sort;
+        public int Sort
+        {
+            get { return _sort; }
+            set { _sort = value; }
+        }
+
+        private int _supplier_id;
+        public int Supplier_id
+        {
+            get { return _supplier_id; }
+            set { _supplier_id = value; }
+        }
+
+        private string _updatecols = "";
+        /// <summary>
+        /// Columns Update writes, comma separated; empty writes them all.
+        /// </summary>
+        public string UpdateCols
+        {
+            get { return _updatecols; }
+            set { _updatecols = value; }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,111 @@
+// Stand-in for the shop host's business services (Shop.Bussiness): permissions, logging, language
+// and paging, the members the project calls, doing their plain work on the stand-in database.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Text;
+using System.Web;
+using DB.SyneLor;
+
+namespace Shop.Bussiness
+{
+    public class EX_Admin
+    {
+        const string SessionKey = "Shop.AdminId";
+
+        /// <summary>The signed-in administrator; an empty one (id 0) when nobody is signed in.</summary>
+        public static Norritec_Administrator CurrentAdmin()
+        {
+            object id = HttpContext.Current == null || HttpContext.Current.Session == null ? null : HttpContext.Current.Session[SessionKey];
+            Norritec_Administrator admin = id == null ? null : B_Norritec_Administrator.GetModel((int)id, 0);
+            return admin ?? new Norritec_Administrator();
+        }
+
+        /// <summary>Checks the user name and password (stored as EX_User.MD5) and signs the administrator in.</summary>
+        public static Norritec_Administrator Login(string userName, string password)
+        {
+            Norritec_Administrator admin = B_Norritec_Administrator.GetModel("UserName = lbsql{'" + userName.Replace("'", "''") + "'}", 0);
+            if (admin == null || admin.Password != EX_User.MD5(password)) return null;
+            HttpContext.Current.Session[SessionKey] = admin.id;
+            return admin;
+        }
+
+        /// <summary>Whether the signed-in administrator holds the permission key (name is its caption).</summary>
+        public static bool Power(string key, string name)
+        {
+            return ("," + CurrentAdmin().Power_Codes + ",").IndexOf("," + key + ",", StringComparison.Ordinal) > -1;
+        }
+    }
+
+    public class EX_User
+    {
+        /// <summary>The password hash of the shop: hex MD5.</summary>
+        public static string MD5(string text)
+        {
+            return LB.Tools.Utils.MD5(text);
+        }
+    }
+
+    public class Log
+    {
+        /// <summary>Writes one Norritec_Log row.</summary>
+        public static void Add(string content, string table, string key, Norritec_Administrator admin, string remark)
+        {
+            Norritec_Log log = new Norritec_Log();
+            log.Content = content;
+            log.TableName = table;
+            log.TableKey = key;
+            log.Admin_id = admin == null ? 0 : admin.id;
+            log.Admin_UserName = admin == null ? "" : admin.UserName;
+            log.Remark = remark ?? "";
+            B_Norritec_Log.Add(log);
+        }
+    }
+
+    /// <summary>Texts in the current language. No translation data is served: a text comes back as written.</summary>
+    public class Language
+    {
+        public static Norritec_Language CurrentLanguage()
+        {
+            Norritec_Language lang = new Norritec_Language();
+            lang.Code = CultureInfo.CurrentUICulture.Name.ToLowerInvariant();
+            return lang;
+        }
+
+        public static string Tag(string text, string lang) { return text; }
+        public static string Content(string text, string lang) { return text ?? ""; }
+
+        /// <summary>The text with newValue as its value in lang.</summary>
+        public static string GetString(string newValue, string oldValue, string lang) { return newValue; }
+    }
+
+    public class Pager
+    {
+        /// <summary>Page links: urlFormat holds {0} for the page number.</summary>
+        public static string GetPaginationString(string urlFormat, int page, int pageSize, int count)
+        {
+            return Links(page, pageSize, count, n => "<a href=\"" + string.Format(urlFormat, n) + "\">");
+        }
+
+        /// <summary>Page links calling the script jsFormat with {0} for the page number.</summary>
+        public static string GetPaginationStringForJS(string jsFormat, int page, int pageSize, int count)
+        {
+            return Links(page, pageSize, count, n => "<a href=\"javascript:void(0)\" onclick=\"" + string.Format(jsFormat, n) + "\">");
+        }
+
+        static string Links(int page, int pageSize, int count, Func<int, string> open)
+        {
+            int pages = pageSize > 0 ? (count + pageSize - 1) / pageSize : 1;
+            StringBuilder sb = new StringBuilder("<div class=\"pager\">");
+            for (int n = 1; n <= pages; n++)
+            {
+                sb.Append(n == page ? "<b>" + n + "</b> " : open(n) + n + "</a> ");
+            }
+            return sb.Append("</div>").ToString();
+        }
+    }
+}
+
+namespace Shop.Model
+{
+}

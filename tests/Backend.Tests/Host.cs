@@ -1,0 +1,96 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Web;
+using System.Web.SessionState;
+using Shop.Bussiness;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Backend.Tests
+{
+    /// <summary>
+    /// Runs the program's pages in-process: a fresh database from schema.sql, then
+    /// HttpContext.Current set to a request carrying the job's parameters.
+    /// </summary>
+    public static class Host
+    {
+        static readonly string Schema = FindSchema();
+
+        // System.Web reads its configuration (web/Web.config) as the hosted application at web/ would.
+        static Host()
+        {
+            string web = Path.GetDirectoryName(Path.GetDirectoryName(Schema)) + Path.DirectorySeparatorChar;
+            AppDomain.CurrentDomain.SetData(".appPath", web);
+            AppDomain.CurrentDomain.SetData(".appVPath", "/");
+            AppDomain.CurrentDomain.SetData(".appId", "backend-tests");
+            AppDomain.CurrentDomain.SetData(".hostingVirtualPath", "/");
+            AppDomain.CurrentDomain.SetData(".hostingInstallDir", Path.GetDirectoryName(typeof(object).Assembly.Location));
+        }
+
+        static string FindSchema()
+        {
+            for (DirectoryInfo d = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory); d != null; d = d.Parent)
+            {
+                string f = Path.Combine(d.FullName, "web", "App_Data", "schema.sql");
+                if (File.Exists(f)) return f;
+            }
+            throw new FileNotFoundException("web/App_Data/schema.sql");
+        }
+
+        /// <summary>A fresh database, and a request signed in as the schema's administrator.</summary>
+        public static void NewDatabase()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "backend-tests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            File.Copy(Schema, Path.Combine(dir, "schema.sql"));
+            AppDomain.CurrentDomain.SetData("DataDirectory", dir);
+            Request("");
+            EX_Admin.Login("admin", "admin123");
+        }
+
+        /// <summary>A new request with the query string's parameters, keeping the session.</summary>
+        public static StringWriter Request(string query)
+        {
+            HttpSessionStateContainer session = null;
+            if (HttpContext.Current != null && HttpContext.Current.Session != null)
+            {
+                session = (HttpSessionStateContainer)typeof(SessionStateUtility).GetMethod("GetHttpSessionStateFromContext").Invoke(null, new object[] { HttpContext.Current });
+            }
+            StringWriter output = new StringWriter();
+            HttpContext context = new HttpContext(new HttpRequest("page.aspx", "http://127.0.0.1/page.aspx?" + query, query), new HttpResponse(output));
+            session = session ?? new HttpSessionStateContainer("test", new SessionStateItemCollection(), new HttpStaticObjectsCollection(),
+                20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false);
+            SessionStateUtility.AddHttpSessionStateToContext(context, session);
+            HttpContext.Current = context;
+            return output;
+        }
+
+        /// <summary>Runs the page's Page_Load as ASP.NET does, and returns what it wrote.</summary>
+        public static string Load(object page, string query)
+        {
+            StringWriter output = Request(query);
+            page.GetType().GetMethod("Page_Load", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                .Invoke(page, new object[] { null, EventArgs.Empty });
+            HttpContext.Current.Response.Flush();
+            return output.ToString();
+        }
+
+        /// <summary>Calls an ajax page as its __Action dispatch does, and returns what it wrote.</summary>
+        public static string Action(object page, string action, string query = "")
+        {
+            return Load(page, "__Action=" + action + (query == "" ? "" : "&" + query));
+        }
+
+        public static T Field<T>(object page, string name)
+        {
+            for (Type t = page.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (f != null) return (T)f.GetValue(page);
+            }
+            throw new MissingFieldException(page.GetType().Name, name);
+        }
+    }
+}
