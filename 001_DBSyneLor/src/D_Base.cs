@@ -110,11 +110,14 @@ namespace DB.SyneLor
         public int Add(TModel model)
         {
             StringBuilder strSql = new StringBuilder();
-            strSql.Append("insert into " + TableName + " (");
-            strSql.Append(string.Join(",", Columns.Select(c => BaseUtils.BaseUtilsInstance.ColName(c.Name))));
-            strSql.Append(") values (");
-            strSql.Append(string.Join(",", Columns.Select(c => "@" + c.Name)));
-            strSql.Append(");select @@identity;");
+            strSql.Append("insert into " + TableName);
+            if (Columns.Length == 0) strSql.Append(" default values");
+            else
+            {
+                strSql.Append(" (" + string.Join(",", Columns.Select(c => BaseUtils.BaseUtilsInstance.ColName(c.Name))));
+                strSql.Append(") values (" + string.Join(",", Columns.Select(c => "@" + c.Name)) + ")");
+            }
+            strSql.Append(";select @@identity;");
             object id = DB.Instance.TextExecute(strSql.ToString(), Parameters(model, Columns));
             return id == null ? 1 : Convert.ToInt32(id);
         }
