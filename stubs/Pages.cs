@@ -79,6 +79,40 @@ namespace Shop.Bussiness
 
     public class AdminAjaxBase : AdminBase { }
 
+    /// <summary>
+    /// The host's file upload (web/upload.aspx): saves the posted file under the WebPath folder and
+    /// hands its name on to the page in "next", as the parameter named by "field", with the form's
+    /// other fields.
+    /// </summary>
+    public class Upload : AdminAjaxBase
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            if (Request.Files.Count == 0 || Request.Files[0].ContentLength == 0)
+            {
+                Response.Write("{\"msg\":\"" + Tag("请选择文件") + "\"}");
+                return;
+            }
+            string name = DateTime.Now.ToString("yyyyMMddHHmmssfff") + System.IO.Path.GetExtension(Request.Files[0].FileName);
+            string folder = Server.MapPath("~/" + WebPath);
+            System.IO.Directory.CreateDirectory(folder);
+            Request.Files[0].SaveAs(System.IO.Path.Combine(folder, name));
+            string next = RequestTool.RequestString("next");
+            if (!next.StartsWith("/"))
+            {
+                Response.Write("{\"msg\":\"OK\",\"file\":\"" + name + "\"}");
+                return;
+            }
+            System.Text.StringBuilder url = new System.Text.StringBuilder(next + (next.Contains("?") ? "&" : "?"));
+            url.Append(HttpUtility.UrlEncode(RequestTool.RequestString("field")) + "=" + HttpUtility.UrlEncode(name));
+            foreach (string key in Request.Form.AllKeys)
+            {
+                if (key != "next" && key != "field") url.Append("&" + HttpUtility.UrlEncode(key) + "=" + HttpUtility.UrlEncode(Request.Form[key]));
+            }
+            Response.Redirect(url.ToString());
+        }
+    }
+
     /// <summary>Stand-in sign-in page for administrators.</summary>
     public class AdminLogin : Page
     {

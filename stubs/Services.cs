@@ -104,6 +104,37 @@ namespace Shop.Bussiness
             return sb.Append("</div>").ToString();
         }
     }
+
+    /// <summary>The host's product search form: the where fragment (" and …") of the request's
+    /// search fields key (name or number), Pro_Type_id, Brand_id and Supplier_id.</summary>
+    public class SearchProduct
+    {
+        public string SQL = "";
+
+        public SearchProduct(Norritec_Administrator admin, string lang)
+        {
+            string key = RequestTool.RequestString("key").Replace("'", "''");
+            if (key != "") SQL += " and (Name like '%" + key + "%' or Number like '%" + key + "%')";
+            foreach (string col in new[] { "Pro_Type_id", "Brand_id", "Supplier_id" })
+            {
+                if (RequestTool.RequestInt(col, 0) > 0) SQL += " and " + col + "=" + RequestTool.RequestInt(col, 0);
+            }
+        }
+    }
+
+    /// <summary>The host's member search form: the where fragment (" and …") of the request's
+    /// search fields key (user name, nickname or real name) and UserLevel_id.</summary>
+    public class SearchUser
+    {
+        public string SQL = "";
+
+        public SearchUser(Norritec_Administrator admin, string lang)
+        {
+            string key = RequestTool.RequestString("key").Replace("'", "''");
+            if (key != "") SQL += " and (UserName like '%" + key + "%' or NickName like '%" + key + "%' or RealName like '%" + key + "%')";
+            if (RequestTool.RequestInt("UserLevel_id", 0) > 0) SQL += " and UserLevel_id=" + RequestTool.RequestInt("UserLevel_id", 0);
+        }
+    }
 }
 
 namespace Shop.Model

@@ -161,7 +161,8 @@ namespace Shop.DataAccess
             string type = (reader.GetDataTypeName(i) ?? "").ToLowerInvariant();
             object raw = reader.GetValue(i);
             if (type.StartsWith("int") || type == "bit") return Convert.ToInt32(raw);
-            if (type.StartsWith("decimal") || type.StartsWith("money") || type.StartsWith("float")) return Convert.ToDecimal(raw);
+            // decimal(18,2) reads back with its two places, as SQL Server gives it
+            if (type.StartsWith("decimal") || type.StartsWith("money")) return Convert.ToDecimal(raw) + 0.00m;
             return raw;
         }
 
@@ -202,6 +203,7 @@ namespace Shop.DataAccess
             sql = DateDiffPart.Replace(sql, m => "datediff('" + m.Groups[1].Value + "',");
             sql = ConvertText.Replace(sql, "convert_text(");
             sql = Regex.Replace(sql, "@@identity", "last_insert_rowid()", RegexOptions.IgnoreCase);
+            sql = Regex.Replace(sql, @"\b(\d+)(and|or)\b", "$1 $2", RegexOptions.IgnoreCase);
             sql = PlusToConcat(sql);
             return TopToLimit(sql);
         }
@@ -340,6 +342,47 @@ namespace Shop.DataAccess
         public override object Invoke(object[] args)
         {
             return DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+        }
+    }
+}
+
+namespace Shop.DataAccess
+{
+    /// <summary>
+    /// Stand-in for the SqlConnection the format windows open on the connection string constr:
+    /// its GetSchema answers from the stand-in database in SQL Server's shape ("Tables":
+    /// TABLE_NAME, TABLE_TYPE "BASE TABLE"; "Columns" of the table named by restriction 2:
+    /// TABLE_NAME, COLUMN_NAME, DATA_TYPE).
+    /// </summary>
+    public class SchemaConnection : IDisposable
+    {
+        public SchemaConnection(string connectionString) { }
+
+        public void Open() { }
+        public void Close() { }
+        public void Dispose() { }
+
+        public DataTable GetSchema(string collection, string[] restrictions)
+        {
+            DataTable dt = new DataTable(collection);
+            dt.Columns.Add("TABLE_NAME");
+            if (collection == "Tables")
+            {
+                dt.Columns.Add("TABLE_TYPE");
+                foreach (DataRow r in SqliteStore.Table("select name from sqlite_master where type='table' and name not like 'sqlite%' order by name", null).Rows)
+                {
+                    dt.Rows.Add(r["name"], "BASE TABLE");
+                }
+                return dt;
+            }
+            dt.Columns.Add("COLUMN_NAME");
+            dt.Columns.Add("DATA_TYPE");
+            string table = restrictions[2];
+            foreach (DataRow r in SqliteStore.Table("select name, type from pragma_table_info(@table)", new[] { new SqliteParameter("@table", table) }).Rows)
+            {
+                dt.Rows.Add(table, r["name"], r["type"]);
+            }
+            return dt;
         }
     }
 }

@@ -17,16 +17,27 @@ namespace Backend.Tests
     public static class Host
     {
         static readonly string Schema = FindSchema();
+        static readonly string Web = Path.GetDirectoryName(Path.GetDirectoryName(Schema)) + Path.DirectorySeparatorChar;
 
         // System.Web reads its configuration (web/Web.config) as the hosted application at web/ would.
         static Host()
         {
-            string web = Path.GetDirectoryName(Path.GetDirectoryName(Schema)) + Path.DirectorySeparatorChar;
-            AppDomain.CurrentDomain.SetData(".appPath", web);
+            AppDomain.CurrentDomain.SetData(".appPath", Web);
             AppDomain.CurrentDomain.SetData(".appVPath", "/");
             AppDomain.CurrentDomain.SetData(".appId", "backend-tests");
             AppDomain.CurrentDomain.SetData(".hostingVirtualPath", "/");
             AppDomain.CurrentDomain.SetData(".hostingInstallDir", Path.GetDirectoryName(typeof(object).Assembly.Location));
+        }
+
+        // Mono's System.Web puts in its own configuration system, which finds no Web.config outside a
+        // web server; the test assembly's configuration (web/Web.config) is put back after each request.
+        static readonly FieldInfo ConfigSystem = typeof(System.Configuration.ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
+        static readonly object ClientConfigSystem = ClientConfig();
+
+        static object ClientConfig()
+        {
+            System.Configuration.ConfigurationManager.AppSettings.Get("WebPath");
+            return ConfigSystem.GetValue(null);
         }
 
         static string FindSchema()
@@ -59,11 +70,12 @@ namespace Backend.Tests
                 session = (HttpSessionStateContainer)typeof(SessionStateUtility).GetMethod("GetHttpSessionStateFromContext").Invoke(null, new object[] { HttpContext.Current });
             }
             StringWriter output = new StringWriter();
-            HttpContext context = new HttpContext(new HttpRequest("page.aspx", "http://127.0.0.1/page.aspx?" + query, query), new HttpResponse(output));
+            HttpContext context = new HttpContext(new WorkerRequest(query, output));
             session = session ?? new HttpSessionStateContainer("test", new SessionStateItemCollection(), new HttpStaticObjectsCollection(),
                 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false);
             SessionStateUtility.AddHttpSessionStateToContext(context, session);
             HttpContext.Current = context;
+            ConfigSystem.SetValue(null, ClientConfigSystem);
             return output;
         }
 
@@ -81,6 +93,19 @@ namespace Backend.Tests
         public static string Action(object page, string action, string query = "")
         {
             return Load(page, "__Action=" + action + (query == "" ? "" : "&" + query));
+        }
+
+        /// <summary>The request of the web server: the application is web/ at the root.</summary>
+        class WorkerRequest : System.Web.Hosting.SimpleWorkerRequest
+        {
+            public WorkerRequest(string query, TextWriter output) : base("/", Web, "page.aspx", query, output) { }
+
+            public override string MapPath(string virtualPath)
+            {
+                return Path.Combine(Web, virtualPath.TrimStart('/').Replace('/', Path.DirectorySeparatorChar));
+            }
+
+            public override string GetAppPathTranslated() { return Web; }
         }
 
         public static T Field<T>(object page, string name)

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using NorritecDal;
 using Shop.Bussiness;
 using Norritec.ProductCsv.DataAccess;
 using Shop.Tools;

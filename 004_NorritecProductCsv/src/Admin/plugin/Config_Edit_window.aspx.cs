@@ -14,7 +14,7 @@ namespace Norritec.ProductCsv.Admin.plugin
     public class Config_Edit_window : AdminAjaxBase
     {
         protected DataTable tables_ = null;
-        protected SqlConnection conn;
+        protected Shop.DataAccess.SchemaConnection conn;
         protected PNorritec_ProductCsv_Export model;
         protected int id;
 
@@ -30,7 +30,7 @@ namespace Norritec.ProductCsv.Admin.plugin
 
 
                 string constr = ConfigurationManager.ConnectionStrings["constr"].ToString();
-                conn = new System.Data.SqlClient.SqlConnection(constr);
+                conn = new Shop.DataAccess.SchemaConnection(constr);
                 conn.Open();
                 // Loads only base tables, so views never pass IsHaveTable.
                 tables_ = conn.GetSchema("Tables", new string[4] { null, null, null, "BASE TABLE" });

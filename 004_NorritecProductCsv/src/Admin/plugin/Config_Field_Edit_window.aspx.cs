@@ -14,7 +14,7 @@ namespace Norritec.ProductCsv.Admin.plugin
     public class Config_Field_Edit_window : AdminAjaxBase
     {
         protected DataTable tables_;
-        protected SqlConnection conn;
+        protected Shop.DataAccess.SchemaConnection conn;
         protected PNorritec_ProductCsv_Export export;
 
         protected int id;
@@ -29,7 +29,7 @@ namespace Norritec.ProductCsv.Admin.plugin
             id = RequestTool.RequestInt("id", 0);
 
             string connectionString = ConfigurationManager.ConnectionStrings["constr"].ToString();
-            conn = new SqlConnection(connectionString);
+            conn = new Shop.DataAccess.SchemaConnection(connectionString);
             conn.Open();
             tables_ = conn.GetSchema(SqlClientMetaDataCollectionNames.Tables, new string[] { null, null, null, "BASE TABLE" });
             export = new PNorritec_ProductCsv_Export(id);

@@ -14,7 +14,7 @@ using System.Web.SessionState;
 using Shop.Tools;
 using Shop.Bussiness;
 using Shop.DataAccess;
-using Shop.Model;
+using DB.SyneLor;
 
 
 
@@ -470,7 +470,7 @@ namespace Norritec.ProductCsv.Admin.plugin
             }
 
 
-            Response.Write("{\"msg\":\"" + "OK" + "\",\"count\":\"" + i + "\"}");
+            Response.Write("{\"msg\":\"" + "OK" + "\",\"count\":\"" + (i - 1) + "\"}");
 
 
 

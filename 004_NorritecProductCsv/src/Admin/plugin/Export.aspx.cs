@@ -3,7 +3,6 @@ using Shop.Bussiness;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using NorritecDal;
 using Shop.Tools;
 
 namespace Norritec.ProductCsv.Admin.plugin

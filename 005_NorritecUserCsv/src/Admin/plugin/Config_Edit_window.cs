@@ -23,7 +23,7 @@ namespace Norritec.UserCsv.Admin.plugin
         /// <summary>
         /// 数据库连接
         /// </summary>
-        protected SqlConnection conn;
+        protected Shop.DataAccess.SchemaConnection conn;
 
         protected PNorritec_Csv_Export model;
         protected int id;
@@ -41,7 +41,7 @@ namespace Norritec.UserCsv.Admin.plugin
             }
             id = RequestTool.RequestInt("id", 0);
             string constr = System.Configuration.ConfigurationManager.ConnectionStrings["constr"].ToString();
-            conn = new SqlConnection(constr);
+            conn = new Shop.DataAccess.SchemaConnection(constr);
             conn.Open();
             /// 获取指定类型的架构信息
             /// SchemaType: schema集合类型

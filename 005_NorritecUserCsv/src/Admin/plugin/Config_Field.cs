@@ -39,7 +39,7 @@ namespace Norritec.UserCsv.Admin.plugin
             PageSize = RequestTool.getpageSize(20);
             models = B_PNorritec_Csv_Export_Field.GetList(strwhere, "Sort desc", PageSize, page);
             int RowCount = B_PNorritec_Csv_Export_Field.Counts(strwhere);
-            PageString = Pager.GetPaginationString("?page={0}&key=" + key, page, PageSize, RowCount);
+            PageString = Pager.GetPaginationString("?id=" + id + "&page={0}&key=" + key, page, PageSize, RowCount);
             export = new PNorritec_Csv_Export(id);
         }
 

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using Shop.Tools;
 using Shop.Bussiness;
+using DB.SyneLor;
 using System.Data;
 using System.Text;
 using System.Security.Cryptography;
@@ -95,8 +96,8 @@ namespace Norritec.UserCsv.Admin.plugin
             stringbuilder.Append(message + "\r\n");
             stringbuilder.Append(colname + "\r\n");
             stringbuilder.Append(colhead + "\r\n");
-            List<Shop.Model.Norritec_User> models = B_Norritec_User.GetList(strwhere, "id desc");
-            foreach (Shop.Model.Norritec_User model in models)
+            List<Norritec_User> models = B_Norritec_User.GetList(strwhere, "id desc");
+            foreach (Norritec_User model in models)
             {
                 Type TheType = model.GetType();
                 int m = 0;
@@ -192,8 +193,8 @@ namespace Norritec.UserCsv.Admin.plugin
                 Response.Write("{\"msg\":\"请检查是否包含id字段\"}");
                 return;
             }
-            Type Bstype = System.Type.GetType("Shop.Model." + Export.TableName + ",Shop.Model", false, true);
-            Type BBstype = System.Type.GetType("Shop.Bussiness.B_" + Export.TableName + ",Shop.Bussiness", false, true);
+            Type Bstype = System.Type.GetType("DB.SyneLor." + Export.TableName, false, true);
+            Type BBstype = System.Type.GetType("DB.SyneLor.B_" + Export.TableName, false, true);
             object model = Activator.CreateInstance(Bstype);
             System.Reflection.PropertyInfo[] fieldInfos = Bstype.GetProperties();
             int count = 0;
@@ -210,8 +211,8 @@ namespace Norritec.UserCsv.Admin.plugin
                     idd = 0;
                 }
                  
-                theMethod = BBstype.GetMethod("GetModel", new Type[] { typeof(int) });
-                model = theMethod.Invoke(Bstype, new object[] { idd });
+                theMethod = BBstype.GetMethod("GetModel", new Type[] { typeof(int), typeof(int) });
+                model = theMethod.Invoke(Bstype, new object[] { idd, 0 });
                 if (model == null)
                 {
                     model = Activator.CreateInstance(Bstype);

@@ -39,8 +39,8 @@ namespace Norritec.UserCsv.Admin.plugin
             model.SafeBindForm();
             if (model.id == 0)
             {
-                model.Add();
                 model.TableName = "Norritec_User";
+                model.Add();
             }
             else {
                 model.Update();

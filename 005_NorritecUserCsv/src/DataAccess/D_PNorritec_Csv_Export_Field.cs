@@ -1,0 +1,29 @@
+using DB.SyneLor;
+
+namespace Norritec.UserCsv.DataAccess
+{
+    /// <summary>
+    /// 数据访问类:PNorritec_Csv_Export_Field, the generic data-access base over table Norritec_Csv_Export_Field.
+    /// </summary>
+    public class D_PNorritec_Csv_Export_Field : D_Base<PNorritec_Csv_Export_Field, Shop.SQLDataAccess.SQLPara>, PNorritec_Csv_Export_Field_interface
+    {
+        private static PNorritec_Csv_Export_Field_interface _Instance;
+
+        public static PNorritec_Csv_Export_Field_interface Instance
+        {
+            get
+            {
+                if (_Instance == null)
+                {
+                    _Instance = new D_PNorritec_Csv_Export_Field("Norritec_Csv_Export_Field");
+                }
+                return _Instance;
+            }
+            set { _Instance = value; }
+        }
+
+        public D_PNorritec_Csv_Export_Field(string tablename) : base(tablename)
+        {
+        }
+    }
+}
