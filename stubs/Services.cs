@@ -30,6 +30,14 @@ namespace Shop.Bussiness
             return admin;
         }
 
+        /// <summary>The project of the signed-in administrator (the first of its Project_ids); an empty one when it has none.</summary>
+        public static Norritec_Project Project()
+        {
+            int id;
+            int.TryParse(CurrentAdmin().Project_ids.Split(',')[0], out id);
+            return (id > 0 ? B_Norritec_Project.GetModel(id, 0) : null) ?? new Norritec_Project();
+        }
+
         /// <summary>Whether the signed-in administrator holds the permission key (name is its caption).</summary>
         public static bool Power(string key, string name)
         {
@@ -39,6 +47,35 @@ namespace Shop.Bussiness
 
     public class EX_User
     {
+        const string SessionKey = "Shop.UserId";
+
+        /// <summary>The signed-in member; an empty one (id 0) when nobody is signed in.</summary>
+        public static Norritec_User CurrentUser()
+        {
+            object id = HttpContext.Current == null || HttpContext.Current.Session == null ? null : HttpContext.Current.Session[SessionKey];
+            Norritec_User user = id == null ? null : B_Norritec_User.GetModel((int)id, 0);
+            return user ?? new Norritec_User();
+        }
+
+        /// <summary>Checks the member's user name and password (MD5) and signs the member in: the shop's
+        /// sign-in event, which runs the ERP's User.UserLogin hook.</summary>
+        public static Norritec_User Login(string userName, string password)
+        {
+            Norritec_User user = B_Norritec_User.GetModel("UserName = lbsql{'" + userName.Replace("'", "''") + "'}", 0);
+            if (user == null || user.Password != MD5(password)) return null;
+            HttpContext.Current.Session[SessionKey] = user.id;
+            Norritec.ERP.User.UserLogin(user);
+            return user;
+        }
+
+        /// <summary>Saves the member's own profile: the shop's member-info event, which runs the ERP's
+        /// User.UserInfoEdit hook.</summary>
+        public static void UserInfoEdit(Norritec_User user)
+        {
+            B_Norritec_User.Update(user);
+            Norritec.ERP.User.UserInfoEdit(user);
+        }
+
         /// <summary>The password hash of the shop: hex MD5.</summary>
         public static string MD5(string text)
         {
@@ -48,6 +85,17 @@ namespace Shop.Bussiness
 
     public class Log
     {
+        public static void Add(string content) { Add(content, "", "", (Norritec_Administrator)null, ""); }
+        public static void Add(string content, string table, string key) { Add(content, table, key, (Norritec_Administrator)null, ""); }
+        public static void Add(string content, string table, string key, Norritec_Administrator admin) { Add(content, table, key, admin, ""); }
+        public static void Add(string content, string table, string key, string remark) { Add(content, table, key, (Norritec_Administrator)null, remark); }
+
+        /// <summary>A row written on a member's behalf.</summary>
+        public static void Add(string content, string table, string key, Norritec_User user, string remark)
+        {
+            Add(content, table, key, (Norritec_Administrator)null, (user == null ? "" : user.UserName + " ") + remark);
+        }
+
         /// <summary>Writes one Norritec_Log row.</summary>
         public static void Add(string content, string table, string key, Norritec_Administrator admin, string remark)
         {
@@ -139,4 +187,32 @@ namespace Shop.Bussiness
 
 namespace Shop.Model
 {
+    /// <summary>A product line of a shipment (stored as JSON in Norritec_Transport_Order.Product); Son
+    /// holds the components of a combo.</summary>
+    [Serializable]
+    public class TransportProduct
+    {
+        public int Product_id { get; set; }
+        public string Product_Name { get; set; }
+        public string Product_Number { get; set; }
+        public int Count { get; set; }
+        public string ImageBig { get; set; }
+        public string ImageMedium { get; set; }
+        public string ImageOriginal { get; set; }
+        public string ImageSmall { get; set; }
+        public List<TransportProduct> Son { get; set; }
+
+        public object Clone()
+        {
+            TransportProduct t = (TransportProduct)MemberwiseClone();
+            t.Son = Son == null ? null : Son.ConvertAll(x => (TransportProduct)x.Clone());
+            return t;
+        }
+    }
+
+    /// <summary>The shop's base settings that the project reads.</summary>
+    public class BaseConfig
+    {
+        public string ProductStockFreezeTime { get; set; }
+    }
 }

@@ -94,6 +94,10 @@ namespace LB.Tools
 
 namespace Shop.Tools
 {
+}
+
+namespace Shop.Bussiness
+{
     public class FileTool
     {
         /// <summary>Sends the text as a CSV file download named name.csv, in the ANSI code page the

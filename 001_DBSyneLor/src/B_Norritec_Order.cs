@@ -70,6 +70,10 @@ namespace DB.SyneLor
 			return D_Norritec_Order.Instance.GetMaxID(strWhere);
 		}
 		
+		public static List<Norritec_Order> GetList(string strWhere)
+		{
+			return D_Norritec_Order.Instance.GetList(strWhere, "", 0);
+		}
 		public static List<Norritec_Order> GetList(string strWhere, string strFieldOrder, int seconds = 0)
 		{
 			return D_Norritec_Order.Instance.GetList(strWhere, strFieldOrder, seconds);

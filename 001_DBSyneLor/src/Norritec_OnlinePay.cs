@@ -38,6 +38,20 @@ namespace DB.SyneLor
             set { _feerate = value; }
         }
 
+        private int _isused;
+        public int IsUsed
+        {
+            get { return _isused; }
+            set { _isused = value; }
+        }
+
+        private int _sort;
+        public int Sort
+        {
+            get { return _sort; }
+            set { _sort = value; }
+        }
+
         private string _updatecols = "";
         /// <summary>
         /// Columns Update writes, comma separated; empty writes them all.

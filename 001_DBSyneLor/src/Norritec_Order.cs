@@ -157,8 +157,8 @@ namespace DB.SyneLor
             set { _money_fanxianpay = value; }
         }
 
-        private int _point;
-        public int Point
+        private decimal _point;
+        public decimal Point
         {
             get { return _point; }
             set { _point = value; }

@@ -122,29 +122,29 @@ namespace DB.SyneLor
             set { _money = value; }
         }
 
-        private int _point;
-        public int Point
+        private decimal _point;
+        public decimal Point
         {
             get { return _point; }
             set { _point = value; }
         }
 
-        private int _point_product;
-        public int Point_Product
+        private decimal _point_product;
+        public decimal Point_Product
         {
             get { return _point_product; }
             set { _point_product = value; }
         }
 
-        private int _point_buy_one;
-        public int Point_Buy_one
+        private decimal _point_buy_one;
+        public decimal Point_Buy_one
         {
             get { return _point_buy_one; }
             set { _point_buy_one = value; }
         }
 
-        private int _point_give_one;
-        public int Point_Give_one
+        private decimal _point_give_one;
+        public decimal Point_Give_one
         {
             get { return _point_give_one; }
             set { _point_give_one = value; }

@@ -17,6 +17,48 @@ namespace DB.SyneLor
             set { _id = value; }
         }
 
+        private int _product_id;
+        public int Product_id
+        {
+            get { return _product_id; }
+            set { _product_id = value; }
+        }
+
+        private int _count;
+        public int Count
+        {
+            get { return _count; }
+            set { _count = value; }
+        }
+
+        private int _type_id_stockchangetype;
+        public int Type_id_StockChangeType
+        {
+            get { return _type_id_stockchangetype; }
+            set { _type_id_stockchangetype = value; }
+        }
+
+        private int _order_id;
+        public int Order_id
+        {
+            get { return _order_id; }
+            set { _order_id = value; }
+        }
+
+        private string _remark = "";
+        public string Remark
+        {
+            get { return _remark; }
+            set { _remark = value; }
+        }
+
+        private DateTime _time_add = DateTime.Now;
+        public DateTime Time_Add
+        {
+            get { return _time_add; }
+            set { _time_add = value; }
+        }
+
         private string _updatecols = "";
         /// <summary>
         /// Columns Update writes, comma separated; empty writes them all.

@@ -17,6 +17,20 @@ namespace DB.SyneLor
             set { _id = value; }
         }
 
+        private string _description = "";
+        public string Description
+        {
+            get { return _description; }
+            set { _description = value; }
+        }
+
+        private string _keywords = "";
+        public string Keywords
+        {
+            get { return _keywords; }
+            set { _keywords = value; }
+        }
+
         private string _updatecols = "";
         /// <summary>
         /// Columns Update writes, comma separated; empty writes them all.

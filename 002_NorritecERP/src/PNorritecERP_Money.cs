@@ -1,6 +1,5 @@
 using System;
 using LB.DataAccess;
-using SyneLor.Model.LangInfo;
 namespace Norritec.ERP
 {
 /// <summary>

@@ -16,7 +16,7 @@ namespace Norritec.ERP
         private PNorritecERP_store _model;
         
         private int _id = 0;
-		public int Id
+		public int id
         {
             get { return _id; }
             set { _id = value; }
@@ -80,7 +80,7 @@ namespace Norritec.ERP
             _model = D_PNorritecERP_store.Instance.GetModel(id, "*", 0);
             if (_model != null)
             {
-                _id = _model.Id;
+                _id = _model.id;
                 _name = _model.Name;
                 _code = _model.Code;
                 _admin_ids = _model.Admin_ids;
@@ -98,7 +98,7 @@ namespace Norritec.ERP
             _model = D_PNorritecERP_store.Instance.GetModel(where, "*", 0);
             if (_model != null)
             {
-                _id = _model.Id;
+                _id = _model.id;
                 _name = _model.Name;
                 _code = _model.Code;
                 _admin_ids = _model.Admin_ids;
@@ -116,7 +116,7 @@ namespace Norritec.ERP
             _model = D_PNorritecERP_store.Instance.GetModel(para, 0);
             if (_model != null)
             {
-                _id = _model.Id;
+                _id = _model.id;
                 _name = _model.Name;
                 _code = _model.Code;
                 _admin_ids = _model.Admin_ids;

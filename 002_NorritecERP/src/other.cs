@@ -148,7 +148,7 @@ namespace Norritec.ERP
 
 
 
-                string count = Shop.Bussiness.B_PNorritecERP_store_product.GetValue("sum(count)", "Product_id=" + productid + "", 0);
+                string count = B_PNorritecERP_store_product.GetValue("sum(count)", "Product_id=" + productid + "", 0);
 
                 int i = 0;
                 int.TryParse(count, out i);
@@ -168,7 +168,7 @@ namespace Norritec.ERP
 
 
 
-                string count = Shop.Bussiness.B_PNorritecERP_store_product.GetValue("sum(count)", "Product_Number='" + SqlText(product_number) + "'", 0);
+                string count = B_PNorritecERP_store_product.GetValue("sum(count)", "Product_Number='" + SqlText(product_number) + "'", 0);
 
                 int i = 0;
                 int.TryParse(count, out i);
@@ -178,7 +178,7 @@ namespace Norritec.ERP
         public static string storeoptions(int sid, int adminid)
         {
             string result = "";
-            List<PNorritecERP_store> list = Shop.Bussiness.B_PNorritecERP_store.GetList("(IsDel!=1 or IsDel is null) and ','+Admin_ids+',' like '%," + adminid + ",%'" + other.ProjectWhere() + "", "Sort desc", 0);
+            List<PNorritecERP_store> list = B_PNorritecERP_store.GetList("(IsDel!=1 or IsDel is null) and ','+Admin_ids+',' like '%," + adminid + ",%'" + other.ProjectWhere() + "", "Sort desc", 0);
             foreach (PNorritecERP_store store in list)
             {
                 string selected = "";
@@ -191,7 +191,7 @@ namespace Norritec.ERP
         public static string storeoptionsAll(int sid)
         {
             string result = "";
-            List<PNorritecERP_store> list = Shop.Bussiness.B_PNorritecERP_store.GetList("(IsDel!=1 or IsDel is null)" + other.ProjectWhere() + "", "Sort desc", 0);
+            List<PNorritecERP_store> list = B_PNorritecERP_store.GetList("(IsDel!=1 or IsDel is null)" + other.ProjectWhere() + "", "Sort desc", 0);
             foreach (PNorritecERP_store store in list)
             {
                 string selected = "";
@@ -204,7 +204,7 @@ namespace Norritec.ERP
         {
             string result = "";
             string where = "Supplier_Group_id in (select g.id from Norritec_Supplier_Group as g where g.type='h')";
-            List<Norritec_Supplier> list = Shop.Bussiness.B_Norritec_Supplier.GetList(where, "Time_Reg desc", 0);
+            List<Norritec_Supplier> list = B_Norritec_Supplier.GetList(where, "Time_Reg desc", 0);
             foreach (Norritec_Supplier store in list)
             {
                 string selected = "";
@@ -417,7 +417,7 @@ namespace Norritec.ERP
         public static string Money_TypeOption(int MoneyType, int Type_id)
         {
             string result = "";
-            List<PNorritecERP_Money_Type> list = Shop.Bussiness.B_PNorritecERP_Money_Type.GetList("(IsDel!=1 or IsDel is null) and MoneyType = "+ MoneyType +""+other.ProjectWhere() + "", "Sort desc", 0);
+            List<PNorritecERP_Money_Type> list = B_PNorritecERP_Money_Type.GetList("(IsDel!=1 or IsDel is null) and MoneyType = "+ MoneyType +""+other.ProjectWhere() + "", "Sort desc", 0);
             foreach (PNorritecERP_Money_Type store in list)
             {
                 string selected = "";
@@ -444,7 +444,7 @@ namespace Norritec.ERP
         public static string BankAccountOption(int sid)
         {
             string result = "";
-            List<PNorritecERP_bankaccount> list = Shop.Bussiness.B_PNorritecERP_bankaccount.GetList("(IsDel!=1 or IsDel is null)" + other.ProjectWhere() +"", "Sort desc", 0);
+            List<PNorritecERP_bankaccount> list = B_PNorritecERP_bankaccount.GetList("(IsDel!=1 or IsDel is null)" + other.ProjectWhere() +"", "Sort desc", 0);
             foreach (PNorritecERP_bankaccount acc in list)
             {
                 string selected = "";

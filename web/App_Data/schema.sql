@@ -1,6 +1,181 @@
 -- Stand-in database of the shop (SQLite): the tables of the shop and its plug-ins with the
 -- columns the project reads and writes. The stand-in makes App_Data/shop.db from this file when missing.
 
+CREATE TABLE NorritecERP_Money (
+    id INTEGER PRIMARY KEY AUTOINCREMENT,
+    Code nvarchar(255) default '',
+    NorritecERP_Money_Type_id int default 0,
+    Money decimal(18,2) default 0,
+    NorritecERP_bankaccount_id int default 0,
+    IsBill int default 0,
+    BillNo nvarchar(255) default '',
+    Remark nvarchar(255) default '',
+    Status int default 0,
+    Time_Add datetime default (datetime('now','localtime')),
+    Time_Update datetime default (datetime('now','localtime')),
+    MoneyType int default 0,
+    User_id int default 0,
+    User_UserName nvarchar(255) default '',
+    Administrator_UserName nvarchar(255) default '',
+    Administrator_id int default 0,
+    NorritecERP_bankaccount_id_from int default 0,
+    erporder_id int default 0,
+    other_id int default 0,
+    Supplier_id int default 0,
+    Image nvarchar(255) default '',
+    Project_ids nvarchar(255) default '',
+    IsDel int default 0
+);
+CREATE TABLE NorritecERP_Money_Type (
+    id INTEGER PRIMARY KEY AUTOINCREMENT,
+    MoneyType int default 0,
+    Name nvarchar(255) default '',
+    Sort int default 0,
+    IsDel int default 0,
+    Project_ids nvarchar(255) default ''
+);
+CREATE TABLE NorritecERP_assemble (
+    id INTEGER PRIMARY KEY AUTOINCREMENT,
+    Sort int default 0,
+    Product_id int default 0,
+    Remark nvarchar(255) default '',
+    Project_ids nvarchar(255) default ''
+);
+CREATE TABLE NorritecERP_assemble_log (
+    id INTEGER PRIMARY KEY AUTOINCREMENT,
+    assemble_id int default 0,
+    assembletype nvarchar(255) default '',
+    count int default 0
+);
+CREATE TABLE NorritecERP_assemble_product (
+    id INTEGER PRIMARY KEY AUTOINCREMENT,
+    Product_id int default 0,
+    assemble_id int default 0,
+    Product_id_son int default 0,
+    count int default 0
+);
+CREATE TABLE NorritecERP_bankaccount (
+    id INTEGER PRIMARY KEY AUTOINCREMENT,
+    Name nvarchar(255) default '',
+    Code nvarchar(255) default '',
+    UserName nvarchar(255) default '',
+    Money decimal(18,2) default 0,
+    Onlinepay_Code nvarchar(255) default '',
+    Sort int default 0,
+    IsSYS int default 0,
+    IsDel int default 0,
+    Project_ids nvarchar(255) default '',
+    Remark nvarchar(255) default ''
+);
+CREATE TABLE NorritecERP_hetong (
+    id INTEGER PRIMARY KEY AUTOINCREMENT,
+    file_hetong nvarchar(255) default '',
+    file_zhizhao nvarchar(255) default '',
+    Company_Name nvarchar(255) default '',
+    Company_Address nvarchar(255) default '',
+    fuzeren nvarchar(255) default '',
+    fuzeren_mobile nvarchar(255) default '',
+    caigouren nvarchar(255) default '',
+    caigouren_mobile nvarchar(255) default '',
+    caigouren_zuoji nvarchar(255) default '',
+    jishu nvarchar(255) default '',
+    jishu_mobile nvarchar(255) default '',
+    shouhuoren nvarchar(255) default '',
+    shouhuoren_mobile nvarchar(255) default '',
+    shouhuoren_address nvarchar(255) default '',
+    user_id int default 0,
+    status int default 0,
+    time_add datetime default (datetime('now','localtime')),
+    time_edit datetime default (datetime('now','localtime')),
+    Project_ids nvarchar(255) default ''
+);
+CREATE TABLE NorritecERP_order (
+    id INTEGER PRIMARY KEY AUTOINCREMENT,
+    Code nvarchar(255) default '',
+    Time_add datetime default (datetime('now','localtime')),
+    Time_edit datetime default (datetime('now','localtime')),
+    Admin_id_add int default 0,
+    Admin_id_edit int default 0,
+    Admin_id_mangage int default 0,
+    Admin_username_add nvarchar(255) default '',
+    Admin_username_edit nvarchar(255) default '',
+    Admin_username_mangage nvarchar(255) default '',
+    Sort int default 0,
+    Description nvarchar(255) default '',
+    Remark nvarchar(255) default '',
+    ordertype nvarchar(255) default '',
+    orderstatus nvarchar(255) default '',
+    store_id_from int default 0,
+    store_id_to int default 0,
+    store_Name_from nvarchar(255) default '',
+    store_Name_to nvarchar(255) default '',
+    supplier_id int default 0,
+    supplier_Name nvarchar(255) default '',
+    date datetime default (datetime('now','localtime')),
+    IsPaid int default 0,
+    Money_edit decimal(18,2) default 0,
+    erporder_id int default 0,
+    erporder_Code nvarchar(255) default '',
+    IsDel int default 0,
+    Project_ids nvarchar(255) default ''
+);
+CREATE TABLE NorritecERP_order_product (
+    id INTEGER PRIMARY KEY AUTOINCREMENT,
+    erporder_id int default 0,
+    Product_id int default 0,
+    Product_Name nvarchar(255) default '',
+    Product_Code nvarchar(255) default '',
+    count1 int default 0,
+    count2 int default 0,
+    Price decimal(18,2) default 0
+);
+CREATE TABLE NorritecERP_orderassemble (
+    id INTEGER PRIMARY KEY AUTOINCREMENT,
+    Name nvarchar(255) default '',
+    User_id int default 0,
+    Order_ids nvarchar(255) default '',
+    Remark_user nvarchar(255) default '',
+    Remark_admin nvarchar(255) default '',
+    Count int default 0,
+    Money decimal(18,2) default 0,
+    Time_add datetime default (datetime('now','localtime')),
+    Project_ids nvarchar(255) default ''
+);
+CREATE TABLE NorritecERP_store (
+    id INTEGER PRIMARY KEY AUTOINCREMENT,
+    Name nvarchar(255) default '',
+    Code nvarchar(255) default '',
+    Admin_ids nvarchar(255) default '',
+    Sort int default 0,
+    IsDel int default 0,
+    Project_ids nvarchar(255) default ''
+);
+CREATE TABLE NorritecERP_store_product (
+    id INTEGER PRIMARY KEY AUTOINCREMENT,
+    store_id int default 0,
+    Product_Type_id int default 0,
+    Product_id int default 0,
+    Product_Name nvarchar(255) default '',
+    Product_Number nvarchar(255) default '',
+    Product_Code nvarchar(255) default '',
+    count int default 0,
+    Project_ids nvarchar(255) default ''
+);
+CREATE TABLE NorritecERP_store_product_log (
+    id INTEGER PRIMARY KEY AUTOINCREMENT,
+    store_id int default 0,
+    store_Name nvarchar(255) default '',
+    Product_id int default 0,
+    Product_Name nvarchar(255) default '',
+    Product_Number nvarchar(255) default '',
+    Product_Code nvarchar(255) default '',
+    logtype nvarchar(255) default '',
+    count int default 0,
+    Time_add datetime default (datetime('now','localtime')),
+    remark nvarchar(255) default '',
+    ordercode nvarchar(255) default '',
+    count_stock int default 0
+);
 CREATE TABLE Norritec_Administrator (
     id INTEGER PRIMARY KEY AUTOINCREMENT,
     UserName nvarchar(255) default '',
@@ -149,7 +324,9 @@ CREATE TABLE Norritec_OnlinePay (
     id INTEGER PRIMARY KEY AUTOINCREMENT,
     Name nvarchar(255) default '',
     Code nvarchar(255) default '',
-    FeeRate decimal(18,2) default 0
+    FeeRate decimal(18,2) default 0,
+    IsUsed int default 0,
+    Sort int default 0
 );
 CREATE TABLE Norritec_Order (
     id INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -173,7 +350,7 @@ CREATE TABLE Norritec_Order (
     Money_Order decimal(18,2) default 0,
     Money_UserCut decimal(18,2) default 0,
     Money_fanxianpay decimal(18,2) default 0,
-    Point int default 0,
+    Point decimal(18,2) default 0,
     Pay nvarchar(255) default '',
     Pay_id int default 0,
     OnlinePay_id int default 0,
@@ -219,10 +396,10 @@ CREATE TABLE Norritec_Order_Product (
     Price_Cost decimal(18,2) default 0,
     Price_Reserve decimal(18,2) default 0,
     Money decimal(18,2) default 0,
-    Point int default 0,
-    Point_Product int default 0,
-    Point_Buy_one int default 0,
-    Point_Give_one int default 0,
+    Point decimal(18,2) default 0,
+    Point_Product decimal(18,2) default 0,
+    Point_Buy_one decimal(18,2) default 0,
+    Point_Give_one decimal(18,2) default 0,
     Pointagain int default 0,
     Money_Card312_one decimal(18,2) default 0,
     Money_Give_one decimal(18,2) default 0,
@@ -385,7 +562,13 @@ CREATE TABLE Norritec_Product_Price (
     id INTEGER PRIMARY KEY AUTOINCREMENT
 );
 CREATE TABLE Norritec_Product_Stock_Log (
-    id INTEGER PRIMARY KEY AUTOINCREMENT
+    id INTEGER PRIMARY KEY AUTOINCREMENT,
+    Product_id int default 0,
+    Count int default 0,
+    Type_id_StockChangeType int default 0,
+    Order_id int default 0,
+    Remark nvarchar(255) default '',
+    Time_Add datetime default (datetime('now','localtime'))
 );
 CREATE TABLE Norritec_Project (
     id INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -403,7 +586,9 @@ CREATE TABLE Norritec_ServicePanel_Type (
     id INTEGER PRIMARY KEY AUTOINCREMENT
 );
 CREATE TABLE Norritec_Site (
-    id INTEGER PRIMARY KEY AUTOINCREMENT
+    id INTEGER PRIMARY KEY AUTOINCREMENT,
+    Description nvarchar(255) default '',
+    Keywords nvarchar(255) default ''
 );
 CREATE TABLE Norritec_Supplier (
     id INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -500,7 +685,34 @@ CREATE TABLE Norritec_Transport_Container (
     id INTEGER PRIMARY KEY AUTOINCREMENT
 );
 CREATE TABLE Norritec_Transport_Order (
-    id INTEGER PRIMARY KEY AUTOINCREMENT
+    id INTEGER PRIMARY KEY AUTOINCREMENT,
+    Transport_id int default 0,
+    Transport_Name nvarchar(255) default '',
+    Code nvarchar(255) default '',
+    Transport_Code nvarchar(255) default '',
+    Time_Add datetime default (datetime('now','localtime')),
+    Time_Received datetime default (datetime('now','localtime')),
+    T_Name nvarchar(255) default '',
+    T_Address nvarchar(255) default '',
+    T_Email nvarchar(255) default '',
+    T_MobilePhone nvarchar(255) default '',
+    T_Phone nvarchar(255) default '',
+    Order_id int default 0,
+    User_id int default 0,
+    Product nvarchar(255) default '',
+    Type_id_TransportOrderStatus int default 0,
+    IsHaveNewLog int default 0,
+    Log nvarchar(255) default '',
+    HtmlLog nvarchar(255) default '',
+    Money decimal(18,2) default 0,
+    Admin_id int default 0,
+    AdminName nvarchar(255) default '',
+    Supplier_id int default 0,
+    Supplier_SubName nvarchar(255) default '',
+    NorritecERP_store_id int default 0,
+    NorritecERP_store_Name nvarchar(255) default '',
+    Ramark nvarchar(255) default '',
+    PrintTimes int default 0
 );
 CREATE TABLE Norritec_Transport_Price (
     id INTEGER PRIMARY KEY AUTOINCREMENT
@@ -528,7 +740,115 @@ CREATE TABLE Norritec_User (
     Count_sonuser int default 0,
     IsAnonymous int default 0,
     Password nvarchar(255) default '',
-    Email nvarchar(255) default ''
+    Email nvarchar(255) default '',
+    JYpwd nvarchar(255) default '',
+    IsCheckedEmail int default 0,
+    lnum int default 0,
+    Sex nvarchar(255) default '',
+    Birthday datetime default (datetime('now','localtime')),
+    pwdwen nvarchar(255) default '',
+    PasswordAnswer nvarchar(255) default '',
+    Point decimal(18,2) default 0,
+    Uavatar nvarchar(255) default '',
+    City nvarchar(255) default '',
+    Address nvarchar(255) default '',
+    MobilePhone nvarchar(255) default '',
+    IsCheckedMobilePhone int default 0,
+    Phone nvarchar(255) default '',
+    QQ nvarchar(255) default '',
+    Fax nvarchar(255) default '',
+    Postalcode nvarchar(255) default '',
+    Msn nvarchar(255) default '',
+    weixin nvarchar(255) default '',
+    alipay nvarchar(255) default '',
+    aliwangwang nvarchar(255) default '',
+    momo nvarchar(255) default '',
+    job nvarchar(255) default '',
+    Yfmoney decimal(18,2) default 0,
+    Money_xiaofei decimal(18,2) default 0,
+    Count_Login int default 0,
+    IDNumber nvarchar(255) default '',
+    IDType nvarchar(255) default '',
+    IP_Last nvarchar(255) default '',
+    IP_This nvarchar(255) default '',
+    Time_This datetime default (datetime('now','localtime')),
+    Time_Last datetime default (datetime('now','localtime')),
+    Time_Reg datetime default (datetime('now','localtime')),
+    Upass int default 0,
+    IsOpen int default 0,
+    Introduce nvarchar(255) default '',
+    Time_lastorder datetime default (datetime('now','localtime')),
+    User_Address_id int default 0,
+    Transport_Price_id nvarchar(255) default '',
+    Pay_id int default 0,
+    OnlinePay_id int default 0,
+    Count_Order_OK int default 0,
+    CheckCode nvarchar(255) default '',
+    Currency_id int default 0,
+    Currency_Code nvarchar(255) default '',
+    Face nvarchar(255) default '',
+    bind_qq_id nvarchar(255) default '',
+    bind_qq_token nvarchar(255) default '',
+    bind_qq_nickname nvarchar(255) default '',
+    bind_weibo_id nvarchar(255) default '',
+    bind_weibo_token nvarchar(255) default '',
+    bind_weibo_nickname nvarchar(255) default '',
+    bind_taobao_id nvarchar(255) default '',
+    bind_taobao_token nvarchar(255) default '',
+    bind_taobao_nickname nvarchar(255) default '',
+    bind_facebook_id nvarchar(255) default '',
+    bind_facebook_token nvarchar(255) default '',
+    bind_facebook_nickname nvarchar(255) default '',
+    bind_weixin_nickname nvarchar(255) default '',
+    bind_weixin_token nvarchar(255) default '',
+    bind_weixin_id nvarchar(255) default '',
+    IsPlatformAccount int default 0,
+    Pay_Password nvarchar(255) default '',
+    AgentMoney decimal(18,2) default 0,
+    AgentMoney_history decimal(18,2) default 0,
+    CashAccount_Code nvarchar(255) default '',
+    CashAccount_Name nvarchar(255) default '',
+    CashAccount_Bank nvarchar(255) default '',
+    Site_id int default 0,
+    Money_Order decimal(18,2) default 0,
+    Money_Product decimal(18,2) default 0,
+    Money_Transport decimal(18,2) default 0,
+    Money_Bill decimal(18,2) default 0,
+    Time_End datetime default (datetime('now','localtime')),
+    RandNum int default 0,
+    PickUp_id nvarchar(255) default '',
+    PickUp_Date datetime default (datetime('now','localtime')),
+    Device_id nvarchar(255) default '',
+    Device_system nvarchar(255) default '',
+    DT_id int default 0,
+    IsDel int default 0,
+    Company_Name nvarchar(255) default '',
+    Company_Address nvarchar(255) default '',
+    Company_Address1 nvarchar(255) default '',
+    Company_Address2 nvarchar(255) default '',
+    Company_Address3 nvarchar(255) default '',
+    Company_Domain nvarchar(255) default '',
+    Company_yingyezhizhao nvarchar(255) default '',
+    Company_shuiwu nvarchar(255) default '',
+    Company_photo nvarchar(255) default '',
+    Company_caigou_name nvarchar(255) default '',
+    Company_caigou_phone nvarchar(255) default '',
+    Company_caigou_email nvarchar(255) default '',
+    Company_caigou_qq nvarchar(255) default '',
+    Company_caigou_weixin nvarchar(255) default '',
+    Company_shouhuo_name nvarchar(255) default '',
+    Company_shouhuo_phone nvarchar(255) default '',
+    Company_shouhuo_email nvarchar(255) default '',
+    Company_shouhuo_qq nvarchar(255) default '',
+    Company_shouhuo_weixin nvarchar(255) default '',
+    Company_shouhuo_address nvarchar(255) default '',
+    Company_cto_name nvarchar(255) default '',
+    Company_cto_phone nvarchar(255) default '',
+    Company_cto_email nvarchar(255) default '',
+    Company_cto_qq nvarchar(255) default '',
+    Company_cto_weixin nvarchar(255) default '',
+    lebierp_User_id_main int default 0,
+    lebierp_UserLimit nvarchar(255) default ''
 );
 CREATE TABLE Norritec_UserLevel (
     id INTEGER PRIMARY KEY AUTOINCREMENT,

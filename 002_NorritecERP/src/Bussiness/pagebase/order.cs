@@ -192,7 +192,7 @@ namespace Norritec.ERP.Bussiness.pagebase
         public decimal ordermoney(PNorritecERP_order order)
         {
             decimal pricecount = 0;
-            List<PNorritecERP_order_product> orderproducts = B_PNorritecERP_order_product.GetList("erporder_id=" + order.id);
+            List<PNorritecERP_order_product> orderproducts = B_PNorritecERP_order_product.GetList("erporder_id=" + order.id, "");
             foreach (PNorritecERP_order_product item in orderproducts)
             {
                 pricecount += item.Price * item.count1;
@@ -213,7 +213,7 @@ namespace Norritec.ERP.Bussiness.pagebase
             int id = RequestTool.RequestInt("id");
             type = "caigou";
             order = new PNorritecERP_order(id);
-            products = B_PNorritecERP_order_product.GetList("erporder_id=" + order.id);
+            products = B_PNorritecERP_order_product.GetList("erporder_id=" + order.id, "");
             #region 赋值
             string code = "CG";
             //list item
@@ -374,7 +374,7 @@ namespace Norritec.ERP.Bussiness.pagebase
             PageString = Pager.GetPaginationStringForJS("reloadproducts({0}," + storeid + "," + typeid + ",'" + key + "');", page, PageSize, count);
             products = B_Norritec_Product.GetList(Sql,"id desc,Sort desc",PageSize,page,0);
 
-            stores = B_PNorritecERP_store.GetList();
+            stores = B_PNorritecERP_store.GetList("", "");
 
 
         }
@@ -573,7 +573,7 @@ namespace Norritec.ERP.Bussiness.pagebase
             diaobotype = RequestTool.RequestString("db","");
             type = "diaobo";
             order = new PNorritecERP_order(id);
-            products = B_PNorritecERP_order_product.GetList("erporder_id=" + order.id);
+            products = B_PNorritecERP_order_product.GetList("erporder_id=" + order.id, "");
             #region 赋值
             string code = "DB";
             //list item
@@ -629,7 +629,7 @@ namespace Norritec.ERP.Bussiness.pagebase
             int id = RequestTool.RequestInt("id");
             type = "pandian";
             order = new PNorritecERP_order(id);
-            products = B_PNorritecERP_order_product.GetList("erporder_id=" + order.id);
+            products = B_PNorritecERP_order_product.GetList("erporder_id=" + order.id, "");
             #region 赋值
             string code = "PD";
             //list item
@@ -685,7 +685,7 @@ namespace Norritec.ERP.Bussiness.pagebase
             int id = RequestTool.RequestInt("id");
             type = "tiaozheng";
             order = new PNorritecERP_order(id);
-            products = B_PNorritecERP_order_product.GetList("erporder_id=" + order.id);
+            products = B_PNorritecERP_order_product.GetList("erporder_id=" + order.id, "");
             #region 赋值
             string code = "TZ";
             //list item
@@ -751,7 +751,7 @@ namespace Norritec.ERP.Bussiness.pagebase
         }
         public List<PNorritecERP_assemble_product> GetPros(int aid)
         {
-            List<PNorritecERP_assemble_product> prolist = B_PNorritecERP_assemble_product.GetList("assemble_id=" + aid + "");
+            List<PNorritecERP_assemble_product> prolist = B_PNorritecERP_assemble_product.GetList("assemble_id=" + aid + "", "");
             return prolist;
         }
     }

@@ -48,8 +48,8 @@ namespace Norritec.ERP.Bussiness.pagebase
                 this.order.supplier_Name = porder.supplier_Name;
             }
             this.type = "caigoutuihuo";
-            products = B_PNorritecERP_order_product.GetList("erporder_id=" + porder.id + "");
-            sonproducts = B_PNorritecERP_order_product.GetList("erporder_id=" + this.order.id + "");
+            products = B_PNorritecERP_order_product.GetList("erporder_id=" + porder.id + "", "");
+            sonproducts = B_PNorritecERP_order_product.GetList("erporder_id=" + this.order.id + "", "");
 
             string head = "CGTH";
             name_num1 = "采购数量";
@@ -91,7 +91,7 @@ namespace Norritec.ERP.Bussiness.pagebase
 
         public string GetSuppliers(int sid)
         {
-            return this.other.supplieroptions(sid);
+            return other.supplieroptions(sid);
         }
 
         public int yutuishu(int id)

@@ -10,7 +10,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Data;
 using System.Collections.Generic;
 using LB.Tools;
-using LB.Data;
 using DB.SyneLor;
 using Shop.Bussiness;
 using Shop.Model;

@@ -1,0 +1,29 @@
+using DB.SyneLor;
+
+namespace Norritec.ERP
+{
+    /// <summary>
+    /// 数据访问类:PNorritecERP_assemble_product, the generic data-access base over table NorritecERP_assemble_product.
+    /// </summary>
+    public class D_PNorritecERP_assemble_product : D_Base<PNorritecERP_assemble_product, LB.DataAccess.SQLPara>
+    {
+        private static D_PNorritecERP_assemble_product _Instance;
+
+        public static D_PNorritecERP_assemble_product Instance
+        {
+            get
+            {
+                if (_Instance == null)
+                {
+                    _Instance = new D_PNorritecERP_assemble_product("NorritecERP_assemble_product");
+                }
+                return _Instance;
+            }
+            set { _Instance = value; }
+        }
+
+        public D_PNorritecERP_assemble_product(string tablename) : base(tablename)
+        {
+        }
+    }
+}
