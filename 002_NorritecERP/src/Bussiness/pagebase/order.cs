@@ -46,13 +46,13 @@ namespace Norritec.ERP.Bussiness.pagebase
             if (diaobotype == "out")
             {
                 //调出只允许查看自己是发货仓库管理员的单
-                Sql += " and store_id_from in (select w.id from [NorritecERP_store] as w where ','+w.Admin_ids+',' like ',%" + CurrentAdmin.id + "%,'" + other.ProjectWhere() + ")";
+                Sql += " and store_id_from in (select w.id from [NorritecERP_store] as w where ','+w.Admin_ids+',' like '%," + CurrentAdmin.id + ",%'" + other.ProjectWhere() + ")";
 
             }
             else
             {
                 //非调拨允许查看自己是管理仓库的单
-                Sql += " and store_id_to in (select w.id from [NorritecERP_store] as w where ','+w.Admin_ids+',' like ',%" + CurrentAdmin.id + "%,'" + other.ProjectWhere() + ")";
+                Sql += " and store_id_to in (select w.id from [NorritecERP_store] as w where ','+w.Admin_ids+',' like '%," + CurrentAdmin.id + ",%'" + other.ProjectWhere() + ")";
             }
             if (store_from > 0) Sql += " and store_id_from=" + store_from;
             if (store_to > 0) Sql += " and store_id_to=" + store_to;
@@ -440,7 +440,7 @@ namespace Norritec.ERP.Bussiness.pagebase
         public string fromstoreoptions(int sid)
         {
             string str = "";
-            List<PNorritecERP_store> stores = B_PNorritecERP_store.GetList("','+Admin_ids+',' like ',%" + CurrentAdmin.id + "%,'" + other.ProjectWhere(), "Sort desc");
+            List<PNorritecERP_store> stores = B_PNorritecERP_store.GetList("','+Admin_ids+',' like '%," + CurrentAdmin.id + ",%'" + other.ProjectWhere(), "Sort desc");
             foreach (PNorritecERP_store item in stores)
             {
                 string s = "";
