@@ -291,10 +291,10 @@ namespace Norritec.ERP
                             if (stocktotal_int != product_child.Count_Stock)
                             {
                                 //增加库存流水（进销存总库存与商城库存不等的时候，修改商城库存）
-                                product_child.Count_Stock = stocktotal_int;
-                                B_Norritec_Product.Update(product_child);
                                 Norritec_Order order = new Norritec_Order();
                                 EX_Product.ProductStock_Change(product_child, stocktotal_int - product_child.Count_Stock, 300, order, "进销存操作-库存同步");
+                                product_child.Count_Stock = stocktotal_int;
+                                B_Norritec_Product.Update(product_child);
                                 count++;
                                 SystemLog.Add(count + ".进销存商品库存->商城商品库存[" + product_child.id + "]编号" + product_child.Number + "变更为" + stocktotal_int + "");
                             }
@@ -322,10 +322,10 @@ namespace Norritec.ERP
                         if (stocktotal_int != product.Count_Stock)
                         {
 
-                            product.Count_Stock = stocktotal_int;
-                            B_Norritec_Product.Update(product);
                             Norritec_Order order = new Norritec_Order();
                             EX_Product.ProductStock_Change(product, stocktotal_int - product.Count_Stock, 300, order, "进销存操作-库存同步");
+                            product.Count_Stock = stocktotal_int;
+                            B_Norritec_Product.Update(product);
                             count++;
                             SystemLog.Add(count + ".进销存商品库存->商城商品库存[" + product.id + "]编号" + product.Number + "变更为" + stocktotal_int + "");
                         }
@@ -342,10 +342,10 @@ namespace Norritec.ERP
                 stocktotal_int = stocktotal_int - product.Count_Freeze;
                 if (stocktotal_int != product.Count_Stock)
                 {
-                    product.Count_Stock = stocktotal_int;
-                    B_Norritec_Product.Update(product);
                     Norritec_Order order = new Norritec_Order();
                     EX_Product.ProductStock_Change(product, stocktotal_int - product.Count_Stock, 300, order, "进销存操作-库存同步");
+                    product.Count_Stock = stocktotal_int;
+                    B_Norritec_Product.Update(product);
                 }
 
                 if (product.Product_id != 0)

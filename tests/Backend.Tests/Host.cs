@@ -53,6 +53,9 @@ namespace Backend.Tests
         /// <summary>A fresh database, and a request signed in as the schema's administrator.</summary>
         public static void NewDatabase()
         {
+            // The ERP syncs the shop stock on a background thread after each stock movement; let the
+            // last test's finish before its database is left.
+            System.Threading.Thread.Sleep(150);
             string dir = Path.Combine(Path.GetTempPath(), "backend-tests-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             File.Copy(Schema, Path.Combine(dir, "schema.sql"));

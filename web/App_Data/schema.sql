@@ -199,6 +199,11 @@ CREATE TABLE Norritec_Area (
     Code nvarchar(255) default '',
     Name nvarchar(255) default ''
 );
+CREATE TABLE Norritec_BaseConfig (
+    id INTEGER PRIMARY KEY AUTOINCREMENT,
+    Name nvarchar(255) default '',
+    Value ntext default ''
+);
 CREATE TABLE Norritec_BillType (
     id INTEGER PRIMARY KEY AUTOINCREMENT,
     Name nvarchar(255) default '',
@@ -618,6 +623,10 @@ CREATE TABLE Norritec_Supplier_Delivery (
     Remark nvarchar(255) default '',
     Sort int default 0,
     Supplier_id int default 0
+);
+CREATE TABLE Norritec_Supplier_Group (
+    id INTEGER PRIMARY KEY AUTOINCREMENT,
+    type nvarchar(255) default ''
 );
 CREATE TABLE Norritec_Supplier_Menu (
     id INTEGER PRIMARY KEY AUTOINCREMENT,

@@ -433,9 +433,9 @@ namespace Norritec.ERP.Bussiness.pagebase
         public string orderstatus(string code)
         {
             string name = "";
-            switch (type)
+            switch (type.ToLower())
             {
-                case "diaobo":
+                case "diaobo": case "diaoboout": case "diaoboin":
                     name = pligintype.OrderStatus_diaobo.TypeName(code, CurrentLanguage.Code);
                     break;
                 case "pandian":

@@ -361,7 +361,7 @@ namespace Norritec.ERP.Bussiness.pagebase
             {
                 Sql += " and id in (select p.Product_id from [NorritecERP_store_product] as p where p.store_id=" + storeid + " and p.count>0)";
             }
-            if (isparent == 0) Sql += " and (Product_id>0 or (select count(1) from [Norritec_Product] as p1 where p1.Product_id=id)=0)"; else Sql += " and (Product_id=0 or (select count(1) from [Norritec_Product] as p1 where p1.Product_id=id)>0)";
+            if (isparent == 0) Sql += " and (Product_id>0 or (select count(1) from [Norritec_Product] as p1 where p1.Product_id=Norritec_Product.id)=0)"; else Sql += " and (Product_id=0 or (select count(1) from [Norritec_Product] as p1 where p1.Product_id=Norritec_Product.id)>0)";
             string combo = CookieTool.GetCookieString("combo");
             if (combo == "no")
             {

@@ -636,8 +636,7 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
             PNorritecERP_assemble ass = new PNorritecERP_assemble();
             ass.Product_id = p.id;
             ass.Project_ids = EX_Admin.CurrentAdmin().Project_ids;
-            ass.Add();
-            ass = new PNorritecERP_assemble("id desc");
+            ass.id = ass.Add();
             int id = ass.id;            
             Response.Write("{\"msg\":\"OK\",\"id\":\"" + id + "\"}");
         }

@@ -1,0 +1,6 @@
+<%@ Page Language="C#" Inherits="Norritec.ERP.Bussiness.pagebase.selectproduct_list_window" %>
+<html><head><meta charset="utf-8"><title>商品</title></head><body>
+<table border="1"><tr><th>id</th><th>Number</th><th>Name</th><th>单位</th><th>库存</th><th>各仓库存</th></tr>
+<% foreach (var p in products) { %><tr><td><%= p.id %></td><td><%: p.Number %></td><td><%: Sub(Lang(p.Name), 30) %></td><td><%: GetUnitName(p.Units_id) %></td><td><%= GetStoreCount(storeid, p.Number) %></td><td><%= storestock(p.id) %></td></tr><% } %>
+</table><%= PageString %>
+</body></html>

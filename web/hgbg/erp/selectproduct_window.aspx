@@ -1,0 +1,8 @@
+<%@ Page Language="C#" Inherits="Norritec.ERP.Bussiness.pagebase.selectproduct_window" %>
+<html><head><meta charset="utf-8"><title>选择商品</title></head><body>
+<table><%= CreateTree(0, 0) %></table>
+<form method="post" action="ajax_erp.aspx?__Action=order_addproduct&amp;orderid=<%= orderid %>">
+<% foreach (var p in products) { %><label><input type="checkbox" name="spid" value="<%= p.id %>"><%: p.Number %> <%: Lang(p.Name) %> <%: GetUnitName(p.Units_id) %></label><br><% } %>
+<button>添加</button></form>
+<%= PageString %>
+</body></html>
