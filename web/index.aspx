@@ -7,5 +7,7 @@
 <li><a href="admin/plugin/usercsv/Config.aspx">会员 CSV 格式</a> <a href="admin/plugin/usercsv/Export.aspx">会员导入导出</a></li>
 <li><a href="hgbg/erp/store.aspx">仓库</a> <a href="hgbg/erp/store_product.aspx">库存</a> <a href="hgbg/erp/store_product_log.aspx">库存流水</a> <a href="hgbg/erp/caigou_gongyingshang.aspx">采购供应商</a> <a href="hgbg/erp/data.aspx">数据</a></li>
 <li>单据: <a href="hgbg/erp/order.aspx?type=caigou">采购</a> <a href="hgbg/erp/order.aspx?type=caigoutuihuo">采购退货</a> <a href="hgbg/erp/order.aspx?type=diaobo">调拨</a> <a href="hgbg/erp/order.aspx?type=diaobo&amp;db=out">调拨出库</a> <a href="hgbg/erp/order.aspx?type=pandian">盘点</a> <a href="hgbg/erp/order.aspx?type=tiaozheng">调整</a> <a href="hgbg/erp/assembleproduct.aspx">组合商品</a></li>
+<li>财务: <a href="hgbg/erp/Money.aspx">明细</a> <a href="hgbg/erp/money_statis.aspx">统计</a> <a href="hgbg/erp/bankaccount.aspx">账户</a> <a href="hgbg/erp/Money_Type.aspx">类别</a></li>
+<li>合同: <a href="hgbg/erp/hetong_list.aspx">列表</a> <a href="hgbg/erp/hetong_config.aspx">设置</a></li>
 </ul>
 </body></html>

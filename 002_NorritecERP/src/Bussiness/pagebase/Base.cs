@@ -791,22 +791,22 @@ namespace Norritec.ERP.Bussiness.pagebase
                     dayofweek = now.AddDays(-6).ToString("yyyy-MM-dd");
                     break;
                 case DayOfWeek.Monday:
-                    dayofweek = now.AddDays(-5).ToString("yyyy-MM-dd");
+                    dayofweek = now.ToString("yyyy-MM-dd");
                     break;
                 case DayOfWeek.Tuesday:
-                    dayofweek = now.AddDays(-4).ToString("yyyy-MM-dd");
-                    break;
-                case DayOfWeek.Wednesday:
-                    dayofweek = now.AddDays(-3).ToString("yyyy-MM-dd");
-                    break;
-                case DayOfWeek.Thursday:
-                    dayofweek = now.AddDays(-2).ToString("yyyy-MM-dd");
-                    break;
-                case DayOfWeek.Friday:
                     dayofweek = now.AddDays(-1).ToString("yyyy-MM-dd");
                     break;
+                case DayOfWeek.Wednesday:
+                    dayofweek = now.AddDays(-2).ToString("yyyy-MM-dd");
+                    break;
+                case DayOfWeek.Thursday:
+                    dayofweek = now.AddDays(-3).ToString("yyyy-MM-dd");
+                    break;
+                case DayOfWeek.Friday:
+                    dayofweek = now.AddDays(-4).ToString("yyyy-MM-dd");
+                    break;
                 case DayOfWeek.Saturday:
-                    dayofweek = now.ToString("yyyy-MM-dd");
+                    dayofweek = now.AddDays(-5).ToString("yyyy-MM-dd");
                     break;
             }
             // Month and day are not zero-padded, so March gives year-3-1. These strings are passed

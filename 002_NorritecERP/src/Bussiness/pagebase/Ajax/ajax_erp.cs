@@ -1370,7 +1370,7 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
             if (m.id == 0)
             {
                 m.Project_ids = EX_Admin.CurrentAdmin().Project_ids;
-                m.Add();
+                m.id = m.Add();
             }
             else
             {

@@ -1,0 +1,184 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using DB.SyneLor;
+using Norritec.ERP;
+using Norritec.ERP.Bussiness.pagebase;
+using Norritec.ERP.Bussiness.pagebase.Ajax;
+using Xunit;
+
+namespace Backend.Tests
+{
+    /// <summary>ERP finance and contracts.</summary>
+    public class ErpFinanceTests
+    {
+        public ErpFinanceTests()
+        {
+            Host.NewDatabase();
+        }
+
+        static int Id(string reply)
+        {
+            return int.Parse(reply.Split('"')[7]);
+        }
+
+        static int Account(string name, string onlinepayCode = "")
+        {
+            Host.Action(new ajax_ex(), "bankaccount_edit", "id=0&Name=" + name + "&Onlinepay_Code=" + onlinepayCode);
+            return B_PNorritecERP_bankaccount.GetList("Name='" + name + "'", "", 0).Single().id;
+        }
+
+        static string Entry(int type, decimal money, string more)
+        {
+            return Host.Action(new ajax_erp(), "Money_Edit", "id=0&MoneyType=" + type + "&Money=" + money + "&status=1&Code=MO-" + Guid.NewGuid().ToString("N") + "&" + more);
+        }
+
+        [Fact]
+        public void Categories_are_saved_with_their_new_id_listed_and_deleted()
+        {
+            Assert.Equal("{\"msg\":\"OK\",\"id\":\"1\"}", Host.Action(new ajax_erp(), "Money_Type_Edit", "id=0&Name=Sales&MoneyType=0"));
+            Host.Action(new ajax_erp(), "Money_Type_Edit", "id=0&Name=Rent&MoneyType=1");
+            Money_Type list = new Money_Type();
+            Host.Load(list, "key=Rent");
+            Assert.Equal(new[] { "Rent" }, Host.Field<List<PNorritecERP_Money_Type>>(list, "models").Select(m => m.Name));
+            Money_Type_Edit_window window = new Money_Type_Edit_window();
+            Host.Load(window, "id=1");
+            Assert.Equal("Sales", Host.Field<PNorritecERP_Money_Type>(window, "model").Name);
+            Assert.Equal("Sales", other.Money_TypeName(1));
+            Assert.Contains(">Rent</option>", other.Money_TypeOption(1, 0));
+
+            Host.Action(new ajax_erp(), "Money_Type_Del", "ids=1");
+            Host.Load(list, "");
+            Assert.Equal(new[] { "Rent" }, Host.Field<List<PNorritecERP_Money_Type>>(list, "models").Select(m => m.Name));
+        }
+
+        [Fact]
+        public void Income_expenses_and_a_transfer_move_the_account_balances_and_an_overdraft_is_refused()
+        {
+            int bank = Account("Bank"), cash = Account("Cash");
+            Assert.Equal("{\"msg\":\"OK\",\"id\":\"1\"}", Entry(0, 100m, "Bank_id_to=" + bank));
+            Assert.Equal("{\"msg\":\"账号余额不足\"}", Entry(1, 150m, "Bank_id_to=" + bank));
+            Entry(1, 30m, "Bank_id_to=" + bank + "&Remark=rent");
+            Assert.Equal("{\"msg\":\"账号余额不足\"}", Entry(2, 80m, "Bank_id_from=" + bank + "&Bank_id_to=" + cash));
+            Entry(2, 50m, "Bank_id_from=" + bank + "&Bank_id_to=" + cash);
+
+            bankaccount page = new bankaccount();
+            Host.Load(page, "");
+            Dictionary<string, decimal> balances = Host.Field<List<PNorritecERP_bankaccount>>(page, "models").ToDictionary(m => m.Name, m => page.getyue(m));
+            Assert.Equal(20m, balances["Bank"]);
+            Assert.Equal(50m, balances["Cash"]);
+            Assert.Equal("Cash", other.BankAccountName(cash));
+
+            Money list = new Money();
+            Host.Load(list, "type=1&key=rent");
+            Assert.Equal(30m, Host.Field<List<PNorritecERP_Money>>(list, "models").Single().Money);
+            Host.Action(new ajax_erp(), "Money_Del", "id=" + Host.Field<List<PNorritecERP_Money>>(list, "models").Single().id);
+            Host.Load(list, "type=1");
+            Assert.Empty(Host.Field<List<PNorritecERP_Money>>(list, "models"));
+        }
+
+        [Fact]
+        public void Paying_a_purchase_order_marks_it_paid_once()
+        {
+            int bank = Account("Bank");
+            Entry(0, 100m, "Bank_id_to=" + bank);
+            PNorritecERP_order order = new PNorritecERP_order();
+            order.ordertype = "caigou";
+            order.supplier_id = 7;
+            int id = order.Add();
+            Entry(1, 40m, "Bank_id_to=" + bank + "&erporder_id=" + id + "&Money_Type_id=6");
+            Assert.Equal(1, new PNorritecERP_order(id).IsPaid);
+            Assert.Equal(7, B_PNorritecERP_Money.GetList("erporder_id=" + id, "", 0).Single().Supplier_id);
+            Assert.Equal("{\"msg\":\"付款单已经提交，不能重复添加\"}", Entry(1, 40m, "Bank_id_to=" + bank + "&erporder_id=" + id));
+        }
+
+        [Fact]
+        public void A_new_entry_window_prefills_its_code_and_a_suppliers_prepayment_account()
+        {
+            int prepaid = Account("Prepaid", "yucunkuan");
+            Norritec_Supplier supplier = new Norritec_Supplier();
+            supplier.Name = "Acme";
+            int sid = B_Norritec_Supplier.Add(supplier);
+            Money_Edit_window window = new Money_Edit_window();
+            Host.Load(window, "type=1&mtype=6&money=12.5&supplierid=" + sid);
+            PNorritecERP_Money model = Host.Field<PNorritecERP_Money>(window, "model");
+            Assert.StartsWith("MO-", model.Code);
+            Assert.Equal(12.5m, model.Money);
+            Assert.Equal(prepaid, model.NorritecERP_bankaccount_id);
+
+            int bank = Account("Bank");
+            Entry(0, 100m, "Bank_id_to=" + bank);
+            Entry(2, 25m, "Supplier_id=" + sid + "&Bank_id_from=" + bank + "&Bank_id_to=" + prepaid);
+            supplier.id = sid;
+            Assert.Equal(25m, other.getsupplierMoney(supplier));
+        }
+
+        [Fact]
+        public void The_statistics_sum_the_booked_entries_from_the_weeks_monday()
+        {
+            int bank = Account("Bank");
+            Entry(0, 100m, "Bank_id_to=" + bank + "&Money_Type_id=1");
+            Host.Action(new ajax_erp(), "Money_Edit", "id=0&MoneyType=0&Money=5&status=0&Code=open&Bank_id_to=" + bank);
+            money_statis page = new money_statis();
+            Host.Load(page, "");
+            DateTime today = DateTime.Now.Date;
+            Assert.Equal(today.AddDays(-(((int)today.DayOfWeek + 6) % 7)).ToString("yyyy-MM-dd"), Host.Field<string>(page, "dayofweek"));
+            string yesterday = today.AddDays(-1).ToString("yyyy-MM-dd");
+            Assert.Equal(100m, page.Money(yesterday, "", 0));
+            Assert.Equal(100m, page.Money(yesterday, "", 0, 1));
+            Assert.Equal(0m, page.Money(yesterday, "", 1));
+        }
+
+        [Fact]
+        public void Member_funds_are_added_with_their_finance_row_and_refused_for_an_unknown_member()
+        {
+            int bank = Account("Bank");
+            Norritec_User ann = new Norritec_User();
+            ann.UserName = "ann";
+            ann.id = B_Norritec_User.Add(ann);
+            Assert.Equal("{\"msg\":\"OK\"}", Host.Action(new ajax_ex(), "UserMoney_Edit", "id=0&mode=user&User_Name_To=ann&Money=50&Type_id_MoneyType=1&Bank_id_to=" + bank + "&Remark=topup"));
+            Assert.Equal(50m, B_Norritec_User.GetModel(ann.id, 0).Money);
+            Norritec_User_Money row = B_Norritec_User_Money.GetList("User_id=" + ann.id, "", 0).Single();
+            PNorritecERP_Money income = B_PNorritecERP_Money.GetList("", "", 0).Single();
+            Assert.Equal(row.id, income.other_id);
+            Assert.Equal(50m, other.getbankMoney(new PNorritecERP_bankaccount(bank)));
+            Assert.Contains("会员账号不存在", Host.Action(new ajax_ex(), "UserMoney_Edit", "id=0&mode=user&User_Name_To=bob&Money=5"));
+
+            Assert.Equal("{\"msg\":\"OK\"}", Host.Action(new ajax_ex(), "UserMoney_Edit", "id=" + row.id + "&Type_id_MoneyType=2&Remark=fixed"));
+            Assert.Equal("fixed", B_Norritec_User_Money.GetModel(row.id, 0).Remark);
+            Assert.Contains("没有选择任何数据", Host.Action(new ajax_ex(), "UserMoney_Edit", "id=0&mode=list&User_ids=x"));
+        }
+
+        [Fact]
+        public void A_confirmed_contract_copies_its_contacts_to_the_member_and_settings_are_saved()
+        {
+            Norritec_User ann = new Norritec_User();
+            ann.UserName = "ann";
+            int user = B_Norritec_User.Add(ann);
+            PNorritecERP_hetong contract = new PNorritecERP_hetong();
+            contract.user_id = user;
+            contract.Company_Name = "Ann Ltd";
+            int id = contract.Add();
+
+            hetong_list list = new hetong_list();
+            Host.Load(list, "sstatus=0");
+            Assert.Equal(new[] { id }, Host.Field<List<PNorritecERP_hetong>>(list, "models").Select(m => m.id));
+            Assert.Equal("ann", list.Getuser(user).UserName);
+            hetong_edit_window window = new hetong_edit_window();
+            Host.Load(window, "id=" + id);
+            Assert.Equal("Ann Ltd", Host.Field<PNorritecERP_hetong>(window, "model").Company_Name);
+
+            Host.Action(new ajax_hetong(), "hetong_edit", "id=" + id + "&caigouren=Bob&shouhuoren_address=Road+1");
+            Assert.Equal("", new PNorritec_User(user).Company_caigou_name);
+            Host.Action(new ajax_hetong(), "hetong_edit", "id=" + id + "&status=1");
+            PNorritec_User read = new PNorritec_User(user);
+            Assert.Equal("Bob", read.Company_caigou_name);
+            Assert.Equal("Road 1", read.Company_shouhuo_address);
+            Host.Load(list, "sstatus=0");
+            Assert.Empty(Host.Field<List<PNorritecERP_hetong>>(list, "models"));
+
+            Assert.Equal("{\"msg\":\"OK\"}", Host.Action(new ajax_hetong(), "Saveconfig", "hetong_check=1&hetong_file=a.pdf&hetong_date=30"));
+            Assert.Equal("a.pdf", new hetong_config().GetConfig("hetong_file"));
+        }
+    }
+}
