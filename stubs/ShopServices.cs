@@ -60,10 +60,10 @@ namespace Shop.Bussiness
             return product.Price;
         }
 
-        /// <summary>How many of the product the member's level may still buy: no level limits are served.</summary>
+        /// <summary>The least the member's level buys of the product: no level minimums are served, so 1.</summary>
         public static int ProductLevelCount(Norritec_Product product, Norritec_UserLevel level, Norritec_User user)
         {
-            return int.MaxValue;
+            return 1;
         }
 
         /// <summary>Changes the shop stock by count, logs the change and raises the stock-change hooks.</summary>
@@ -146,13 +146,17 @@ namespace Shop.Bussiness
             B_Norritec_Order.Update(order);
         }
 
-        /// <summary>Marks the order paid: the shop's payment-success event, which runs the ERP's Order.OrderPaid hook.</summary>
+        /// <summary>Marks the order paid with payCode, takes the part paid from the member's balance
+        /// (Money_UserCut) from it: the shop's payment-success event, which runs the ERP's Order.OrderPaid hook.</summary>
         public static void PaySuccess(Norritec_Order order, string payCode)
         {
-            order.Money_Paid += order.Money_Pay;
-            order.Money_Pay = 0;
             order.IsPaid = 1;
             order.OnlinePay_Code = payCode;
+            Norritec_User user = B_Norritec_User.GetModel(order.User_id, 0);
+            if (order.Money_UserCut > 0 && user != null)
+            {
+                Money.AddMoney(user, 0 - order.Money_UserCut, 195, order, null, "", "订单:" + order.Code, true);
+            }
             B_Norritec_Order.Update(order);
             Norritec.ERP.Order.OrderPaid(order);
         }
@@ -160,10 +164,10 @@ namespace Shop.Bussiness
 
     public class ProductLimit
     {
-        /// <summary>Drops the member's own product limits.</summary>
+        /// <summary>Drops the shop's cached product limits of the member; the stand-in caches none,
+        /// so the rows in Norritec_Product_Limit are read as they are.</summary>
         public static void UserLimitRemove(int userId)
         {
-            B_Norritec_Product_Limit.Delete("User_id=" + userId);
         }
     }
 
@@ -291,10 +295,6 @@ namespace LB.Tools
             using (WebClient client = new WebClient())
             {
                 client.Encoding = Encoding.UTF8;
-                if (HttpContext.Current != null && HttpContext.Current.Request.Headers["Cookie"] != null)
-                {
-                    client.Headers.Add(HttpRequestHeader.Cookie, HttpContext.Current.Request.Headers["Cookie"]);
-                }
                 return client.DownloadString(url);
             }
         }

@@ -31,6 +31,13 @@ namespace DB.SyneLor
             set { _type_id_billtype = value; }
         }
 
+        private int _sort;
+        public int Sort
+        {
+            get { return _sort; }
+            set { _sort = value; }
+        }
+
         private string _updatecols = "";
         /// <summary>
         /// Columns Update writes, comma separated; empty writes them all.

@@ -60,6 +60,16 @@ namespace Backend.Tests
             Directory.CreateDirectory(dir);
             File.Copy(Schema, Path.Combine(dir, "schema.sql"));
             AppDomain.CurrentDomain.SetData("DataDirectory", dir);
+            NewSession();
+        }
+
+        /// <summary>The port the test's requests say they came in on.</summary>
+        public static int Port = 80;
+
+        /// <summary>A new session, signed in as the schema's administrator.</summary>
+        public static void NewSession()
+        {
+            HttpContext.Current = null;
             Request("");
             EX_Admin.Login("admin", "admin123");
         }
@@ -79,6 +89,8 @@ namespace Backend.Tests
             SessionStateUtility.AddHttpSessionStateToContext(context, session);
             HttpContext.Current = context;
             ConfigSystem.SetValue(null, ClientConfigSystem);
+            // The culture of web/Web.config's globalization section, as the web server sets it.
+            System.Threading.Thread.CurrentThread.CurrentCulture = System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("zh-CN");
             return output;
         }
 
@@ -109,6 +121,9 @@ namespace Backend.Tests
             }
 
             public override string GetAppPathTranslated() { return Web; }
+
+            public override int GetLocalPort() { return Port; }
+            public override string GetServerName() { return "127.0.0.1"; }
         }
 
         public static T Field<T>(object page, string name)

@@ -207,7 +207,8 @@ CREATE TABLE Norritec_BaseConfig (
 CREATE TABLE Norritec_BillType (
     id INTEGER PRIMARY KEY AUTOINCREMENT,
     Name nvarchar(255) default '',
-    Type_id_BillType int default 0
+    Type_id_BillType int default 0,
+    Sort int default 0
 );
 CREATE TABLE Norritec_Brand (
     id INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -469,7 +470,8 @@ CREATE TABLE Norritec_PetInfo_User (
 CREATE TABLE Norritec_PickUp (
     id INTEGER PRIMARY KEY AUTOINCREMENT,
     Name nvarchar(255) default '',
-    Supplier_id int default 0
+    Supplier_id int default 0,
+    Sort int default 0
 );
 CREATE TABLE Norritec_ProDesc (
     id INTEGER PRIMARY KEY AUTOINCREMENT
@@ -688,7 +690,8 @@ CREATE TABLE Norritec_Transport (
     id INTEGER PRIMARY KEY AUTOINCREMENT,
     Code nvarchar(255) default '',
     Name nvarchar(255) default '',
-    Type_id_TransportType int default 0
+    Type_id_TransportType int default 0,
+    Sort int default 0
 );
 CREATE TABLE Norritec_Transport_Container (
     id INTEGER PRIMARY KEY AUTOINCREMENT

@@ -1119,7 +1119,7 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
                         }
                         tps[i].Count = ccount2;
                     }
-                    EX_Product.ProductStock_Freeze(cp, -ccount2);                        
+                    EX_Product.ProductStock_Freeze(cp, -tps[i].Count);                        
 
                 }
                 if (tps2.Count > 0)

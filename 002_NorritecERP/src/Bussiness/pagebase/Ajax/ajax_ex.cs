@@ -138,7 +138,7 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
                     {
                         if (num2 > 0)
                         {
-                            int num4 = B_Norritec_User.Counts("id = " + num2, 0);
+                            int num4 = B_Norritec_User.Counts("User_id_parent = " + num2, 0);
                             string sql = "update [Norritec_User] set Count_sonuser=" + num4 + " where id=" + num2;
                             Common.ExecuteSql(sql);
                         }

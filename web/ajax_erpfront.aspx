@@ -1,0 +1,1 @@
+<%@ Page Language="C#" Inherits="Norritec.ERP.Bussiness.pagebase.Ajax.ajax_erpfront" %>
