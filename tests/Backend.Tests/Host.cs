@@ -126,6 +126,16 @@ namespace Backend.Tests
             public override string GetServerName() { return "127.0.0.1"; }
         }
 
+        /// <summary>Puts the CSV text in the upload folder (the WebPath setting), as the host's upload does; its name.</summary>
+        public static string Upload(string csv)
+        {
+            string name = "test-" + Guid.NewGuid().ToString("N") + ".csv";
+            string folder = HttpContext.Current.Server.MapPath("~/" + RequestTool.GetConfigKey("WebPath"));
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, name), csv, System.Text.Encoding.Default);
+            return name;
+        }
+
         public static T Field<T>(object page, string name)
         {
             for (Type t = page.GetType(); t != null; t = t.BaseType)

@@ -110,21 +110,12 @@ namespace Backend.Tests
             Assert.Equal("", EX_ProductCsv.ExportOption(5));
         }
 
-        static string Upload(string csv)
-        {
-            string name = "test-" + Guid.NewGuid().ToString("N") + ".csv";
-            string folder = HttpContext.Current.Server.MapPath("~/" + RequestTool.GetConfigKey("WebPath"));
-            Directory.CreateDirectory(folder);
-            File.WriteAllText(Path.Combine(folder, name), csv, System.Text.Encoding.Default);
-            return name;
-        }
-
         [Fact]
         public void Import_updates_known_products_inserts_new_ones_and_counts_the_rows()
         {
             int id = NewFormat("Feed", "Number");
             Product("A-1", "Apple", 3);
-            string file = Upload("version 1.00,,,\r\nNumber,Supplier_id,Name,Brand_id,Price\r\nNo.,Supplier,Name,Brand,Price\r\nA-1,3,Green apple,Acme,4.25\r\nC-3,3,Cherry,,1\r\n");
+            string file = Host.Upload("version 1.00,,,\r\nNumber,Supplier_id,Name,Brand_id,Price\r\nNo.,Supplier,Name,Brand,Price\r\nA-1,3,Green apple,Acme,4.25\r\nC-3,3,Cherry,,1\r\n");
 
             Assert.Equal("{\"msg\":\"OK\",\"count\":\"2\"}", Host.Action(new Data_Export(), "Import", "Export_id=" + id + "&tb_file=" + file));
             Norritec_Product apple = B_Norritec_Product.GetModel("Number='A-1'", 0);
@@ -139,9 +130,9 @@ namespace Backend.Tests
         public void Import_refuses_a_file_without_the_number_or_supplier_column_or_outside_the_upload_folder()
         {
             int id = NewFormat("Feed", "Number");
-            Assert.Equal("{\"msg\":\"请检查是否包含[Number]字段\"}", Host.Action(new Data_Export(), "Import", "Export_id=" + id + "&tb_file=" + Upload("v\r\nName,Supplier_id\r\nx,y\r\nA,1\r\n")));
-            Assert.Equal("{\"msg\":\"请检查是否包含[Supplier_id]字段\"}", Host.Action(new Data_Export(), "Import", "Export_id=" + id + "&tb_file=" + Upload("v\r\nNumber,Name\r\nx,y\r\nA,1\r\n")));
-            Assert.Equal("{\"msg\":\"第1行出错：供应ID[Supplier_id]异常\"}", Host.Action(new Data_Export(), "Import", "Export_id=" + id + "&tb_file=" + Upload("v\r\nNumber,Supplier_id\r\nx,y\r\nA,abc\r\n")));
+            Assert.Equal("{\"msg\":\"请检查是否包含[Number]字段\"}", Host.Action(new Data_Export(), "Import", "Export_id=" + id + "&tb_file=" + Host.Upload("v\r\nName,Supplier_id\r\nx,y\r\nA,1\r\n")));
+            Assert.Equal("{\"msg\":\"请检查是否包含[Supplier_id]字段\"}", Host.Action(new Data_Export(), "Import", "Export_id=" + id + "&tb_file=" + Host.Upload("v\r\nNumber,Name\r\nx,y\r\nA,1\r\n")));
+            Assert.Equal("{\"msg\":\"第1行出错：供应ID[Supplier_id]异常\"}", Host.Action(new Data_Export(), "Import", "Export_id=" + id + "&tb_file=" + Host.Upload("v\r\nNumber,Supplier_id\r\nx,y\r\nA,abc\r\n")));
             Assert.Equal("", Host.Action(new Data_Export(), "Import", "Export_id=" + id + "&tb_file=../Web.config"));
             Assert.Equal(0, B_Norritec_Product.Counts(""));
         }

@@ -96,21 +96,12 @@ namespace Backend.Tests
             Assert.EndsWith("NickName\r\nbob,bob-nick\r\n", Host.Action(new Data_Export(), "Export", "Export_id=" + id + "&ids=" + bob + ",99"));
         }
 
-        static string Upload(string csv)
-        {
-            string name = "test-" + Guid.NewGuid().ToString("N") + ".csv";
-            string folder = HttpContext.Current.Server.MapPath("~/" + RequestTool.GetConfigKey("WebPath"));
-            Directory.CreateDirectory(folder);
-            File.WriteAllText(Path.Combine(folder, name), csv, System.Text.Encoding.Default);
-            return name;
-        }
-
         [Fact]
         public void Import_updates_members_by_id_and_adds_those_without_one()
         {
             int id = NewFormat("Members", "UserName");
             int ann = Member("ann");
-            string file = Upload("version 1.00,,\r\nid,UserName,Money\r\nid,User,Money\r\n" + ann + ",ann2,12.5\r\n0,carl,0\r\n");
+            string file = Host.Upload("version 1.00,,\r\nid,UserName,Money\r\nid,User,Money\r\n" + ann + ",ann2,12.5\r\n0,carl,0\r\n");
             Assert.Equal("{\"msg\":\"OK\",\"count\":\"2\"}", Host.Action(new Data_Export(), "Import", "Export_id=" + id + "&filename=" + file));
             Norritec_User read = B_Norritec_User.GetModel(ann, 0);
             Assert.Equal("ann2", read.UserName);
@@ -122,7 +113,7 @@ namespace Backend.Tests
         public void Import_refuses_a_file_without_the_id_column()
         {
             int id = NewFormat("Members", "UserName");
-            Assert.Equal("{\"msg\":\"请检查是否包含id字段\"}", Host.Action(new Data_Export(), "Import", "Export_id=" + id + "&filename=" + Upload("v\r\nUserName\r\nx\r\nann\r\n")));
+            Assert.Equal("{\"msg\":\"请检查是否包含id字段\"}", Host.Action(new Data_Export(), "Import", "Export_id=" + id + "&filename=" + Host.Upload("v\r\nUserName\r\nx\r\nann\r\n")));
             Assert.Equal(0, B_Norritec_User.Counts("", 0));
         }
     }

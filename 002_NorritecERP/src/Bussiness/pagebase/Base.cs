@@ -427,8 +427,8 @@ namespace Norritec.ERP.Bussiness.pagebase
                 return this.Lang(u.Name);
         }
         /// <summary>
-        /// This switch uses type exactly as sent, without lower-casing. It lists diaobo and ruku,
-        /// which Page_Load does not, and any other type returns an empty string.
+        /// The type is lower-cased as in Page_Load; the transfer prints (diaoboout, diaoboin) take the
+        /// transfer statuses, and a type not listed returns an empty string.
         /// </summary>
         public string orderstatus(string code)
         {
