@@ -259,10 +259,11 @@ namespace LB.Tools
 
     public class CookieTool
     {
+        /// <summary>The cookie's values; none when the request has no such cookie.</summary>
         public static NameValueCollection GetCookie(string name)
         {
             HttpCookie c = HttpContext.Current.Request.Cookies[name];
-            return c == null ? null : c.Values;
+            return c == null ? new NameValueCollection() : c.Values;
         }
 
         public static string GetCookieString(string name)

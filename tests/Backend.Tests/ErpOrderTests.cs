@@ -353,6 +353,19 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void A_sub_account_signing_in_is_remembered_for_its_main_account()
+        {
+            Norritec_User main = Member("main"), sub = Member("sub");
+            Shop.DataAccess.SqliteStore.NonQuery("update Norritec_User set lebierp_User_id_main=" + main.id + " where id=" + sub.id, null);
+            Host.Request("");
+            Assert.NotNull(Shop.Bussiness.EX_User.Login("sub", "pw"));
+            System.Web.HttpCookie cookie = System.Web.HttpContext.Current.Response.Cookies["User"];
+            Assert.Equal(sub.id.ToString(), cookie["sid"]);
+            Assert.Equal(Shop.Bussiness.EX_User.MD5(main.id + main.Password), cookie["hash"]);
+            Assert.Equal("showprice,usemoney", User.GetCurrentSonUser().lebierp_UserLimit);
+        }
+
+        [Fact]
         public void The_point_pay_number_backfill_fills_only_empty_numbers()
         {
             Norritec_User_Point empty = new Norritec_User_Point(), done = new Norritec_User_Point();
