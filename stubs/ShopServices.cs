@@ -70,8 +70,7 @@ namespace Shop.Bussiness
         public static void ProductStock_Change(Norritec_Product product, int count, int type, Norritec_Order order, string remark)
         {
             product.Count_Stock += count;
-            SqliteStore.NonQuery("update Norritec_Product set Count_Stock = Count_Stock + @count where id = @id",
-                new[] { new System.Data.SqlClient.SqlParameter("@count", count), new System.Data.SqlClient.SqlParameter("@id", product.id) });
+            SqliteStore.AddTo("Norritec_Product", "Count_Stock", count, product.id);
             Norritec_Product_Stock_Log log = new Norritec_Product_Stock_Log();
             log.Product_id = product.id;
             log.Count = count;
@@ -87,8 +86,7 @@ namespace Shop.Bussiness
         public static void ProductStock_Freeze(Norritec_Product product, int count)
         {
             product.Count_Freeze += count;
-            SqliteStore.NonQuery("update Norritec_Product set Count_Freeze = Count_Freeze + @count where id = @id",
-                new[] { new System.Data.SqlClient.SqlParameter("@count", count), new System.Data.SqlClient.SqlParameter("@id", product.id) });
+            SqliteStore.AddTo("Norritec_Product", "Count_Freeze", count, product.id);
         }
 
         /// <summary>Recounts the frozen stock: what normal orders not yet shipped in full still hold.</summary>
@@ -108,8 +106,7 @@ namespace Shop.Bussiness
         public static void AddMoney(Norritec_User user, decimal money, int type, Norritec_Order order, Norritec_Administrator admin, string remark, string description, bool paid)
         {
             user.Money += money;
-            SqliteStore.NonQuery("update Norritec_User set Money = Money + @money where id = @id",
-                new[] { new System.Data.SqlClient.SqlParameter("@money", money), new System.Data.SqlClient.SqlParameter("@id", user.id) });
+            SqliteStore.AddTo("Norritec_User", "Money", money, user.id);
             Norritec_User_Money row = new Norritec_User_Money();
             row.User_id = user.id;
             row.Money = money;

@@ -127,6 +127,13 @@ namespace Shop.DataAccess
             }
         }
 
+        /// <summary>Adds amount to one column of the row id (table and column are the caller's own names).</summary>
+        public static void AddTo(string table, string column, object amount, int id)
+        {
+            NonQuery("update " + table + " set " + column + " = " + column + " + @amount where id = @id",
+                new DbParameter[] { new SqliteParameter("@amount", amount), new SqliteParameter("@id", id) });
+        }
+
         /// <summary>Reads the whole result and closes the connection at once, so that a reader
         /// the caller leaves open holds no lock on the file.</summary>
         public static DataTable Table(string sql, IEnumerable<DbParameter> parameters)

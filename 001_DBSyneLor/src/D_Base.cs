@@ -64,14 +64,20 @@ namespace DB.SyneLor
         {
             try
             {
-                if (HasPara(strWhere)) return GetValue(colName, new SQLPara(strWhere, "", ""), seconds);
-                string sql = "select " + colName + " from " + TableName + Where(strWhere);
-                return Cached(sql + "|" + seconds, seconds, v => 0, () => Convert.ToString(DB.Instance.TextExecute(sql)));
+                return Scalar(colName, strWhere, seconds);
             }
             catch
             {
                 return "";
             }
+        }
+
+        /// <summary>The first value of colName where strWhere holds; errors reach the caller.</summary>
+        private string Scalar(string colName, string strWhere, int seconds)
+        {
+            if (HasPara(strWhere)) return GetValue(colName, new SQLPara(strWhere, "", ""), seconds);
+            string sql = "select " + colName + " from " + TableName + Where(strWhere);
+            return Cached(sql + "|" + seconds, seconds, v => 0, () => Convert.ToString(DB.Instance.TextExecute(sql)));
         }
         public string GetValue(string colName, TPara para) { return GetValue(colName, para, 0); }
         public string GetValue(string colName, TPara para, int seconds) { return GetValue(colName, (SQLPara)para, seconds); }
@@ -85,7 +91,7 @@ namespace DB.SyneLor
         public int Counts(string strWhere, int seconds)
         {
             if (HasPara(strWhere)) return Counts(new SQLPara(strWhere, "", ""), seconds);
-            return Convert.ToInt32(GetValue("count(1)", strWhere, seconds));
+            return Convert.ToInt32(Scalar("count(1)", strWhere, seconds));
         }
         public int Counts(TPara para) { return Counts(para, 0); }
         public int Counts(TPara para, int seconds) { return Counts((SQLPara)para, seconds); }
@@ -253,7 +259,7 @@ namespace DB.SyneLor
             {
                 while (dataReader != null && dataReader.Read()) list.Add(ReaderBind(dataReader));
             }
-            return list.Count > 0 ? list : new List<TModel>();
+            return list;
         }
         #endregion
 
