@@ -444,8 +444,8 @@ namespace Norritec.ERP
                 Log.Add("库存处理异常：商品不存在", "ProductError", proudctid + "");
                 return;
             }
-            PNorritecERP_store_product_log log = new PNorritecERP_store_product_log("store_id = " + storeid + " and ordercode = '" + SqlText(ordercode) + "' and Product_id = " + proudctid + "");
-            if (log.id == 0)
+            PNorritecERP_store_product_log log = new PNorritecERP_store_product_log("store_id = " + storeid + " and ordercode = '" + SqlText(ordercode) + "' and Product_id = " + proudctid + " and logtype = lbsql{'" + type + "'}");
+            if (log.id == 0 || ordercode == "")
             {
                 log = new PNorritecERP_store_product_log();
                 log.store_id = storeid;

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text.RegularExpressions;
+using System.Web;
 using DB.SyneLor;
 using Norritec.ERP;
 using Norritec.ERP.Bussiness.pagebase;
@@ -36,20 +38,22 @@ namespace Backend.Tests
         [Fact]
         public void Categories_are_saved_with_their_new_id_listed_and_deleted()
         {
-            Assert.Equal("{\"msg\":\"OK\",\"id\":\"1\"}", Host.Action(new ajax_erp(), "Money_Type_Edit", "id=0&Name=Sales&MoneyType=0"));
+            string reply = Host.Action(new ajax_erp(), "Money_Type_Edit", "id=0&Name=Sales&MoneyType=0");
+            int sales = B_PNorritecERP_Money_Type.GetList("Name='Sales'", "", 0).Single().id;
+            Assert.Equal("{\"msg\":\"OK\",\"id\":\"" + sales + "\"}", reply);
             Host.Action(new ajax_erp(), "Money_Type_Edit", "id=0&Name=Rent&MoneyType=1");
             Money_Type list = new Money_Type();
             Host.Load(list, "key=Rent");
             Assert.Equal(new[] { "Rent" }, Host.Field<List<PNorritecERP_Money_Type>>(list, "models").Select(m => m.Name));
             Money_Type_Edit_window window = new Money_Type_Edit_window();
-            Host.Load(window, "id=1");
+            Host.Load(window, "id=" + sales);
             Assert.Equal("Sales", Host.Field<PNorritecERP_Money_Type>(window, "model").Name);
-            Assert.Equal("Sales", other.Money_TypeName(1));
+            Assert.Equal("Sales", other.Money_TypeName(sales));
             Assert.Contains(">Rent</option>", other.Money_TypeOption(1, 0));
 
-            Host.Action(new ajax_erp(), "Money_Type_Del", "ids=1");
-            Host.Load(list, "");
-            Assert.Equal(new[] { "Rent" }, Host.Field<List<PNorritecERP_Money_Type>>(list, "models").Select(m => m.Name));
+            Host.Action(new ajax_erp(), "Money_Type_Del", "ids=" + sales);
+            Host.Load(list, "key=Sales");
+            Assert.Empty(Host.Field<List<PNorritecERP_Money_Type>>(list, "models"));
         }
 
         [Fact]
@@ -78,15 +82,15 @@ namespace Backend.Tests
         }
 
         [Fact]
-        public void Paying_a_purchase_order_marks_it_paid_once()
+        public void A_purchase_order_is_paid_once_from_its_list_link_as_a_purchase_payment()
         {
             int bank = Account("Bank");
             Entry(0, 100m, "Bank_id_to=" + bank);
-            PNorritecERP_order order = new PNorritecERP_order();
-            order.ordertype = "caigou";
-            order.supplier_id = 7;
-            int id = order.Add();
-            Entry(1, 40m, "Bank_id_to=" + bank + "&erporder_id=" + id + "&Money_Type_id=6");
+            int id = Id(Host.Action(new ajax_erp(), "order_caigou_edit", "id=0&store_id_to=" + ErpStockTests.Store("Main") + "&supplier_id=7"));
+            string link = Regex.Match(Host.View("hgbg/erp/order.aspx", "type=caigou"), "Money_Edit_window.aspx\\?([^\"]*)").Groups[1].Value;
+            string window = Host.View("hgbg/erp/Money_Edit_window.aspx", HttpUtility.HtmlDecode(link));
+            Assert.Contains("<option selected value=\"6\">采购付款</option>", window);
+            Assert.Equal("{\"msg\":\"OK\",\"id\":\"2\"}", Host.Action(new ajax_erp(), "Money_Edit", Host.Form(window, "Money_Edit", "Bank_id_to=" + bank, "status=1")));
             Assert.Equal(1, new PNorritecERP_order(id).IsPaid);
             Assert.Equal(7, B_PNorritecERP_Money.GetList("erporder_id=" + id, "", 0).Single().Supplier_id);
             Assert.Equal("{\"msg\":\"付款单已经提交，不能重复添加\"}", Entry(1, 40m, "Bank_id_to=" + bank + "&erporder_id=" + id));

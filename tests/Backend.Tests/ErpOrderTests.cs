@@ -116,6 +116,9 @@ namespace Backend.Tests
             print_shipping print = new print_shipping();
             Host.Load(print, "id=" + waiting.id);
             Assert.Equal("ann", Host.Field<Norritec_User>(print, "user").UserName);
+
+            Assert.Equal("{\"msg\":\"OK\"}", Host.Action(new ajax_erp(), "order_fahuo_Del", "id=" + waiting.id));
+            Assert.Equal(10, ErpStockTests.Stock(store, apple.id));
         }
 
         [Fact]

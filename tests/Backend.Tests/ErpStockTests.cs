@@ -1,5 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Text.RegularExpressions;
+using System.Web;
 using DB.SyneLor;
 using Norritec.ERP;
 using Norritec.ERP.Bussiness.pagebase;
@@ -144,34 +146,42 @@ namespace Backend.Tests
             Host.Action(new ajax_erp(), "order_addproduct", "orderid=" + id + "&spid=" + apple.id);
             Assert.Equal(10, B_PNorritecERP_order_product.GetList("erporder_id=" + id, "").Single().count1);
 
-            Assert.Equal("{\"msg\":\"OK\"}", Host.Action(new ajax_erp(), "order_ok", "orderid=" + id + "&orderproductcount2_" + apple.id + "=7"));
+            Host.Action(new ajax_erp(), "order_status", "orderid=" + id + "&status=pandian");
+            // The counted quantity as the window's line saves it; the confirm form then posts it as shown.
+            Host.Action(new ajax_erp(), "order_productautosave", "orderid=" + id + "&id=" + apple.id + "&type=2&count=7");
+            string confirm = Host.Form(Host.View("hgbg/erp/order_pandian_edit_window.aspx", "id=" + id), "order_ok");
+            Assert.Equal("{\"msg\":\"OK\"}", Host.Action(new ajax_erp(), "order_ok", confirm));
             Assert.Equal(7, Stock(store, apple.id));
-            Assert.Equal("{\"msg\":\"不能重复操作\"}", Host.Action(new ajax_erp(), "order_ok", "orderid=" + id + "&orderproductcount2_" + apple.id + "=7"));
+            Assert.Equal("{\"msg\":\"不能重复操作\"}", Host.Action(new ajax_erp(), "order_ok", confirm));
 
             order_tiaozheng_edit window = new order_tiaozheng_edit();
             Host.Load(window, "id=0");
             Assert.Equal("yes", Host.Field<string>(window, "ishavecombo"));
             Assert.StartsWith("TZ-", Host.Field<PNorritecERP_order>(window, "order").Code);
+            id = Id(Host.Action(new ajax_erp(), "order_tiaozheng_edit", "id=0&store_id_to=" + store));
+            Host.Action(new ajax_erp(), "order_addproduct", "orderid=" + id + "&spid=" + apple.id);
+            Host.Action(new ajax_erp(), "order_productautosave", "orderid=" + id + "&id=" + apple.id + "&type=2&count=9");
+            Host.Action(new ajax_erp(), "order_ok", Host.Form(Host.View("hgbg/erp/order_tiaozheng_edit_window.aspx", "id=" + id), "order_ok"));
+            Assert.Equal(9, Stock(store, apple.id));
         }
 
         [Fact]
-        public void A_purchase_return_copies_the_purchase_lines_and_may_not_return_more_than_was_received()
+        public void A_purchase_return_is_saved_and_confirmed_through_its_window_and_may_not_return_more_than_was_received()
         {
             int store = Store("Main");
             Norritec_Product apple = Product("A1");
             int purchase = Purchase(store, apple);
-            int id = Id(Host.Action(new ajax_erp(), "order_caigoutuihuo_edit", "id=0&erporder_id=" + purchase + "&orderproductcount1_" + apple.id + "=12"));
+            string window = Host.View("hgbg/erp/order_caigoutuihuo_edit_window.aspx", "pid=" + purchase);
+            int id = Id(Host.Action(new ajax_erp(), "order_caigoutuihuo_edit", Host.Form(window, "order_caigoutuihuo_edit", "orderproductcount1_" + apple.id + "=12")));
             Assert.Equal("{\"msg\":\"退货数量异常\"}", Host.Action(new ajax_erp(), "order_status", "orderid=" + id + "&status=quren"));
 
-            Host.Action(new ajax_erp(), "order_caigoutuihuo_edit", "id=" + id + "&erporder_id=" + purchase + "&orderproductcount1_" + apple.id + "=3");
+            window = Host.View("hgbg/erp/order_caigoutuihuo_edit_window.aspx", "id=" + id);
+            Host.Action(new ajax_erp(), "order_caigoutuihuo_edit", Host.Form(window, "order_caigoutuihuo_edit", "orderproductcount1_" + apple.id + "=3"));
             Assert.Equal("{\"msg\":\"OK\"}", Host.Action(new ajax_erp(), "order_status", "orderid=" + id + "&status=quren"));
-            Host.Action(new ajax_erp(), "order_ok", "orderid=" + id);
+            Host.Action(new ajax_erp(), "order_ok", Host.Form(Host.View("hgbg/erp/order_caigoutuihuo_edit_window.aspx", "id=" + id), "order_ok"));
             Assert.Equal(7, Stock(store, apple.id));
+            Assert.Equal(3, B_PNorritecERP_order_product.GetList("erporder_id=" + id, "", 0).Single().count2);
             Assert.Equal("chuku", new PNorritecERP_order(id).orderstatus);
-
-            order_caigoutuihuo_edit window = new order_caigoutuihuo_edit();
-            Host.Load(window, "id=" + id + "&pid=" + purchase);
-            Assert.Equal(3, window.tuihuoshu(apple.id));
         }
 
         [Fact]
@@ -183,13 +193,14 @@ namespace Backend.Tests
         }
 
         [Fact]
-        public void A_printed_transfer_shows_its_status()
+        public void A_transfer_printed_from_its_list_shows_its_title_and_status()
         {
             int id = Id(Host.Action(new ajax_erp(), "order_diaobo_edit", "id=0&store_id_from=" + Store("From") + "&store_id_to=" + Store("To")));
             print_order print = new print_order();
-            Host.Load(print, "type=diaoboout&id=" + id);
-            Assert.Equal("调拨出库", Host.Field<string>(print, "OrderName"));
+            Host.Load(print, HttpUtility.HtmlDecode(Regex.Match(Host.View("hgbg/erp/order.aspx", "type=diaobo"), "print_order.aspx\\?([^\"]*)").Groups[1].Value));
+            Assert.Equal("调拨入库", Host.Field<string>(print, "OrderName"));
             Assert.NotEqual("", print.orderstatus("new"));
+            Assert.Contains("print_order.aspx?type=diaoboout&amp;id=" + id, Host.View("hgbg/erp/order.aspx", "type=diaobo&db=out"));
         }
 
         [Fact]
@@ -209,6 +220,13 @@ namespace Backend.Tests
             selectproduct_window window = new selectproduct_window();
             Host.Load(window, "storeid=" + store + "&key=S-");
             Assert.Equal(new[] { small.id }, Host.Field<List<Norritec_Product>>(window, "products").Select(p => p.id));
+            // The category tree and the pager call these two.
+            foreach (string view in new[] { "selectproduct_window.aspx", "selectproduct_list_window.aspx" })
+            {
+                string html = Host.View("hgbg/erp/" + view, "storeid=" + store);
+                Assert.Contains("function searchproduct(typeid)", html);
+                Assert.Contains("function reloadproducts(page, storeid, typeid, key)", html);
+            }
         }
 
         [Fact]
@@ -278,14 +296,12 @@ namespace Backend.Tests
             Host.Load(split, "storeid=" + store + "&assemble_id=" + bundle);
             Assert.Equal(2, Host.Field<int>(split, "num"));
             Assert.Equal("{\"msg\":\"库存不足\"}", Host.Action(new ajax_erp(), "assemble_product_chaifen", "storeid=" + store + "&assemble_id=" + bundle + "&count=3"));
-            // The code's own guard: a movement with the same warehouse, order code ("") and product as an
-            // earlier one is not booked again, so a split right after the assembly leaves the stock as it is.
             Assert.Equal("{\"msg\":\"OK\"}", Host.Action(new ajax_erp(), "assemble_product_chaifen", "storeid=" + store + "&assemble_id=" + bundle + "&count=1"));
-            Assert.Equal(2, Stock(store, box.id));
+            Assert.Equal(new[] { 1, 8, 5 }, new[] { box.id, nut.id, bolt.id }.Select(p => Stock(store, p)));
+            Host.Action(new ajax_erp(), "assemble_product_zuzhuang", "storeid=" + store + "&assemble_id=" + bundle + "&count=1");
+            Assert.Equal(new[] { 2, 6, 0 }, new[] { box.id, nut.id, bolt.id }.Select(p => Stock(store, p)));
 
-            assembleproduct list = new assembleproduct();
-            Host.Load(list, "");
-            Assert.Equal(2, list.GetPros(bundle).Count);
+            Assert.Contains("<td>" + nut.id + "×2 " + bolt.id + "×5 </td>", Host.View("hgbg/erp/assembleproduct.aspx"));
             Host.Action(new ajax_erp(), "assemble_Del", "ids=" + bundle);
             Assert.Equal(0, B_PNorritecERP_assemble_product.Counts("", 0));
         }

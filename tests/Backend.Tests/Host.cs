@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Web;
 using System.Web.SessionState;
 using Shop.Bussiness;
@@ -27,6 +30,8 @@ namespace Backend.Tests
             AppDomain.CurrentDomain.SetData(".appId", "backend-tests");
             AppDomain.CurrentDomain.SetData(".hostingVirtualPath", "/");
             AppDomain.CurrentDomain.SetData(".hostingInstallDir", Path.GetDirectoryName(typeof(object).Assembly.Location));
+            // Mono's mark of a hosted application, which lets its BuildManager compile the views.
+            AppDomain.CurrentDomain.SetData(".:!MonoAspNetHostedApp!:.", "yes");
         }
 
         // Mono's System.Web puts in its own configuration system, which finds no Web.config outside a
@@ -102,6 +107,47 @@ namespace Backend.Tests
                 .Invoke(page, new object[] { null, EventArgs.Empty });
             HttpContext.Current.Response.Flush();
             return output.ToString();
+        }
+
+        /// <summary>Renders the view web/path as the web server does (its page class, then its markup); what it wrote.</summary>
+        public static string View(string path, string query = "")
+        {
+            StringWriter output = Request(query);
+            ((IHttpHandler)System.Web.Compilation.BuildManager.CreateInstanceFromVirtualPath("~/" + path, typeof(System.Web.UI.Page))).ProcessRequest(HttpContext.Current);
+            HttpContext.Current.Response.Flush();
+            return output.ToString();
+        }
+
+        /// <summary>What a browser posts from the view's form to the action (without __Action): the form's own
+        /// parameters and its fields as shown, with typed "name=value" pairs put into editable fields.</summary>
+        public static string Form(string html, string action, params string[] typed)
+        {
+            Match form = Regex.Match(html, "<form[^>]*__Action=" + action + "(&amp;[^\"]*)?\"[^>]*>(.*?)</form>", RegexOptions.Singleline);
+            Assert.True(form.Success, "no form posts to " + action);
+            Dictionary<string, string> values = typed.ToDictionary(t => t.Substring(0, t.IndexOf('=')), t => t.Substring(t.IndexOf('=') + 1));
+            List<string> fields = new List<string> { HttpUtility.HtmlDecode(form.Groups[1].Value).TrimStart('&') };
+            foreach (Match field in Regex.Matches(form.Groups[2].Value, "<input([^>]*)>|<select([^>]*)>(.*?)</select>", RegexOptions.Singleline))
+            {
+                string tag = field.Groups[1].Value + field.Groups[2].Value, name = Attribute(tag, "name");
+                if (name == null || (tag.Contains("checkbox") && !tag.Contains("checked"))) continue;
+                Match option = Regex.Match(field.Groups[3].Value, "<option[^>]*selected[^>]*>");
+                string value = Attribute(field.Groups[1].Success ? tag : (option.Success ? option : Regex.Match(field.Groups[3].Value, "<option[^>]*>")).Value, "value");
+                if (values.ContainsKey(name))
+                {
+                    Assert.DoesNotContain("readonly", tag);
+                    value = values[name];
+                    values.Remove(name);
+                }
+                fields.Add(name + "=" + HttpUtility.UrlEncode(value ?? ""));
+            }
+            Assert.Empty(values);
+            return string.Join("&", fields.Where(f => f != ""));
+        }
+
+        static string Attribute(string tag, string name)
+        {
+            Match m = Regex.Match(tag, "\\b" + name + "=\"([^\"]*)\"");
+            return m.Success ? HttpUtility.HtmlDecode(m.Groups[1].Value) : null;
         }
 
         /// <summary>Calls an ajax page as its __Action dispatch does, and returns what it wrote.</summary>

@@ -897,3 +897,6 @@ CREATE TABLE Norritec_weixin_qrcode (
 -- permission key the code checks.
 INSERT INTO Norritec_Administrator (UserName, Password, Power_Codes) VALUES ('admin', '0192023a7bbd73250516f069df18b500',
  'checkout_super,lebierp_bankaccount,lebierp_caigou,lebierp_caigoujia,lebierp_caigoutuihuo,lebierp_contract,lebierp_diaobo,lebierp_money,lebierp_money_type,lebierp_pandian,lebierp_ruku,lebierp_shipping,lebierp_store,lebierp_tiaozheng,lebierp_zuzhaung,order_add,order_product_edit,order_shipping,order_shipping_del,order_shipping_shouhuo,plugin_ProductCsv_Export,plugin_UserCsv_Export,store_shipping,store_shouhuo,user_edit,user_money_add,user_money_edit');
+
+-- The finance categories that the code names by id: 1 online-payment income, 6 purchase payment, 64 payment fee.
+INSERT INTO NorritecERP_Money_Type (id, MoneyType, Name) VALUES (1, 0, '在线支付'), (6, 1, '采购付款'), (64, 1, '支付手续费');

@@ -5,17 +5,17 @@
 <p>仓库 <select name="store_id_to"><%= tostoreoptions(order.store_id_to) %></select> 经手人 <select name="Admin_id_mangage"><%= jingshourenoptions(order.Admin_id_mangage) %></select></p>
 <input type="hidden" name="erporder_id" value="<%= porder.id %>"><p>采购单 <%: porder.Code %> 金额 <%= money %> 已付 <%= Ispaid %></p>
 <p>Remark <input name="Remark" value="<%: order.Remark %>"></p>
-<table border="1"><tr><th>商品</th><th>Code</th><th><%= name_num1 %></th><th><%= name_num2 %></th><th>Price</th></tr>
+<table border="1"><tr><th>商品</th><th>Code</th><th><%= name_num1 %></th><th>入库数量</th><th>已退数量</th><th><%= name_num2 %></th><th>Price</th></tr>
 <% foreach (var p in products) { %>
-<tr><td><%: p.Product_Name %></td><td><%: p.Product_Code %></td><td><input name="orderproductcount1_<%= p.Product_id %>" value="<%= p.count1 %>"<%= Isedit_num1 ? "" : " readonly" %>></td>
-<td><input name="orderproductcount2_<%= p.Product_id %>" value="<%= p.count2 %>"<%= Isedit_num2 ? "" : " readonly" %>></td><td><input name="Price<%= p.Product_id %>" value="<%= p.Price %>"></td></tr>
+<tr><td><%: p.Product_Name %></td><td><%: p.Product_Code %></td><td><%= p.count1 %></td><td><%= p.count2 %></td><td><%= yutuishu(p.Product_id) %></td>
+<td><input name="orderproductcount1_<%= p.Product_id %>" value="<%= tuihuoshu(p.Product_id) %>"<%= Isedit_num2 ? "" : " readonly" %>></td><td><%= p.Price %></td></tr>
 <% } %></table>
 <button>保存</button></form>
 <% if (order.id > 0) { %>
 <p><a href="selectproduct_window.aspx?orderid=<%= order.id %>&amp;storeid=<%= order.store_id_from %>">添加商品</a> <a href="print_order.aspx?type=caigoutuihuo&amp;id=<%= order.id %>">打印</a></p>
 <form method="post" action="ajax_erp.aspx?__Action=order_status&amp;orderid=<%= order.id %>">状态 <input name="status"> <button>改状态</button></form>
 <form method="post" action="ajax_erp.aspx?__Action=order_ok&amp;orderid=<%= order.id %>">
-<% foreach (var p in products) { %><%: p.Product_Name %> <input name="orderproductcount2_<%= p.Product_id %>" value="<%= p.count1 %>"> <% } %>
+<% foreach (var p in sonproducts) { %><%: p.Product_Name %> <input name="orderproductcount2_<%= p.Product_id %>" value="<%= p.count1 %>"> <% } %>
 <button>确认</button></form>
 <form method="post" action="ajax_erp.aspx?__Action=order_money_edit&amp;id=<%= order.id %>">Money_edit <input name="Money_edit" value="<%= order.Money_edit %>"> <button>保存</button></form>
 <% } %>

@@ -12,7 +12,7 @@
 <% } %></table>
 <button>保存</button></form>
 <% if (order.id > 0) { %>
-<p><a href="selectproduct_window.aspx?orderid=<%= order.id %>&amp;storeid=<%= order.store_id_from %>">添加商品</a> <a href="print_order.aspx?type=diaobo&amp;id=<%= order.id %>">打印</a></p>
+<p><a href="selectproduct_window.aspx?orderid=<%= order.id %>&amp;storeid=<%= order.store_id_from %>">添加商品</a> <a href="print_order.aspx?type=diaoboout&amp;id=<%= order.id %>">打印调出</a> <a href="print_order.aspx?type=diaoboin&amp;id=<%= order.id %>">打印调入</a></p>
 <form method="post" action="ajax_erp.aspx?__Action=order_status&amp;orderid=<%= order.id %>">状态 <input name="status"> <button>改状态</button></form>
 <form method="post" action="ajax_erp.aspx?__Action=order_ok&amp;orderid=<%= order.id %>">
 <% foreach (var p in products) { %><%: p.Product_Name %> <input name="orderproductcount2_<%= p.Product_id %>" value="<%= p.count1 %>"> <% } %>

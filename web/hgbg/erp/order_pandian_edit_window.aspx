@@ -15,7 +15,7 @@
 <p><a href="selectproduct_window.aspx?orderid=<%= order.id %>&amp;storeid=<%= order.store_id_from %>">添加商品</a> <a href="print_order.aspx?type=pandian&amp;id=<%= order.id %>">打印</a></p>
 <form method="post" action="ajax_erp.aspx?__Action=order_status&amp;orderid=<%= order.id %>">状态 <input name="status"> <button>改状态</button></form>
 <form method="post" action="ajax_erp.aspx?__Action=order_ok&amp;orderid=<%= order.id %>">
-<% foreach (var p in products) { %><%: p.Product_Name %> <input name="orderproductcount2_<%= p.Product_id %>" value="<%= p.count1 %>"> <% } %>
+<% foreach (var p in products) { %><%: p.Product_Name %> <input name="orderproductcount2_<%= p.Product_id %>" value="<%= p.count2 %>"> <% } %>
 <button>确认</button></form>
 <form method="post" action="ajax_erp.aspx?__Action=order_money_edit&amp;id=<%= order.id %>">Money_edit <input name="Money_edit" value="<%= order.Money_edit %>"> <button>保存</button></form>
 <% } %>

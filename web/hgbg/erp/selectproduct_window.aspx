@@ -1,5 +1,9 @@
 <%@ Page Language="C#" Inherits="Norritec.ERP.Bussiness.pagebase.selectproduct_window" %>
 <html><head><meta charset="utf-8"><title>选择商品</title></head><body>
+<script>
+function reloadproducts(page, storeid, typeid, key) { location.search = "?orderid=<%= orderid %>&page=" + page + "&storeid=" + storeid + "&typeid=" + typeid + "&key=" + encodeURIComponent(key); }
+function searchproduct(typeid) { reloadproducts(1, <%= storeid %>, typeid, "<%= HttpUtility.JavaScriptStringEncode(key) %>"); }
+</script>
 <table><%= CreateTree(0, 0) %></table>
 <form method="post" action="ajax_erp.aspx?__Action=order_addproduct&amp;orderid=<%= orderid %>">
 <% foreach (var p in products) { %><label><input type="checkbox" name="spid" value="<%= p.id %>"><%: p.Number %> <%: Lang(p.Name) %> <%: GetUnitName(p.Units_id) %></label><br><% } %>
