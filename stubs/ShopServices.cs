@@ -143,16 +143,17 @@ namespace Shop.Bussiness
             B_Norritec_Order.Update(order);
         }
 
-        /// <summary>Marks the order paid with payCode, takes the part paid from the member's balance
-        /// (Money_UserCut) from it: the shop's payment-success event, which runs the ERP's Order.OrderPaid hook.</summary>
+        /// <summary>Marks the order paid with payCode and takes from the member's balance the part of
+        /// Money_UserCut not yet paid (Money_UserCut - Money_Paid; a rebate the caller took already stands in
+        /// Money_Paid): the shop's payment-success event, which runs the ERP's Order.OrderPaid hook.</summary>
         public static void PaySuccess(Norritec_Order order, string payCode)
         {
             order.IsPaid = 1;
             order.OnlinePay_Code = payCode;
             Norritec_User user = B_Norritec_User.GetModel(order.User_id, 0);
-            if (order.Money_UserCut > 0 && user != null)
+            if (order.Money_UserCut - order.Money_Paid > 0 && user != null)
             {
-                Money.AddMoney(user, 0 - order.Money_UserCut, 195, order, null, "", "订单:" + order.Code, true);
+                Money.AddMoney(user, order.Money_Paid - order.Money_UserCut, 195, order, null, "", "订单:" + order.Code, true);
             }
             B_Norritec_Order.Update(order);
             Norritec.ERP.Order.OrderPaid(order);

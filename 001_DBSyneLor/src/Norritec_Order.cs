@@ -283,6 +283,13 @@ namespace DB.SyneLor
             set { _language_id = value; }
         }
 
+        private int _pickup_id;
+        public int PickUp_id
+        {
+            get { return _pickup_id; }
+            set { _pickup_id = value; }
+        }
+
         private int _billtype_id;
         public int BillType_id
         {

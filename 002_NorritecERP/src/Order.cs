@@ -197,7 +197,7 @@ namespace Norritec.ERP
             {
          
                 //删除之前预警记录
-                Common.ExecuteSql("delete from [Norritec_Log] where convert(nvarchar(255),Content)='进销存库存预警'"); 
+                Common.ExecuteSql("delete from [Norritec_Log] where convert(nvarchar(255),Content)='库存预警'"); 
                 Log.Add("进销存库存预警", "StockCaution", Convert.ToString(product.id), "<" + product.Count_StockCaution);
             }
             

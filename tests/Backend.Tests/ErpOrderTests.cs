@@ -54,14 +54,23 @@ namespace Backend.Tests
         }
 
         [Fact]
-        public void A_back_office_order_is_opened_filled_saved_and_paid_from_the_members_balance()
+        public void A_back_office_order_is_opened_filled_saved_with_its_payment_method_and_paid_from_the_balance_and_rebate()
         {
             Norritec_User ann = Member("ann", 100m);
+            ann.Money_fanxian = 5m;
+            B_Norritec_User.Update(ann);
+            Norritec_Pay cash = new Norritec_Pay();
+            cash.Name = "Cash";
+            cash.IsUsed = 1;
+            int payId = B_Norritec_Pay.Add(cash);
             Norritec_Product apple = ErpStockTests.Product("A1");
             int id = Id(Host.Action(new ajax_ex(), "checkout_orde_Add", "userid=" + ann.id));
             Assert.Equal(id, Id(Host.Action(new ajax_ex(), "checkout_orde_Add", "userid=" + ann.id)));
+            Assert.DoesNotContain("checkout_order_pay", Host.View("hgbg/erp/checkout.aspx", "id=" + id));
             Assert.Equal("{\"msg\":\"OK\"}", Host.Action(new ajax_ex(), "checkout_order_addproduct", "id=0&orderid=" + id + "&pids=" + apple.id));
-            Assert.Equal("{\"msg\":\"OK\",\"pay\":\"30.00\"}", Host.Action(new ajax_ex(), "checkout_order_save", "id=" + id + "&opcount=3&T_Name=Ann"));
+            string form = Host.Form(Host.View("hgbg/erp/checkout.aspx", "id=" + id), "checkout_order_save", "opcount=3", "T_Name=Ann");
+            Assert.Equal("{\"msg\":\"OK\",\"pay\":\"30.00\"}", Host.Action(new ajax_ex(), "checkout_order_save", form));
+            Assert.Equal(payId, B_Norritec_Order.GetModel(id, 0).Pay_id);
 
             checkout page = new checkout();
             Host.Load(page, "id=" + id);
@@ -70,7 +79,7 @@ namespace Backend.Tests
             Host.Load(lines, "id=" + id);
             Assert.Equal(3, Host.Field<List<Norritec_Order_Product>>(lines, "products").Single().Count);
 
-            Assert.Equal("{\"msg\":\"OK\",\"pay\":\"30.00\"}", Host.Action(new ajax_ex(), "checkout_order_pay", "id=" + id + "&t=p"));
+            Host.Action(new ajax_ex(), "checkout_order_pay", Host.Form(Host.View("hgbg/erp/checkout.aspx", "id=" + id), "checkout_order_pay", "Money_fanxianpay=5"));
             Norritec_Order order = B_Norritec_Order.GetModel(id, 0);
             Assert.Equal(1, order.IsPaid);
             Assert.Equal(211, order.Type_id_OrderType);
@@ -119,6 +128,22 @@ namespace Backend.Tests
 
             Assert.Equal("{\"msg\":\"OK\"}", Host.Action(new ajax_erp(), "order_fahuo_Del", "id=" + waiting.id));
             Assert.Equal(10, ErpStockTests.Stock(store, apple.id));
+        }
+
+        [Fact]
+        public void The_picking_list_lists_a_shipments_products_by_their_location()
+        {
+            Norritec_Product late = ErpStockTests.Product("P1"), early = ErpStockTests.Product("P2");
+            late.Location = "B2";
+            early.Location = "A1";
+            B_Norritec_Product.Update(late);
+            B_Norritec_Product.Update(early);
+            int id = Id(Host.Action(new ajax_ex(), "checkout_orde_Add", "userid=" + Member("ann", 100m).id));
+            Host.Action(new ajax_ex(), "checkout_order_addproduct", "id=0&orderid=" + id + "&pids=" + late.id + "," + early.id);
+            Host.Action(new ajax_ex(), "checkout_order_save", "id=" + id + "&opcount=1,2");
+            Host.Action(new ajax_ex(), "checkout_order_pay", "id=" + id + "&t=pk&store_id=" + ErpStockTests.Store("Main"));
+            Assert.Matches("(?s)<td>A1</td><td>P2</td><td>P P2</td><td>2</td>.*<td>B2</td><td>P1</td><td>P P1</td><td>1</td>",
+                Host.View("hgbg/erp/print_shipping_sort.aspx", "id=" + Shipment(id).id));
         }
 
         [Fact]
@@ -274,7 +299,7 @@ namespace Backend.Tests
             Host.Request("");
             Assert.NotNull(Shop.Bussiness.EX_User.Login("ann", "pw"));
             Assert.Equal("{\"msg\":\"请添加项目名称\"}", Host.Action(new ajax_erpfront(), "orderassemble_add", "sid=" + order));
-            Assert.Equal("{\"msg\":\"OK\"}", Host.Action(new ajax_erpfront(), "orderassemble_add", "sid=" + order + "&name=Site"));
+            Assert.Equal("{\"msg\":\"OK\"}", Host.Action(new ajax_erpfront(), "orderassemble_add", "sid=" + order + "&name=%3CB%3ESite"));
             PNorritecERP_orderassemble project = B_PNorritecERP_orderassemble.GetList("", "", 0).Single();
             Assert.Equal(30m, project.Money);
 
@@ -286,6 +311,8 @@ namespace Backend.Tests
             Host.Request("id=" + project.id);
             typeof(orderassemble_view).GetMethod("LoadPage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(view, new object[] { "default", 0, "zh-cn", "orderassemble_view" });
             Assert.Equal(3, Host.Field<List<Norritec_Order_Product>>(view, "ps").Single().Count);
+            // The action stores the name encoded; the pages show it as stored.
+            Assert.Contains("<td>&lt;B&gt;Site</td>", Host.View("orderassemble.aspx"));
 
             Assert.Equal("{\"msg\":\"OK\"}", Host.Action(new ajax_erpfront(), "User_Info", "NickName=Annie"));
             Assert.Equal("Annie", B_Norritec_User.GetModel(ann.id, 0).NickName);
@@ -298,6 +325,7 @@ namespace Backend.Tests
             orderassemble_admin list = new orderassemble_admin();
             Host.Load(list, "key=Site");
             Assert.Single(Host.Field<List<PNorritecERP_orderassemble>>(list, "orders"));
+            Assert.Contains("<td>&lt;B&gt;Site</td>", Host.View("hgbg/erp/orderassemble_admin.aspx", "key=Site"));
             Host.Action(new ajax_ex(), "orderassemble_del", "id=" + project.id);
             Assert.Equal(0, B_PNorritecERP_orderassemble.Counts("", 0));
         }
@@ -329,14 +357,16 @@ namespace Backend.Tests
         }
 
         [Fact]
-        public void A_stock_warning_replaces_the_earlier_one()
+        public void Every_product_under_its_caution_level_keeps_its_stock_warning()
         {
-            Norritec_Product apple = ErpStockTests.Product("A1");
-            apple.Count_StockCaution = 5;
-            B_Norritec_Product.Update(apple);
-            Norritec.ERP.Order.ProductStockChange(apple, 1, 0, "");
-            Norritec.ERP.Order.ProductStockChange(apple, 1, 0, "");
-            Assert.Equal(1, B_Norritec_Log.Counts("Content='进销存库存预警'", 0));
+            foreach (string number in new[] { "A1", "B1" })
+            {
+                Norritec_Product product = ErpStockTests.Product(number);
+                product.Count_StockCaution = 5;
+                B_Norritec_Product.Update(product);
+                Shop.Bussiness.EX_Product.ProductStock_Change(product, 1, 300, new Norritec_Order(), "");
+            }
+            Assert.Equal(2, B_Norritec_Log.Counts("Content='进销存库存预警'", 0));
         }
 
         [Fact]

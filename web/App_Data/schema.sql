@@ -374,6 +374,7 @@ CREATE TABLE Norritec_Order (
     Site_id int default 0,
     Supplier_id int default 0,
     Language_id int default 0,
+    PickUp_id int default 0,
     BillType_id int default 0,
     BillType_Name nvarchar(255) default '',
     BillType_TaxRate decimal(18,2) default 0,
