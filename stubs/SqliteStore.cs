@@ -30,15 +30,16 @@ namespace Shop.DataAccess
             SqliteFunction.RegisterFunction(typeof(GetDateFunction));
         }
 
-        /// <summary>The folder of the database file and its schema.sql: App_Data of the web root.</summary>
+        /// <summary>The folder of the database file and its schema.sql: App_Data of the web root; outside
+        /// ASP.NET the application's base folder, as ADO.NET reads an unset |DataDirectory|.</summary>
         public static string DataDirectory
         {
             get
             {
                 string dir = AppDomain.CurrentDomain.GetData("DataDirectory") as string;
-                if (string.IsNullOrEmpty(dir) && HttpRuntime.AppDomainAppPath != null)
+                if (string.IsNullOrEmpty(dir))
                 {
-                    dir = Path.Combine(HttpRuntime.AppDomainAppPath, "App_Data");
+                    dir = HttpRuntime.AppDomainAppPath != null ? Path.Combine(HttpRuntime.AppDomainAppPath, "App_Data") : AppDomain.CurrentDomain.BaseDirectory;
                 }
                 return dir;
             }

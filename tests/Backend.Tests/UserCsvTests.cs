@@ -110,6 +110,20 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void A_format_over_any_member_column_exports_a_line_a_member_and_imports_it_back()
+        {
+            int id = NewFormat("Members", "MobilePhone,Point,id");
+            int ann = Member("ann"), bob = Member("bob");
+            Shop.DataAccess.SqliteStore.NonQuery("update Norritec_User set MobilePhone = '555', Point = 7", null);
+            string csv = Host.Action(new Data_Export(), "Export", "Export_id=" + id);
+            Assert.EndsWith("\r\n" + bob + ",7.00,555\r\n" + ann + ",7.00,555\r\n", csv);
+
+            Shop.DataAccess.SqliteStore.NonQuery("update Norritec_User set MobilePhone = '', Point = 0", null);
+            Assert.Equal("{\"msg\":\"OK\",\"count\":\"2\"}", Host.Action(new Data_Export(), "Import", "Export_id=" + id + "&filename=" + Host.Upload(csv)));
+            Assert.Equal(2, B_Norritec_User.Counts("MobilePhone = '555' and Point = 7", 0));
+        }
+
+        [Fact]
         public void Import_refuses_a_file_without_the_id_column()
         {
             int id = NewFormat("Members", "UserName");
