@@ -15,7 +15,8 @@ namespace LB.DataAccess
 {
     /// <summary>
     /// A where string whose lbsql{…} placeholders become parameters: lbsql{'text'} one string
-    /// parameter, lbsql{1,2,3} one parameter per item.
+    /// parameter, lbsql{1,2,3} one parameter per item. In the text, '' is one quote, and a lone quote
+    /// ends the text only where spaces and then } or , follow it.
     /// </summary>
     public class SQLPara
     {
@@ -49,7 +50,7 @@ namespace LB.DataAccess
                         for (i++; i < s.Length; i++)
                         {
                             if (s[i] == '\'' && i + 1 < s.Length && s[i + 1] == '\'') { text.Append('\''); i++; }
-                            else if (s[i] == '\'') { i++; break; }
+                            else if (s[i] == '\'' && s.Substring(i + 1).TrimStart(' ').IndexOfAny(new[] { '}', ',' }) == 0) { i++; break; }
                             else text.Append(s[i]);
                         }
                         value = text.ToString();

@@ -162,10 +162,10 @@ namespace Shop.Bussiness
         public SearchProduct(Norritec_Administrator admin, string lang)
         {
             string key = RequestTool.RequestString("key").Replace("'", "''");
-            if (key != "") SQL += " and (Name like '%" + key + "%' or Number like '%" + key + "%')";
+            if (key != "") SQL += " and (Name like lbsql{'%" + key + "%'} or Number like lbsql{'%" + key + "%'})";
             foreach (string col in new[] { "Pro_Type_id", "Brand_id", "Supplier_id" })
             {
-                if (RequestTool.RequestInt(col, 0) > 0) SQL += " and " + col + "=" + RequestTool.RequestInt(col, 0);
+                if (RequestTool.RequestInt(col, 0) > 0) SQL += " and " + col + "=lbsql{" + RequestTool.RequestInt(col, 0) + "}";
             }
         }
     }
@@ -179,8 +179,8 @@ namespace Shop.Bussiness
         public SearchUser(Norritec_Administrator admin, string lang)
         {
             string key = RequestTool.RequestString("key").Replace("'", "''");
-            if (key != "") SQL += " and (UserName like '%" + key + "%' or NickName like '%" + key + "%' or RealName like '%" + key + "%')";
-            if (RequestTool.RequestInt("UserLevel_id", 0) > 0) SQL += " and UserLevel_id=" + RequestTool.RequestInt("UserLevel_id", 0);
+            if (key != "") SQL += " and (UserName like lbsql{'%" + key + "%'} or NickName like lbsql{'%" + key + "%'} or RealName like lbsql{'%" + key + "%'})";
+            if (RequestTool.RequestInt("UserLevel_id", 0) > 0) SQL += " and UserLevel_id=lbsql{" + RequestTool.RequestInt("UserLevel_id", 0) + "}";
         }
     }
 }

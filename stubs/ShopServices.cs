@@ -46,7 +46,7 @@ namespace Shop.Bussiness
         /// <summary>The categories directly under parent pid.</summary>
         public static List<Norritec_Pro_Type> Types(int pid)
         {
-            return B_Norritec_Pro_Type.GetList("Parentid=" + pid, "id", 0);
+            return B_Norritec_Pro_Type.GetList("Parentid=lbsql{" + pid + "}", "id", 0);
         }
 
         public static string ProPertyNameStr(string property, string lang)
@@ -136,7 +136,7 @@ namespace Shop.Bussiness
         /// <summary>Recomputes the order's totals from its lines and saves it.</summary>
         public static void ResetOrder(Norritec_Order order)
         {
-            List<Norritec_Order_Product> lines = B_Norritec_Order_Product.GetList("Order_id=" + order.id, "id", 0);
+            List<Norritec_Order_Product> lines = B_Norritec_Order_Product.GetList("Order_id=lbsql{" + order.id + "}", "id", 0);
             order.Money_Order = lines.Sum(l => l.Money);
             order.Point = lines.Sum(l => l.Point);
             order.Money_Pay = Math.Max(0, order.Money_Order - order.Money_Paid - order.Money_UserCut - order.Money_fanxianpay);

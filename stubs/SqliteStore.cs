@@ -24,10 +24,8 @@ namespace Shop.DataAccess
         {
             SqliteFunction.RegisterFunction(typeof(CharIndexFunction));
             SqliteFunction.RegisterFunction(typeof(DateDiffFunction));
-            SqliteFunction.RegisterFunction(typeof(IsNullFunction));
             SqliteFunction.RegisterFunction(typeof(ConvertTextFunction));
             SqliteFunction.RegisterFunction(typeof(PinYinFunction));
-            SqliteFunction.RegisterFunction(typeof(GetDateFunction));
         }
 
         /// <summary>The folder of the database file and its schema.sql: App_Data of the web root; outside
@@ -316,15 +314,6 @@ namespace Shop.DataAccess
         }
     }
 
-    [SqliteFunction(Name = "isnull", Arguments = 2, FuncType = FunctionType.Scalar)]
-    class IsNullFunction : SqliteFunction
-    {
-        public override object Invoke(object[] args)
-        {
-            return args[0] is DBNull || args[0] == null ? args[1] : args[0];
-        }
-    }
-
     [SqliteFunction(Name = "convert_text", Arguments = 1, FuncType = FunctionType.Scalar)]
     class ConvertTextFunction : SqliteFunction
     {
@@ -343,15 +332,6 @@ namespace Shop.DataAccess
             return args[0];
         }
     }
-
-    [SqliteFunction(Name = "getdate", Arguments = 0, FuncType = FunctionType.Scalar)]
-    class GetDateFunction : SqliteFunction
-    {
-        public override object Invoke(object[] args)
-        {
-            return DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
-        }
-    }
 }
 
 namespace Shop.DataAccess
@@ -367,7 +347,6 @@ namespace Shop.DataAccess
         public SchemaConnection(string connectionString) { }
 
         public void Open() { }
-        public void Close() { }
         public void Dispose() { }
 
         public DataTable GetSchema(string collection, string[] restrictions)

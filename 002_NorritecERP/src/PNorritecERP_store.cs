@@ -72,7 +72,7 @@ namespace Norritec.ERP
         public PNorritecERP_store()
         { }
         /// <summary>
-        /// If GetModel gives null, every field keeps its default (Id 0, empty strings). Check Id to
+        /// If GetModel gives null, every field keeps its default (id 0, empty strings). Check id to
         /// tell a missed lookup from a found one.
         /// </summary>
         public PNorritecERP_store(int id)
@@ -137,8 +137,8 @@ namespace Norritec.ERP
         /// </summary>
         public void Update()
         {
-            // A record that was never found or loaded keeps Id 0, so Update then does nothing and
-            // raises no error. Set Id first to update by hand.
+            // A record that was never found or loaded keeps id 0, so Update then does nothing and
+            // raises no error. Set id first to update by hand.
             if (_id > 0)
                 D_PNorritecERP_store.Instance.Update(this);
         }

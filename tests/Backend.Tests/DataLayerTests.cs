@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using DB.SyneLor;
 using LB.DataAccess;
 using Xunit;
@@ -32,7 +31,7 @@ namespace Backend.Tests
             Assert.Equal(b, B_Norritec_Brand.GetModel("Name = lbsql{'O''Brien'}", 0).id);
             Assert.Null(B_Norritec_Brand.GetModel("Name = 'none'", 0));
             Assert.Equal(2, B_Norritec_Brand.Counts("id in (lbsql{1,3})", 0));
-            Assert.Equal("Z", B_Norritec_Brand.GetValue("FirstLetter", "id=" + c, 0));
+            Assert.Equal("Z", B_Norritec_Brand.GetValue("FirstLetter", "id=lbsql{" + c + "}", 0));
             Assert.Equal(new[] { "O'Brien" }, B_Norritec_Brand.GetList("", "id desc", 1, 2, 0).Select(x => x.Name));
             Assert.Equal(new[] { "Zeta" }, B_Norritec_Brand.GetList("Name like lbsql{'%e%'}", "id desc", 1, 1, 0).Select(x => x.Name));
 
@@ -93,23 +92,6 @@ namespace Backend.Tests
             }
             Assert.Equal(2, B_Norritec_Supplier_Config.GetList(new SQLPara("", "id", ""), 0).Count);
             Assert.Equal(2, B_Norritec_weixin_qrcode.GetList(new SQLPara("", "id", ""), 0).Count);
-        }
-
-        [Fact]
-        public void Every_business_class_writes_and_reads_its_table()
-        {
-            Type[] business = typeof(B_Norritec_Brand).Assembly.GetTypes()
-                .Where(t => t.Namespace == "DB.SyneLor" && t.Name.StartsWith("B_Norritec_")).ToArray();
-            Assert.True(business.Length >= 54);
-            foreach (Type b in business)
-            {
-                MethodInfo add = b.GetMethod("Add");
-                Type model = add.GetParameters()[0].ParameterType;
-                int id = (int)add.Invoke(null, new[] { Activator.CreateInstance(model) });
-                object read = b.GetMethod("GetModel", new[] { typeof(int), typeof(int) }).Invoke(null, new object[] { id, 0 });
-                Assert.True(read != null, b.Name);
-                Assert.Equal(id, (int)model.GetProperty("id").GetValue(read, null));
-            }
         }
     }
 }

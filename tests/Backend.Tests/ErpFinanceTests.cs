@@ -27,7 +27,7 @@ namespace Backend.Tests
         static int Account(string name, string onlinepayCode = "")
         {
             Host.Action(new ajax_ex(), "bankaccount_edit", "id=0&Name=" + name + "&Onlinepay_Code=" + onlinepayCode);
-            return B_PNorritecERP_bankaccount.GetList("Name='" + name + "'", "", 0).Single().id;
+            return B_PNorritecERP_bankaccount.GetList("Name=lbsql{'" + name + "'}", "", 0).Single().id;
         }
 
         static string Entry(int type, decimal money, string more)
@@ -92,7 +92,7 @@ namespace Backend.Tests
             Assert.Contains("<option selected value=\"6\">采购付款</option>", window);
             Assert.Equal("{\"msg\":\"OK\",\"id\":\"2\"}", Host.Action(new ajax_erp(), "Money_Edit", Host.Form(window, "Money_Edit", "Bank_id_to=" + bank, "status=1")));
             Assert.Equal(1, new PNorritecERP_order(id).IsPaid);
-            Assert.Equal(7, B_PNorritecERP_Money.GetList("erporder_id=" + id, "", 0).Single().Supplier_id);
+            Assert.Equal(7, B_PNorritecERP_Money.GetList("erporder_id=lbsql{" + id + "}", "", 0).Single().Supplier_id);
             Assert.Equal("{\"msg\":\"付款单已经提交，不能重复添加\"}", Entry(1, 40m, "Bank_id_to=" + bank + "&erporder_id=" + id));
         }
 
@@ -125,6 +125,7 @@ namespace Backend.Tests
             Host.Action(new ajax_erp(), "Money_Edit", "id=0&MoneyType=0&Money=5&status=0&Code=open&Bank_id_to=" + bank);
             money_statis page = new money_statis();
             Host.Load(page, "");
+            Assert.Equal(2, Host.Field<List<PNorritecERP_Money>>(page, "models").Count);
             DateTime today = DateTime.Now.Date;
             Assert.Equal(today.AddDays(-(((int)today.DayOfWeek + 6) % 7)).ToString("yyyy-MM-dd"), Host.Field<string>(page, "dayofweek"));
             string yesterday = today.AddDays(-1).ToString("yyyy-MM-dd");
@@ -142,7 +143,7 @@ namespace Backend.Tests
             ann.id = B_Norritec_User.Add(ann);
             Assert.Equal("{\"msg\":\"OK\"}", Host.Action(new ajax_ex(), "UserMoney_Edit", "id=0&mode=user&User_Name_To=ann&Money=50&Type_id_MoneyType=1&Bank_id_to=" + bank + "&Remark=topup"));
             Assert.Equal(50m, B_Norritec_User.GetModel(ann.id, 0).Money);
-            Norritec_User_Money row = B_Norritec_User_Money.GetList("User_id=" + ann.id, "", 0).Single();
+            Norritec_User_Money row = B_Norritec_User_Money.GetList("User_id=lbsql{" + ann.id + "}", "", 0).Single();
             PNorritecERP_Money income = B_PNorritecERP_Money.GetList("", "", 0).Single();
             Assert.Equal(row.id, income.other_id);
             Assert.Equal(50m, other.getbankMoney(new PNorritecERP_bankaccount(bank)));

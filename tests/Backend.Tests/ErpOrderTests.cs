@@ -50,7 +50,7 @@ namespace Backend.Tests
 
         static PNorritec_Transport_Order Shipment(int order)
         {
-            return B_PNorritec_Transport_Order.GetList("Order_id=" + order, "id", 0).Last();
+            return B_PNorritec_Transport_Order.GetList("Order_id=lbsql{" + order + "}", "id", 0).Last();
         }
 
         [Fact]
@@ -115,7 +115,7 @@ namespace Backend.Tests
             Assert.Equal(1, Shipment(order.id).Type_id_TransportOrderStatus == 221 ? new JavaScriptSerializer().Deserialize<List<TransportProduct>>(Shipment(order.id).Product).Single().Count : 0);
             order = B_Norritec_Order.GetModel(order.id, 0);
             Assert.Equal(new[] { 1, 0 }, new[] { order.IsShipped, order.IsShipped_All });
-            Assert.Equal(2, B_Norritec_Order_Product.GetList("Order_id=" + order.id, "", 0).Single().Count_Shipped);
+            Assert.Equal(2, B_Norritec_Order_Product.GetList("Order_id=lbsql{" + order.id + "}", "", 0).Single().Count_Shipped);
             Assert.Equal("{\"msg\":\"不能重复发货\"}", Host.Action(new ajax_erp(), "store_fahuo", "id=" + waiting.id));
             Assert.Equal(3, B_Norritec_Log.Counts("Content like '% ordershipping%'", 0));
 
@@ -176,14 +176,14 @@ namespace Backend.Tests
             int store = ErpStockTests.Store("Main");
             Norritec_Product apple = ErpStockTests.Product("A1");
             Norritec_Order order = PaidOrder(Member("ann", 100m), apple);
-            int line = B_Norritec_Order_Product.GetList("Order_id=" + order.id, "", 0).Single().id;
+            int line = B_Norritec_Order_Product.GetList("Order_id=lbsql{" + order.id + "}", "", 0).Single().id;
 
             Assert.Equal("{\"msg\":\"发货数量不能是0!\"}", Host.Action(new ajax_erp(), "Order_fahuo", "id=" + order.id + "&store_id=" + store));
             int shipment = Id(Host.Action(new ajax_erp(), "Order_fahuo", "id=" + order.id + "&store_id=" + store + "&Code=W1&Count" + line + "=3"));
             Assert.Equal(221, new PNorritec_Transport_Order(shipment).Type_id_TransportOrderStatus);
             Assert.Contains("请删除此订单的全部发货记录", Host.Action(new ajax_erp(), "Order_fahuo", "id=" + order.id + "&store_id=" + store + "&Count" + line + "=3"));
             Assert.Equal("{\"msg\":\"OK\"}", Host.Action(new ajax_erp(), "order_fahuo_Del", "id=" + shipment));
-            Assert.Equal(0, B_PNorritec_Transport_Order.Counts("Order_id=" + order.id, 0));
+            Assert.Equal(0, B_PNorritec_Transport_Order.Counts("Order_id=lbsql{" + order.id + "}", 0));
         }
 
         [Fact]
@@ -203,7 +203,7 @@ namespace Backend.Tests
             Host.Action(new ajax_ex(), "checkout_order_save", "id=" + back + "&opcount=2");
             Host.Action(new ajax_ex(), "checkout_order_pay", "id=" + back + "&t=k&store_id=" + store);
             Assert.Equal(212, B_Norritec_Order.GetModel(back, 0).Type_id_OrderType);
-            Assert.Equal(2, B_Norritec_Order_Product.GetList("Order_id=" + order.id, "", 0).Single().Count_Return);
+            Assert.Equal(2, B_Norritec_Order_Product.GetList("Order_id=lbsql{" + order.id + "}", "", 0).Single().Count_Return);
 
             PNorritec_Transport_Order returning = Shipment(back);
             fahuo list = new fahuo();
@@ -382,14 +382,15 @@ namespace Backend.Tests
             Host.Request("Company_Name=Ann+Ltd");
             User.UserRegister(ann);
             Assert.Equal("Ann Ltd", new PNorritec_User(ann.id).Company_Name);
-            Assert.Equal(1, B_Norritec_Product_Limit.Counts("User_id=" + ann.id, 0));
+            Assert.Equal(1, B_Norritec_Product_Limit.Counts("User_id=lbsql{" + ann.id + "}", 0));
         }
 
         [Fact]
         public void A_sub_account_signing_in_is_remembered_for_its_main_account()
         {
             Norritec_User main = Member("main"), sub = Member("sub");
-            Shop.DataAccess.SqliteStore.NonQuery("update Norritec_User set lebierp_User_id_main=" + main.id + " where id=" + sub.id, null);
+            Shop.DataAccess.SqliteStore.NonQuery("update Norritec_User set lebierp_User_id_main=@main where id=@sub",
+                new[] { new System.Data.SqlClient.SqlParameter("@main", main.id), new System.Data.SqlClient.SqlParameter("@sub", sub.id) });
             Host.Request("");
             Assert.NotNull(Shop.Bussiness.EX_User.Login("sub", "pw"));
             System.Web.HttpCookie cookie = System.Web.HttpContext.Current.Response.Cookies["User"];

@@ -73,7 +73,7 @@ namespace Backend.Tests
             Assert.Equal("Main", order.store_Name_to);
 
             Assert.Contains("orderproductcount1_" + apple.id, Host.Action(new ajax_erp(), "order_addproduct", "orderid=" + id + "&spid=" + apple.id));
-            Assert.Equal(2.5m, B_PNorritecERP_order_product.GetList("erporder_id=" + id, "").Single().Price);
+            Assert.Equal(2.5m, B_PNorritecERP_order_product.GetList("erporder_id=lbsql{" + id + "}", "").Single().Price);
             Assert.Equal("{\"msg\":\"OK\"}", Host.Action(new ajax_erp(), "order_productautosave", "orderid=" + id + "&id=" + apple.id + "&type=1&count=6"));
             Assert.Equal("{\"msg\":\"OK\"}", Host.Action(new ajax_erp(), "order_productautosaveprice", "orderid=" + id + "&id=" + apple.id + "&Price=3"));
             Host.Action(new ajax_erp(), "order_status", "orderid=" + id + "&status=caigou");
@@ -144,7 +144,7 @@ namespace Backend.Tests
             Purchase(store, apple);
             int id = Id(Host.Action(new ajax_erp(), "order_pandian_edit", "id=0&store_id_to=" + store));
             Host.Action(new ajax_erp(), "order_addproduct", "orderid=" + id + "&spid=" + apple.id);
-            Assert.Equal(10, B_PNorritecERP_order_product.GetList("erporder_id=" + id, "").Single().count1);
+            Assert.Equal(10, B_PNorritecERP_order_product.GetList("erporder_id=lbsql{" + id + "}", "").Single().count1);
 
             Host.Action(new ajax_erp(), "order_status", "orderid=" + id + "&status=pandian");
             // The counted quantity as the window's line saves it; the confirm form then posts it as shown.
@@ -180,7 +180,7 @@ namespace Backend.Tests
             Assert.Equal("{\"msg\":\"OK\"}", Host.Action(new ajax_erp(), "order_status", "orderid=" + id + "&status=quren"));
             Host.Action(new ajax_erp(), "order_ok", Host.Form(Host.View("hgbg/erp/order_caigoutuihuo_edit_window.aspx", "id=" + id), "order_ok"));
             Assert.Equal(7, Stock(store, apple.id));
-            Assert.Equal(3, B_PNorritecERP_order_product.GetList("erporder_id=" + id, "", 0).Single().count2);
+            Assert.Equal(3, B_PNorritecERP_order_product.GetList("erporder_id=lbsql{" + id + "}", "", 0).Single().count2);
             Assert.Equal("chuku", new PNorritecERP_order(id).orderstatus);
         }
 
@@ -233,20 +233,20 @@ namespace Backend.Tests
         public void The_stock_views_list_the_warehouse_stock_and_its_movements()
         {
             int store = Store("Main");
-            Norritec_Product apple = Product("A1");
+            Norritec_Product apple = Product("O'Neil");
             Purchase(store, apple);
 
             store_product stock = new store_product();
-            Host.Load(stock, "storeid=" + store + "&key=A1");
+            Host.Load(stock, "storeid=" + store + "&key=O'Neil");
             Assert.Equal(10, Host.Field<List<PNorritecERP_store_product>>(stock, "products").Single().count);
             store_product_log log = new store_product_log();
             Host.Load(log, "storeid=" + store + "&type=caigou&dateFrom=2000-1-1&dateTo=2999-1-1");
             Assert.Single(Host.Field<List<PNorritecERP_store_product_log>>(log, "products"));
             caigou_gongyingshang bySupplier = new caigou_gongyingshang();
-            Host.Load(bySupplier, "storeid=" + store + "&key=A1");
+            Host.Load(bySupplier, "storeid=" + store + "&key=O'Neil");
             Assert.Single(Host.Field<List<PNorritecERP_store_product_log>>(bySupplier, "products"));
 
-            Assert.Contains("\"stock\":\"10\"", Host.Action(new ajax_erp(), "AutoComplete", "key=A1"));
+            Assert.Contains("\"stock\":\"10\"", Host.Action(new ajax_erp(), "AutoComplete", "key=Neil"));
             Assert.Equal("0", Host.Action(new ajax_ex(), "productRoadStock", "id=" + apple.id));
         }
 

@@ -20,7 +20,7 @@ namespace Backend.Tests
         static int NewFormat(string name, string fields)
         {
             Host.Action(new ajax(), "Config_Edit", "id=0&Name=" + name + "&Supplier_id=0");
-            int id = B_PNorritec_ProductCsv_Export.GetList("Name='" + name + "'", "id").Single().id;
+            int id = B_PNorritec_ProductCsv_Export.GetList("Name=lbsql{'" + name + "'}", "id").Single().id;
             Host.Action(new ajax(), "Config_Field_Edit", "id=" + id + "&ids=" + fields);
             return id;
         }
@@ -51,7 +51,7 @@ namespace Backend.Tests
 
             Assert.Equal("{\"msg\":\"OK\"}", Host.Action(new ajax(), "Config_Del", "Delid=" + second + ",x"));
             Assert.Equal(1, B_PNorritec_ProductCsv_Export.Counts(""));
-            Assert.Equal(0, B_PNorritec_ProductCsv_Export_Field.Counts("Export_id=" + second));
+            Assert.Equal(0, B_PNorritec_ProductCsv_Export_Field.Counts("Export_id=lbsql{" + second + "}"));
             Assert.Contains("请选择要删除的信息", Host.Action(new ajax(), "Config_Del", "Delid=x"));
         }
 
@@ -60,7 +60,7 @@ namespace Backend.Tests
         {
             int id = NewFormat("Feed", "Number,Name,Number");
             Host.Action(new ajax(), "Config_Field_Edit", "id=" + id + "&ids=Name,Price");
-            var fields = B_PNorritec_ProductCsv_Export_Field.GetList("Export_id=" + id, "id");
+            var fields = B_PNorritec_ProductCsv_Export_Field.GetList("Export_id=lbsql{" + id + "}", "id");
             Assert.Equal(new[] { "Number", "Name", "Price" }, fields.Select(f => f.Field));
 
             int number = fields[0].id, price = fields[2].id;
@@ -73,7 +73,7 @@ namespace Backend.Tests
             Assert.Equal("Feed", Host.Field<PNorritec_ProductCsv_Export>(page, "export").Name);
 
             Host.Action(new ajax(), "Config_Field_Del", "id=" + id + "&Delid=" + price);
-            Assert.Equal(2, B_PNorritec_ProductCsv_Export_Field.Counts("Export_id=" + id));
+            Assert.Equal(2, B_PNorritec_ProductCsv_Export_Field.Counts("Export_id=lbsql{" + id + "}"));
         }
 
         [Fact]

@@ -21,7 +21,7 @@ namespace Backend.Tests
         static int NewFormat(string name, string fields)
         {
             Host.Action(new ajax(), "Config_Edit", "id=0&Name=" + name);
-            int id = B_PNorritec_Csv_Export.GetList("Name='" + name + "'", "id").Single().id;
+            int id = B_PNorritec_Csv_Export.GetList("Name=lbsql{'" + name + "'}", "id").Single().id;
             Host.Action(new ajax(), "Config_Field_Edit", "id=" + id + "&ids=" + fields);
             return id;
         }
@@ -54,19 +54,19 @@ namespace Backend.Tests
         public void Fields_are_added_updated_deleted_and_their_pages_keep_the_format()
         {
             int id = NewFormat("Members", "UserName,NickName,UserName");
-            List<PNorritec_Csv_Export_Field> fields = B_PNorritec_Csv_Export_Field.GetList("Export_id=" + id, "id");
+            List<PNorritec_Csv_Export_Field> fields = B_PNorritec_Csv_Export_Field.GetList("Export_id=lbsql{" + id + "}", "id");
             Assert.Equal(new[] { "UserName", "NickName" }, fields.Select(f => f.Field));
 
             int user = fields[0].id, nick = fields[1].id;
             Host.Action(new ajax(), "Config_Field_Update", "id=" + id + "&Uid=" + user + "&Name" + user + "=Account&Sort" + user + "=3");
-            Assert.Equal("Account", B_PNorritec_Csv_Export_Field.GetList("id=" + user, "id").Single().Name);
+            Assert.Equal("Account", B_PNorritec_Csv_Export_Field.GetList("id=lbsql{" + user + "}", "id").Single().Name);
             Config_Field page = new Config_Field();
             Host.Load(page, "id=" + id + "&pagesize=1");
             Assert.Equal(new[] { "UserName" }, Host.Field<List<PNorritec_Csv_Export_Field>>(page, "models").Select(f => f.Field));
             Assert.Contains("?id=" + id + "&page=2", Host.Field<string>(page, "PageString"));
 
             Host.Action(new ajax(), "Config_Field_Del", "id=" + id + "&Delid=" + nick);
-            Assert.Equal(1, B_PNorritec_Csv_Export_Field.Counts("Export_id=" + id));
+            Assert.Equal(1, B_PNorritec_Csv_Export_Field.Counts("Export_id=lbsql{" + id + "}"));
         }
 
         [Fact]

@@ -776,8 +776,9 @@ namespace Norritec.ERP.Bussiness.pagebase
                 dateFrom = now.AddDays(-7).ToString("yyyy-MM-dd");
             if (dateTo == "")
                 dateTo = now.ToString("yyyy-MM-dd");
-            var date1 = RequestTool.RequestDate("dateFrom");
-            var date2 = RequestTool.RequestDate("dateTo");
+            System.DateTime date1, date2;
+            System.DateTime.TryParse(dateFrom, out date1);
+            System.DateTime.TryParse(dateTo, out date2);
 
             string where = "1=1";
             if (dateFrom != "" && dateTo != "")
