@@ -151,9 +151,10 @@ namespace Shop.Bussiness
             order.IsPaid = 1;
             order.OnlinePay_Code = payCode;
             Norritec_User user = B_Norritec_User.GetModel(order.User_id, 0);
-            if (order.Money_UserCut - order.Money_Paid > 0 && user != null)
+            decimal due = order.Money_UserCut - order.Money_Paid;
+            if (due > 0 && user != null)
             {
-                Money.AddMoney(user, order.Money_Paid - order.Money_UserCut, 195, order, null, "", "订单:" + order.Code, true);
+                Money.AddMoney(user, 0 - due, 195, order, null, "", "订单:" + order.Code, true);
             }
             B_Norritec_Order.Update(order);
             Norritec.ERP.Order.OrderPaid(order);

@@ -137,7 +137,7 @@ namespace Backend.Tests
         }
 
         [Fact]
-        public void A_stock_take_books_the_difference_once_and_an_adjustment_window_offers_combos()
+        public void A_stock_take_and_an_adjustment_book_the_saved_counts_from_their_windows_once()
         {
             int store = Store("Main");
             Norritec_Product apple = Product("A1");
