@@ -19,11 +19,6 @@ namespace Backend.Tests
             Host.NewDatabase();
         }
 
-        static int Id(string reply)
-        {
-            return int.Parse(reply.Split('"')[7]);
-        }
-
         static int Account(string name, string onlinepayCode = "")
         {
             Host.Action(new ajax_ex(), "bankaccount_edit", "id=0&Name=" + name + "&Onlinepay_Code=" + onlinepayCode);
@@ -86,7 +81,7 @@ namespace Backend.Tests
         {
             int bank = Account("Bank");
             Entry(0, 100m, "Bank_id_to=" + bank);
-            int id = Id(Host.Action(new ajax_erp(), "order_caigou_edit", "id=0&store_id_to=" + ErpStockTests.Store("Main") + "&supplier_id=7"));
+            int id = Host.Id(Host.Action(new ajax_erp(), "order_caigou_edit", "id=0&store_id_to=" + ErpStockTests.Store("Main") + "&supplier_id=7"));
             string link = Regex.Match(Host.View("hgbg/erp/order.aspx", "type=caigou"), "Money_Edit_window.aspx\\?([^\"]*)").Groups[1].Value;
             string window = Host.View("hgbg/erp/Money_Edit_window.aspx", HttpUtility.HtmlDecode(link));
             Assert.Contains("<option selected value=\"6\">采购付款</option>", window);

@@ -19,11 +19,6 @@ namespace Backend.Tests
             Host.NewDatabase();
         }
 
-        static int Id(string reply)
-        {
-            return int.Parse(reply.Split('"')[7]);
-        }
-
         static Norritec_User Member(string name, decimal money = 0)
         {
             Norritec_UserLevel level = new Norritec_UserLevel();
@@ -41,7 +36,7 @@ namespace Backend.Tests
         /// <summary>A back-office order of 3 apples for the member, saved and paid from the balance.</summary>
         static Norritec_Order PaidOrder(Norritec_User member, Norritec_Product apple, string t = "p", int store = 0)
         {
-            int id = Id(Host.Action(new ajax_ex(), "checkout_orde_Add", "userid=" + member.id));
+            int id = Host.Id(Host.Action(new ajax_ex(), "checkout_orde_Add", "userid=" + member.id));
             Host.Action(new ajax_ex(), "checkout_order_addproduct", "id=0&orderid=" + id + "&pids=" + apple.id);
             Host.Action(new ajax_ex(), "checkout_order_save", "id=" + id + "&opcount=3&T_Name=Ann&T_Address=Road+1");
             Host.Action(new ajax_ex(), "checkout_order_pay", "id=" + id + "&t=" + t + "&store_id=" + store);
@@ -64,8 +59,8 @@ namespace Backend.Tests
             cash.IsUsed = 1;
             int payId = B_Norritec_Pay.Add(cash);
             Norritec_Product apple = ErpStockTests.Product("A1");
-            int id = Id(Host.Action(new ajax_ex(), "checkout_orde_Add", "userid=" + ann.id));
-            Assert.Equal(id, Id(Host.Action(new ajax_ex(), "checkout_orde_Add", "userid=" + ann.id)));
+            int id = Host.Id(Host.Action(new ajax_ex(), "checkout_orde_Add", "userid=" + ann.id));
+            Assert.Equal(id, Host.Id(Host.Action(new ajax_ex(), "checkout_orde_Add", "userid=" + ann.id)));
             Assert.DoesNotContain("checkout_order_pay", Host.View("hgbg/erp/checkout.aspx", "id=" + id));
             Assert.Equal("{\"msg\":\"OK\"}", Host.Action(new ajax_ex(), "checkout_order_addproduct", "id=0&orderid=" + id + "&pids=" + apple.id));
             string form = Host.Form(Host.View("hgbg/erp/checkout.aspx", "id=" + id), "checkout_order_save", "opcount=3", "T_Name=Ann");
@@ -86,7 +81,7 @@ namespace Backend.Tests
             Assert.Equal(70m, B_Norritec_User.GetModel(ann.id, 0).Money);
             Assert.Equal("{\"msg\":\"已付款订单不能进行此操作\"}", Host.Action(new ajax_ex(), "checkout_order_addproduct", "id=0&orderid=" + id + "&pids=" + apple.id));
 
-            int other = Id(Host.Action(new ajax_ex(), "checkout_orde_Add", "userid=" + ann.id));
+            int other = Host.Id(Host.Action(new ajax_ex(), "checkout_orde_Add", "userid=" + ann.id));
             Assert.Equal("{\"msg\":\"OK\"}", Host.Action(new ajax_ex(), "checkout_order_del", "id=" + other));
             Assert.Null(B_Norritec_Order.GetModel(other, 0));
         }
@@ -138,7 +133,7 @@ namespace Backend.Tests
             early.Location = "A1";
             B_Norritec_Product.Update(late);
             B_Norritec_Product.Update(early);
-            int id = Id(Host.Action(new ajax_ex(), "checkout_orde_Add", "userid=" + Member("ann", 100m).id));
+            int id = Host.Id(Host.Action(new ajax_ex(), "checkout_orde_Add", "userid=" + Member("ann", 100m).id));
             Host.Action(new ajax_ex(), "checkout_order_addproduct", "id=0&orderid=" + id + "&pids=" + late.id + "," + early.id);
             Host.Action(new ajax_ex(), "checkout_order_save", "id=" + id + "&opcount=1,2");
             Host.Action(new ajax_ex(), "checkout_order_pay", "id=" + id + "&t=pk&store_id=" + ErpStockTests.Store("Main"));
@@ -179,7 +174,7 @@ namespace Backend.Tests
             int line = B_Norritec_Order_Product.GetList("Order_id=lbsql{" + order.id + "}", "", 0).Single().id;
 
             Assert.Equal("{\"msg\":\"发货数量不能是0!\"}", Host.Action(new ajax_erp(), "Order_fahuo", "id=" + order.id + "&store_id=" + store));
-            int shipment = Id(Host.Action(new ajax_erp(), "Order_fahuo", "id=" + order.id + "&store_id=" + store + "&Code=W1&Count" + line + "=3"));
+            int shipment = Host.Id(Host.Action(new ajax_erp(), "Order_fahuo", "id=" + order.id + "&store_id=" + store + "&Code=W1&Count" + line + "=3"));
             Assert.Equal(221, new PNorritec_Transport_Order(shipment).Type_id_TransportOrderStatus);
             Assert.Contains("请删除此订单的全部发货记录", Host.Action(new ajax_erp(), "Order_fahuo", "id=" + order.id + "&store_id=" + store + "&Count" + line + "=3"));
             Assert.Equal("{\"msg\":\"OK\"}", Host.Action(new ajax_erp(), "order_fahuo_Del", "id=" + shipment));
@@ -197,7 +192,7 @@ namespace Backend.Tests
             Assert.Equal("{\"msg\":\"未收货订单不能退货\"}", Host.Action(new ajax_ex(), "createtuihuo", "id=" + order.id));
             Shop.DataAccess.SqliteStore.NonQuery("update Norritec_Order set IsReceived=1, IsCompleted=1; update Norritec_Order_Product set Count_Received=Count_Shipped", null);
 
-            int back = Id(Host.Action(new ajax_ex(), "createtuihuo", "id=" + order.id));
+            int back = Host.Id(Host.Action(new ajax_ex(), "createtuihuo", "id=" + order.id));
             Assert.Equal(order.id, B_Norritec_Order.GetModel(back, 0).Order_id);
             Assert.Equal("{\"msg\":\"退货数量异常\"}", Host.Action(new ajax_ex(), "checkout_order_save", "id=" + back + "&opcount=4"));
             Host.Action(new ajax_ex(), "checkout_order_save", "id=" + back + "&opcount=2");

@@ -44,15 +44,10 @@ namespace Backend.Tests
             return other.GetStoreCount(store, product);
         }
 
-        static int Id(string reply)
-        {
-            return int.Parse(reply.Split('"')[7]);
-        }
-
         /// <summary>A purchase order of the products, received in full into the store.</summary>
         internal static int Purchase(int store, params Norritec_Product[] products)
         {
-            int id = Id(Host.Action(new ajax_erp(), "order_caigou_edit", "id=0&store_id_to=" + store + "&Remark=first"));
+            int id = Host.Id(Host.Action(new ajax_erp(), "order_caigou_edit", "id=0&store_id_to=" + store + "&Remark=first"));
             Host.Action(new ajax_erp(), "order_addproduct", "orderid=" + id + "&spid=" + string.Join(",", products.Select(p => p.id)));
             foreach (Norritec_Product p in products) Host.Action(new ajax_erp(), "order_productautosave", "orderid=" + id + "&id=" + p.id + "&type=1&count=10");
             Host.Action(new ajax_erp(), "order_status", "orderid=" + id + "&status=caigou");
@@ -66,7 +61,7 @@ namespace Backend.Tests
             int store = Store("Main");
             Norritec_Product apple = Product("A1", 2.5m);
             string reply = Host.Action(new ajax_erp(), "order_caigou_edit", "id=0&store_id_to=" + store);
-            int id = Id(reply);
+            int id = Host.Id(reply);
             PNorritecERP_order order = new PNorritecERP_order(id);
             Assert.StartsWith("CG-", order.Code);
             Assert.Equal("new", order.orderstatus);
@@ -97,8 +92,8 @@ namespace Backend.Tests
         public void The_document_list_shows_only_documents_of_the_administrators_warehouses_and_marks_the_paid()
         {
             int mine = Store("Mine", "1"), theirs = Store("Theirs", "11");
-            int a = Id(Host.Action(new ajax_erp(), "order_caigou_edit", "id=0&store_id_to=" + mine));
-            Id(Host.Action(new ajax_erp(), "order_caigou_edit", "id=0&store_id_to=" + theirs));
+            int a = Host.Id(Host.Action(new ajax_erp(), "order_caigou_edit", "id=0&store_id_to=" + mine));
+            Host.Id(Host.Action(new ajax_erp(), "order_caigou_edit", "id=0&store_id_to=" + theirs));
             PNorritecERP_Money pay = new PNorritecERP_Money();
             pay.NorritecERP_Money_Type_id = 6;
             pay.erporder_id = a;
@@ -123,7 +118,7 @@ namespace Backend.Tests
 
             Assert.Equal("{\"msg\":\"请选择调出仓库\"}", Host.Action(new ajax_erp(), "order_diaobo_edit", "id=0&store_id_to=" + to));
             Assert.Equal("{\"msg\":\"不能同仓调拨\"}", Host.Action(new ajax_erp(), "order_diaobo_edit", "id=0&store_id_from=" + from + "&store_id_to=" + from));
-            int id = Id(Host.Action(new ajax_erp(), "order_diaobo_edit", "id=0&store_id_from=" + from + "&store_id_to=" + to));
+            int id = Host.Id(Host.Action(new ajax_erp(), "order_diaobo_edit", "id=0&store_id_from=" + from + "&store_id_to=" + to));
             Host.Action(new ajax_erp(), "order_addproduct", "orderid=" + id + "&spid=" + apple.id);
 
             Host.Action(new ajax_erp(), "order_diaobo_edit", "id=" + id + "&store_id_from=" + from + "&store_id_to=" + to + "&orderproductcount1_" + apple.id + "=11");
@@ -142,7 +137,7 @@ namespace Backend.Tests
             int store = Store("Main");
             Norritec_Product apple = Product("A1");
             Purchase(store, apple);
-            int id = Id(Host.Action(new ajax_erp(), "order_pandian_edit", "id=0&store_id_to=" + store));
+            int id = Host.Id(Host.Action(new ajax_erp(), "order_pandian_edit", "id=0&store_id_to=" + store));
             Host.Action(new ajax_erp(), "order_addproduct", "orderid=" + id + "&spid=" + apple.id);
             Assert.Equal(10, B_PNorritecERP_order_product.GetList("erporder_id=lbsql{" + id + "}", "").Single().count1);
 
@@ -158,7 +153,7 @@ namespace Backend.Tests
             Host.Load(window, "id=0");
             Assert.Equal("yes", Host.Field<string>(window, "ishavecombo"));
             Assert.StartsWith("TZ-", Host.Field<PNorritecERP_order>(window, "order").Code);
-            id = Id(Host.Action(new ajax_erp(), "order_tiaozheng_edit", "id=0&store_id_to=" + store));
+            id = Host.Id(Host.Action(new ajax_erp(), "order_tiaozheng_edit", "id=0&store_id_to=" + store));
             Host.Action(new ajax_erp(), "order_addproduct", "orderid=" + id + "&spid=" + apple.id);
             Host.Action(new ajax_erp(), "order_productautosave", "orderid=" + id + "&id=" + apple.id + "&type=2&count=9");
             Host.Action(new ajax_erp(), "order_ok", Host.Form(Host.View("hgbg/erp/order_tiaozheng_edit_window.aspx", "id=" + id), "order_ok"));
@@ -172,7 +167,7 @@ namespace Backend.Tests
             Norritec_Product apple = Product("A1");
             int purchase = Purchase(store, apple);
             string window = Host.View("hgbg/erp/order_caigoutuihuo_edit_window.aspx", "pid=" + purchase);
-            int id = Id(Host.Action(new ajax_erp(), "order_caigoutuihuo_edit", Host.Form(window, "order_caigoutuihuo_edit", "orderproductcount1_" + apple.id + "=12")));
+            int id = Host.Id(Host.Action(new ajax_erp(), "order_caigoutuihuo_edit", Host.Form(window, "order_caigoutuihuo_edit", "orderproductcount1_" + apple.id + "=12")));
             Assert.Equal("{\"msg\":\"退货数量异常\"}", Host.Action(new ajax_erp(), "order_status", "orderid=" + id + "&status=quren"));
 
             window = Host.View("hgbg/erp/order_caigoutuihuo_edit_window.aspx", "id=" + id);
@@ -187,7 +182,7 @@ namespace Backend.Tests
         [Fact]
         public void An_edit_window_refuses_an_administrator_who_does_not_run_the_warehouse()
         {
-            int id = Id(Host.Action(new ajax_erp(), "order_caigou_edit", "id=0&store_id_to=" + Store("Theirs", "11")));
+            int id = Host.Id(Host.Action(new ajax_erp(), "order_caigou_edit", "id=0&store_id_to=" + Store("Theirs", "11")));
             Assert.Contains("没有权限", Host.Load(new order_caigou_edit(), "id=" + id));
             Assert.DoesNotContain("没有权限", Host.Load(new order_caigou_edit(), "id=0"));
         }
@@ -195,7 +190,7 @@ namespace Backend.Tests
         [Fact]
         public void A_transfer_printed_from_its_list_shows_its_title_and_status()
         {
-            int id = Id(Host.Action(new ajax_erp(), "order_diaobo_edit", "id=0&store_id_from=" + Store("From") + "&store_id_to=" + Store("To")));
+            int id = Host.Id(Host.Action(new ajax_erp(), "order_diaobo_edit", "id=0&store_id_from=" + Store("From") + "&store_id_to=" + Store("To")));
             print_order print = new print_order();
             Host.Load(print, HttpUtility.HtmlDecode(Regex.Match(Host.View("hgbg/erp/order.aspx", "type=diaobo"), "print_order.aspx\\?([^\"]*)").Groups[1].Value));
             Assert.Equal("调拨入库", Host.Field<string>(print, "OrderName"));

@@ -150,6 +150,12 @@ namespace Backend.Tests
             return m.Success ? HttpUtility.HtmlDecode(m.Groups[1].Value) : null;
         }
 
+        /// <summary>The id in an action's {"msg":"OK","id":"N"} reply.</summary>
+        public static int Id(string reply)
+        {
+            return int.Parse(reply.Split('"')[7]);
+        }
+
         /// <summary>Calls an ajax page as its __Action dispatch does, and returns what it wrote.</summary>
         public static string Action(object page, string action, string query = "")
         {
