@@ -133,13 +133,14 @@ namespace Shop.Bussiness
             return DateTime.Now.ToString("yyyyMMddHHmmss") + new Random().Next(1000, 10000);
         }
 
-        /// <summary>Recomputes the order's totals from its lines and saves it.</summary>
+        /// <summary>Recomputes the order's totals from its lines and saves it; what is due leaves out the rebate
+        /// (Money_fanxianpay), which the pay action takes.</summary>
         public static void ResetOrder(Norritec_Order order)
         {
             List<Norritec_Order_Product> lines = B_Norritec_Order_Product.GetList("Order_id=lbsql{" + order.id + "}", "id", 0);
             order.Money_Order = lines.Sum(l => l.Money);
             order.Point = lines.Sum(l => l.Point);
-            order.Money_Pay = Math.Max(0, order.Money_Order - order.Money_Paid - order.Money_UserCut - order.Money_fanxianpay);
+            order.Money_Pay = Math.Max(0, order.Money_Order - order.Money_Paid - order.Money_UserCut);
             B_Norritec_Order.Update(order);
         }
 

@@ -92,7 +92,7 @@ namespace Backend.Tests
         }
 
         [Fact]
-        public void A_new_entry_window_prefills_its_code_and_a_suppliers_prepayment_account()
+        public void A_new_entry_window_prefills_its_code_and_a_suppliers_prepayment_account_which_its_edit_keeps()
         {
             int prepaid = Account("Prepaid", "yucunkuan");
             Norritec_Supplier supplier = new Norritec_Supplier();
@@ -107,7 +107,12 @@ namespace Backend.Tests
 
             int bank = Account("Bank");
             Entry(0, 100m, "Bank_id_to=" + bank);
-            Entry(2, 25m, "Supplier_id=" + sid + "&Bank_id_from=" + bank + "&Bank_id_to=" + prepaid);
+            int entry = Host.Id(Entry(2, 25m, "Supplier_id=" + sid + "&Bank_id_from=" + bank + "&Bank_id_to=" + prepaid));
+            // Editing the booked entry from the list keeps its supplier; what only a new or unbooked entry takes is read-only.
+            string edit = Host.View("hgbg/erp/Money_Edit_window.aspx", "id=" + entry);
+            Assert.Equal(4, Regex.Matches(edit, "name=\"(Code|Money|status|User_UserName)\" value=\"[^\"]*\" readonly").Count);
+            Host.Action(new ajax_erp(), "Money_Edit", Host.Form(edit, "Money_Edit", "Remark=wire"));
+            Assert.Equal("wire", new PNorritecERP_Money(entry).Remark);
             supplier.id = sid;
             Assert.Equal(25m, other.getsupplierMoney(supplier));
         }

@@ -19,16 +19,14 @@ namespace Backend.Tests
             Host.NewDatabase();
         }
 
+        /// <summary>A member of the level that schema.sql installs (Grade 1, as User_Edit looks it up).</summary>
         static Norritec_User Member(string name, decimal money = 0)
         {
-            Norritec_UserLevel level = new Norritec_UserLevel();
-            level.Name = "normal";
-            level.Grade = 1;
             Norritec_User u = new Norritec_User();
             u.UserName = name;
             u.Password = Shop.Bussiness.EX_User.MD5("pw");
             u.Money = money;
-            u.UserLevel_id = B_Norritec_UserLevel.Add(level);
+            u.UserLevel_id = B_Norritec_UserLevel.GetModel("Grade=1", 0).id;
             u.id = B_Norritec_User.Add(u);
             return u;
         }
@@ -49,7 +47,7 @@ namespace Backend.Tests
         }
 
         [Fact]
-        public void A_back_office_order_is_opened_filled_saved_with_its_payment_method_and_paid_from_the_balance_and_rebate()
+        public void A_back_office_order_is_opened_filled_saved_through_its_form_and_paid_from_the_balance_and_rebate()
         {
             Norritec_User ann = Member("ann", 100m);
             ann.Money_fanxian = 5m;
@@ -58,27 +56,37 @@ namespace Backend.Tests
             cash.Name = "Cash";
             cash.IsUsed = 1;
             int payId = B_Norritec_Pay.Add(cash);
-            Norritec_Product apple = ErpStockTests.Product("A1");
+            Norritec_Product apple = ErpStockTests.Product("A1"), pear = ErpStockTests.Product("B1");
             int id = Host.Id(Host.Action(new ajax_ex(), "checkout_orde_Add", "userid=" + ann.id));
             Assert.Equal(id, Host.Id(Host.Action(new ajax_ex(), "checkout_orde_Add", "userid=" + ann.id)));
-            Assert.DoesNotContain("checkout_order_pay", Host.View("hgbg/erp/checkout.aspx", "id=" + id));
-            Assert.Equal("{\"msg\":\"OK\"}", Host.Action(new ajax_ex(), "checkout_order_addproduct", "id=0&orderid=" + id + "&pids=" + apple.id));
-            string form = Host.Form(Host.View("hgbg/erp/checkout.aspx", "id=" + id), "checkout_order_save", "opcount=3", "T_Name=Ann");
-            Assert.Equal("{\"msg\":\"OK\",\"pay\":\"30.00\"}", Host.Action(new ajax_ex(), "checkout_order_save", form));
-            Assert.Equal(payId, B_Norritec_Order.GetModel(id, 0).Pay_id);
+            string view = "hgbg/erp/checkout.aspx", query = "id=" + id;
+            Assert.DoesNotContain("checkout_order_pay", Host.View(view, query));
+            Assert.Equal("{\"msg\":\"OK\"}", Host.Action(new ajax_ex(), "checkout_order_addproduct", "id=0&orderid=" + id + "&pids=" + apple.id + "," + pear.id));
+            // The contacts that opening (or a return) filled in stay through the saves; each line's count is its own field.
+            Shop.DataAccess.SqliteStore.NonQuery("update Norritec_Order set T_Email = 'ann@example.com', T_Phone = '555'", null);
+            Assert.Equal("{\"msg\":\"OK\",\"pay\":\"20.00\"}", Host.Action(new ajax_ex(), "checkout_order_save", Host.Form(Host.View(view, query), "checkout_order_save")));
+            // What is due leaves the rebate to the pay action.
+            string form = Host.Form(Host.View(view, query), "checkout_order_save", "opcount=2", "opcount=3", "T_Name=Ann", "Money_fanxianpay=5");
+            Assert.Equal("{\"msg\":\"OK\",\"pay\":\"50.00\"}", Host.Action(new ajax_ex(), "checkout_order_save", form));
+            Norritec_Order saved = B_Norritec_Order.GetModel(id, 0);
+            Assert.Equal(new[] { "ann@example.com", "555" }, new[] { saved.T_Email, saved.T_Phone });
+            Assert.Equal(payId, saved.Pay_id);
 
             checkout page = new checkout();
             Host.Load(page, "id=" + id);
             Assert.Equal(id, Host.Field<Norritec_Order>(page, "order").id);
             checkout_product_list_window lines = new checkout_product_list_window();
             Host.Load(lines, "id=" + id);
-            Assert.Equal(3, Host.Field<List<Norritec_Order_Product>>(lines, "products").Single().Count);
+            Assert.Equal(new[] { 2, 3 }, Host.Field<List<Norritec_Order_Product>>(lines, "products").Select(p => p.Count));
 
-            Host.Action(new ajax_ex(), "checkout_order_pay", Host.Form(Host.View("hgbg/erp/checkout.aspx", "id=" + id), "checkout_order_pay", "Money_fanxianpay=5"));
+            Assert.Equal("{\"msg\":\"返利余额不足\"}", Host.Action(new ajax_ex(), "checkout_order_pay", Host.Form(Host.View(view, query), "checkout_order_pay", "Money_fanxianpay=6")));
+            // The pay form carries the saved rebate: it and the balance are each charged once, 50.00 in all.
+            Host.Action(new ajax_ex(), "checkout_order_pay", Host.Form(Host.View(view, query), "checkout_order_pay"));
             Norritec_Order order = B_Norritec_Order.GetModel(id, 0);
             Assert.Equal(1, order.IsPaid);
             Assert.Equal(211, order.Type_id_OrderType);
-            Assert.Equal(70m, B_Norritec_User.GetModel(ann.id, 0).Money);
+            Assert.Equal(new[] { -5m, -45m }, B_Norritec_User_Money.GetList("User_id=lbsql{" + ann.id + "}", "id", 0).Select(m => m.Money));
+            Assert.Equal(50m, B_Norritec_User.GetModel(ann.id, 0).Money);
             Assert.Equal("{\"msg\":\"已付款订单不能进行此操作\"}", Host.Action(new ajax_ex(), "checkout_order_addproduct", "id=0&orderid=" + id + "&pids=" + apple.id));
 
             int other = Host.Id(Host.Action(new ajax_ex(), "checkout_orde_Add", "userid=" + ann.id));
@@ -104,7 +112,9 @@ namespace Backend.Tests
             Assert.Equal(3, Host.Field<List<TransportProduct>>(window, "tps").Single().Count);
 
             Assert.Equal("{\"msg\":\"库存不足：P A1\"}", Host.Action(new ajax_erp(), "store_fahuo", "id=" + waiting.id + "&tpCount" + apple.id + "=11"));
-            Assert.Equal("{\"msg\":\"OK\",\"id\":\"" + waiting.id + "\"}", Host.Action(new ajax_erp(), "store_fahuo", "id=" + waiting.id + "&Code=SF1&tpCount" + apple.id + "=2"));
+            string shipping = Host.View("hgbg/erp/store_shipping_window.aspx", "id=" + waiting.id);
+            Assert.DoesNotContain("store_shouhuo", shipping);
+            Assert.Equal("{\"msg\":\"OK\",\"id\":\"" + waiting.id + "\"}", Host.Action(new ajax_erp(), "store_fahuo", Host.Form(shipping, "store_fahuo", "Code=SF1", "tpCount" + apple.id + "=2")));
             Assert.Equal(8, ErpStockTests.Stock(store, apple.id));
             Assert.Equal(220, new PNorritec_Transport_Order(waiting.id).Type_id_TransportOrderStatus);
             Assert.Equal(1, Shipment(order.id).Type_id_TransportOrderStatus == 221 ? new JavaScriptSerializer().Deserialize<List<TransportProduct>>(Shipment(order.id).Product).Single().Count : 0);
@@ -214,13 +224,17 @@ namespace Backend.Tests
             int store = ErpStockTests.Store("Main");
             Norritec_Product apple = ErpStockTests.Product("A1");
             Norritec_Order order = PaidOrder(Member("ann", 100m), apple);
+            order.Type_id_OrderType = 212;
+            B_Norritec_Order.Update(order);
             PNorritec_Transport_Order tor = new PNorritec_Transport_Order();
             tor.Order_id = order.id;
             tor.NorritecERP_store_id = store;
             tor.Type_id_TransportOrderStatus = 221;
             tor.Product = new JavaScriptSerializer().Serialize(new[] { new TransportProduct { Product_id = apple.id, Count = 3 } });
             int id = tor.Add();
-            Assert.Equal("{\"msg\":\"OK\",\"id\":\"" + id + "\"}", Host.Action(new ajax_erp(), "store_shouhuo", "id=" + id + "&tpCount" + apple.id + "=3"));
+            string shipping = Host.View("hgbg/erp/store_shipping_window.aspx", "id=" + id);
+            Assert.DoesNotContain("store_fahuo", shipping);
+            Assert.Equal("{\"msg\":\"OK\",\"id\":\"" + id + "\"}", Host.Action(new ajax_erp(), "store_shouhuo", Host.Form(shipping, "store_shouhuo")));
             Assert.Equal(3, ErpStockTests.Stock(store, apple.id));
             Assert.Equal(223, new PNorritec_Transport_Order(id).Type_id_TransportOrderStatus);
             Assert.Equal(1, B_Norritec_Order.GetModel(order.id, 0).IsReceived);

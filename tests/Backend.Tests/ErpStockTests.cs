@@ -69,6 +69,11 @@ namespace Backend.Tests
 
             Assert.Contains("orderproductcount1_" + apple.id, Host.Action(new ajax_erp(), "order_addproduct", "orderid=" + id + "&spid=" + apple.id));
             Assert.Equal(2.5m, B_PNorritecERP_order_product.GetList("erporder_id=lbsql{" + id + "}", "").Single().Price);
+            // The window's quantity and price save on change, as the rows order_addproduct writes do.
+            string window = Host.View("hgbg/erp/order_caigou_edit_window.aspx", "id=" + id);
+            Host.Scripted(window);
+            Assert.Contains("onchange=\"autosave(" + apple.id + ",1);\"", window);
+            Assert.Contains("onchange=\"autosaveprice(" + apple.id + ");\"", window);
             Assert.Equal("{\"msg\":\"OK\"}", Host.Action(new ajax_erp(), "order_productautosave", "orderid=" + id + "&id=" + apple.id + "&type=1&count=6"));
             Assert.Equal("{\"msg\":\"OK\"}", Host.Action(new ajax_erp(), "order_productautosaveprice", "orderid=" + id + "&id=" + apple.id + "&Price=3"));
             Host.Action(new ajax_erp(), "order_status", "orderid=" + id + "&status=caigou");
@@ -166,7 +171,8 @@ namespace Backend.Tests
             int store = Store("Main");
             Norritec_Product apple = Product("A1");
             int purchase = Purchase(store, apple);
-            string window = Host.View("hgbg/erp/order_caigoutuihuo_edit_window.aspx", "pid=" + purchase);
+            string start = Regex.Match(Host.View("hgbg/erp/order.aspx", "type=caigou"), "order_caigoutuihuo_edit_window.aspx\\?([^\"]*)").Groups[1].Value;
+            string window = Host.View("hgbg/erp/order_caigoutuihuo_edit_window.aspx", HttpUtility.HtmlDecode(start));
             int id = Host.Id(Host.Action(new ajax_erp(), "order_caigoutuihuo_edit", Host.Form(window, "order_caigoutuihuo_edit", "orderproductcount1_" + apple.id + "=12")));
             Assert.Equal("{\"msg\":\"退货数量异常\"}", Host.Action(new ajax_erp(), "order_status", "orderid=" + id + "&status=quren"));
 
@@ -203,6 +209,11 @@ namespace Backend.Tests
         {
             int store = Store("Main");
             Norritec_Product shirt = Product("S"), small = Product("S-S", 2, shirt.id), plain = Product("P");
+            Norritec_Pro_Type clothes = new Norritec_Pro_Type(), shirts = new Norritec_Pro_Type();
+            clothes.Name = "Clothes";
+            shirts.Name = "Shirts";
+            shirts.Parentid = B_Norritec_Pro_Type.Add(clothes);
+            B_Norritec_Pro_Type.Add(shirts);
             Purchase(store, small);
 
             selectproduct_list_window list = new selectproduct_list_window();
@@ -215,13 +226,11 @@ namespace Backend.Tests
             selectproduct_window window = new selectproduct_window();
             Host.Load(window, "storeid=" + store + "&key=S-");
             Assert.Equal(new[] { small.id }, Host.Field<List<Norritec_Product>>(window, "products").Select(p => p.id));
-            // The category tree and the pager call these two.
-            foreach (string view in new[] { "selectproduct_window.aspx", "selectproduct_list_window.aspx" })
-            {
-                string html = Host.View("hgbg/erp/" + view, "storeid=" + store);
-                Assert.Contains("function searchproduct(typeid)", html);
-                Assert.Contains("function reloadproducts(page, storeid, typeid, key)", html);
-            }
+            // The category tree (its sub-categories opened by ShowTree) and the pager call the views' functions.
+            string picker = Host.View("hgbg/erp/selectproduct_window.aspx", "storeid=" + store);
+            Assert.Contains("onclick=\"ShowTree(", picker);
+            Host.Scripted(picker);
+            Host.Scripted(Host.View("hgbg/erp/selectproduct_list_window.aspx", "storeid=" + store));
         }
 
         [Fact]
@@ -296,7 +305,14 @@ namespace Backend.Tests
             Host.Action(new ajax_erp(), "assemble_product_zuzhuang", "storeid=" + store + "&assemble_id=" + bundle + "&count=1");
             Assert.Equal(new[] { 2, 6, 0 }, new[] { box.id, nut.id, bolt.id }.Select(p => Stock(store, p)));
 
-            Assert.Contains("<td>" + nut.id + "×2 " + bolt.id + "×5 </td>", Host.View("hgbg/erp/assembleproduct.aspx"));
+            // A listed component opens its window, which changes its count (not its product) and deletes it.
+            string component = Regex.Match(Host.View("hgbg/erp/assembleproduct.aspx"), "assembleproduct_son_edit_window.aspx\\?(id=[^\"]*)\">" + nut.id + "×2<").Groups[1].Value;
+            string edit = Host.View("hgbg/erp/assembleproduct_son_edit_window.aspx", HttpUtility.HtmlDecode(component));
+            Assert.Matches("name=\"Number\" value=\"NUT\" readonly", edit);
+            Assert.Equal("{\"msg\":\"OK\"}", Host.Action(new ajax_erp(), "assemble_product_edit", Host.Form(edit, "assemble_product_edit", "count=4")));
+            Assert.Contains(">" + nut.id + "×4<", Host.View("hgbg/erp/assembleproduct.aspx"));
+            Host.Action(new ajax_erp(), "assemble_product_del", Host.Form(edit, "assemble_product_del"));
+            Assert.Equal(new[] { bolt.id }, B_PNorritecERP_assemble_product.GetList("", "", 0).Select(c => c.Product_id));
             Host.Action(new ajax_erp(), "assemble_Del", "ids=" + bundle);
             Assert.Equal(0, B_PNorritecERP_assemble_product.Counts("", 0));
         }

@@ -118,13 +118,14 @@ namespace Backend.Tests
             return output.ToString();
         }
 
-        /// <summary>What a browser posts from the view's form to the action (without __Action): the form's own
-        /// parameters and its fields as shown, with typed "name=value" pairs put into editable fields.</summary>
+        /// <summary>What a browser posts from the view's form to the action (without __Action) or page: the form's own
+        /// parameters and its fields as shown, with typed "name=value" pairs put into editable fields, in their order
+        /// where a name repeats.</summary>
         public static string Form(string html, string action, params string[] typed)
         {
-            Match form = Regex.Match(html, "<form[^>]*__Action=" + action + "(&amp;[^\"]*)?\"[^>]*>(.*?)</form>", RegexOptions.Singleline);
+            Match form = Regex.Match(html, "<form[^>]*(?:__Action=|action=\")" + Regex.Escape(action) + "(&amp;[^\"]*)?\"[^>]*>(.*?)</form>", RegexOptions.Singleline);
             Assert.True(form.Success, "no form posts to " + action);
-            Dictionary<string, string> values = typed.ToDictionary(t => t.Substring(0, t.IndexOf('=')), t => t.Substring(t.IndexOf('=') + 1));
+            List<string[]> values = typed.Select(t => t.Split(new[] { '=' }, 2)).ToList();
             List<string> fields = new List<string> { HttpUtility.HtmlDecode(form.Groups[1].Value).TrimStart('&') };
             foreach (Match field in Regex.Matches(form.Groups[2].Value, "<input([^>]*)>|<select([^>]*)>(.*?)</select>", RegexOptions.Singleline))
             {
@@ -132,16 +133,26 @@ namespace Backend.Tests
                 if (name == null || (tag.Contains("checkbox") && !tag.Contains("checked"))) continue;
                 Match option = Regex.Match(field.Groups[3].Value, "<option[^>]*selected[^>]*>");
                 string value = Attribute(field.Groups[1].Success ? tag : (option.Success ? option : Regex.Match(field.Groups[3].Value, "<option[^>]*>")).Value, "value");
-                if (values.ContainsKey(name))
+                string[] given = values.FirstOrDefault(v => v[0] == name);
+                if (given != null)
                 {
                     Assert.DoesNotContain("readonly", tag);
-                    value = values[name];
-                    values.Remove(name);
+                    value = given[1];
+                    values.Remove(given);
                 }
                 fields.Add(name + "=" + HttpUtility.UrlEncode(value ?? ""));
             }
             Assert.Empty(values);
             return string.Join("&", fields.Where(f => f != ""));
+        }
+
+        /// <summary>Asserts that each script function the view's HTML calls (on… attributes, javascript: links) is defined in it.</summary>
+        public static void Scripted(string html)
+        {
+            foreach (Match call in Regex.Matches(html, "(?:\\bon\\w+=\"|javascript:)(\\w+)\\("))
+            {
+                Assert.Contains("function " + call.Groups[1].Value + "(", html);
+            }
         }
 
         static string Attribute(string tag, string name)

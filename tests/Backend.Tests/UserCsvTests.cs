@@ -94,6 +94,10 @@ namespace Backend.Tests
             Assert.Equal("version 1.00,\r\nUserName,NickName\r\nUserName,NickName\r\nann,ann-nick\r\n", Host.Action(new Data_Export(), "Export", "Export_id=" + id + "&key=ann"));
             Assert.EndsWith("NickName\r\nbob,bob-nick\r\nann,ann-nick\r\n", Host.Action(new Data_Export(), "Export", "Export_id=" + id));
             Assert.EndsWith("NickName\r\nbob,bob-nick\r\n", Host.Action(new Data_Export(), "Export", "Export_id=" + id + "&ids=" + bob + ",99"));
+            // The members the administrator gives, through the export page and its window.
+            string chosen = Host.Form(Host.View("admin/plugin/usercsv/Export.aspx"), "Export_window.aspx", "ids=" + ann + "," + bob);
+            string export = Host.Form(Host.View("admin/plugin/usercsv/Export_window.aspx", chosen), "Data_Export.aspx");
+            Assert.EndsWith("NickName\r\nbob,bob-nick\r\nann,ann-nick\r\n", Host.Load(new Data_Export(), export));
         }
 
         [Fact]

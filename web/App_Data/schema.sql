@@ -901,3 +901,6 @@ INSERT INTO Norritec_Administrator (UserName, Password, Power_Codes) VALUES ('ad
 
 -- The finance categories that the code names by id: 1 online-payment income, 6 purchase payment, 64 payment fee.
 INSERT INTO NorritecERP_Money_Type (id, MoneyType, Name) VALUES (1, 0, '在线支付'), (6, 1, '采购付款'), (64, 1, '支付手续费');
+
+-- The member level that the shop always has (Grade 1): the checkout reads a member's level, and User_Edit looks up Grade 1.
+INSERT INTO Norritec_UserLevel (id, Name, Grade) VALUES (1, '普通会员', 1);

@@ -3,6 +3,17 @@
 <script>
 function reloadproducts(page, storeid, typeid, key) { location.search = "?orderid=<%= orderid %>&page=" + page + "&storeid=" + storeid + "&typeid=" + typeid + "&key=" + encodeURIComponent(key); }
 function searchproduct(typeid) { reloadproducts(1, <%= storeid %>, typeid, "<%= HttpUtility.JavaScriptStringEncode(key) %>"); }
+function ShowTree(path, id) {
+  var rows = document.getElementsByName("tr" + id), open = rows.length > 0 && rows[0].style.display == "none";
+  var ids = open ? [id] : [id].concat(path.split(",")), shown = decodeURIComponent((document.cookie.match(/(^|; )showTypeids=([^;]*)/) || ["", "", ","])[2]);
+  for (var i = 0; i < ids.length; i++) {
+    if (ids[i] === "") continue;
+    var r = document.getElementsByName("tr" + ids[i]);
+    for (var j = 0; j < r.length; j++) r[j].style.display = open ? "" : "none";
+    shown = shown.replace("," + ids[i] + ",", ",");
+  }
+  document.cookie = "showTypeids=" + encodeURIComponent(open ? shown + id + "," : shown) + "; path=/";
+}
 </script>
 <table><%= CreateTree(0, 0) %></table>
 <form method="post" action="ajax_erp.aspx?__Action=order_addproduct&amp;orderid=<%= orderid %>">

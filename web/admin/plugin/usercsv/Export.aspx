@@ -9,5 +9,6 @@
 <input type="hidden" name="next" value="/admin/plugin/usercsv/Data_Export.aspx?__Action=Import"><input type="hidden" name="field" value="filename">
 格式 <select name="Export_id"><%= Norritec.UserCsv.Bussiness.EX_Csv.ExportOption(0) %></select>
 <input type="file" name="file"> <button>导入</button></form>
-<p><a href="Export_window.aspx?ids=1">导出选中会员</a> <a href="Config.aspx">格式配置</a></p>
+<form method="get" action="Export_window.aspx">会员 ids <input name="ids"> <button>导出选中会员</button></form>
+<p><a href="Config.aspx">格式配置</a></p>
 </body></html>
