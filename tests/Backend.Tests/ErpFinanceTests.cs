@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
-using System.Web;
 using DB.SyneLor;
 using Norritec.ERP;
 using Norritec.ERP.Bussiness.pagebase;
@@ -82,8 +81,7 @@ namespace Backend.Tests
             int bank = Account("Bank");
             Entry(0, 100m, "Bank_id_to=" + bank);
             int id = Host.Id(Host.Action(new ajax_erp(), "order_caigou_edit", "id=0&store_id_to=" + ErpStockTests.Store("Main") + "&supplier_id=7"));
-            string link = Regex.Match(Host.View("hgbg/erp/order.aspx", "type=caigou"), "Money_Edit_window.aspx\\?([^\"]*)").Groups[1].Value;
-            string window = Host.View("hgbg/erp/Money_Edit_window.aspx", HttpUtility.HtmlDecode(link));
+            string window = Host.View("hgbg/erp/Money_Edit_window.aspx", Host.Link(Host.View("hgbg/erp/order.aspx", "type=caigou"), "Money_Edit_window.aspx"));
             Assert.Contains("<option selected value=\"6\">采购付款</option>", window);
             Assert.Equal("{\"msg\":\"OK\",\"id\":\"2\"}", Host.Action(new ajax_erp(), "Money_Edit", Host.Form(window, "Money_Edit", "Bank_id_to=" + bank, "status=1")));
             Assert.Equal(1, new PNorritecERP_order(id).IsPaid);

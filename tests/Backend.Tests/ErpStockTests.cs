@@ -171,8 +171,7 @@ namespace Backend.Tests
             int store = Store("Main");
             Norritec_Product apple = Product("A1");
             int purchase = Purchase(store, apple);
-            string start = Regex.Match(Host.View("hgbg/erp/order.aspx", "type=caigou"), "order_caigoutuihuo_edit_window.aspx\\?([^\"]*)").Groups[1].Value;
-            string window = Host.View("hgbg/erp/order_caigoutuihuo_edit_window.aspx", HttpUtility.HtmlDecode(start));
+            string window = Host.View("hgbg/erp/order_caigoutuihuo_edit_window.aspx", Host.Link(Host.View("hgbg/erp/order.aspx", "type=caigou"), "order_caigoutuihuo_edit_window.aspx"));
             int id = Host.Id(Host.Action(new ajax_erp(), "order_caigoutuihuo_edit", Host.Form(window, "order_caigoutuihuo_edit", "orderproductcount1_" + apple.id + "=12")));
             Assert.Equal("{\"msg\":\"退货数量异常\"}", Host.Action(new ajax_erp(), "order_status", "orderid=" + id + "&status=quren"));
 
@@ -198,7 +197,7 @@ namespace Backend.Tests
         {
             int id = Host.Id(Host.Action(new ajax_erp(), "order_diaobo_edit", "id=0&store_id_from=" + Store("From") + "&store_id_to=" + Store("To")));
             print_order print = new print_order();
-            Host.Load(print, HttpUtility.HtmlDecode(Regex.Match(Host.View("hgbg/erp/order.aspx", "type=diaobo"), "print_order.aspx\\?([^\"]*)").Groups[1].Value));
+            Host.Load(print, Host.Link(Host.View("hgbg/erp/order.aspx", "type=diaobo"), "print_order.aspx"));
             Assert.Equal("调拨入库", Host.Field<string>(print, "OrderName"));
             Assert.NotEqual("", print.orderstatus("new"));
             Assert.Contains("print_order.aspx?type=diaoboout&amp;id=" + id, Host.View("hgbg/erp/order.aspx", "type=diaobo&db=out"));

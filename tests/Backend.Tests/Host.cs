@@ -146,6 +146,12 @@ namespace Backend.Tests
             return string.Join("&", fields.Where(f => f != ""));
         }
 
+        /// <summary>The query of the view's first link to the page, as a browser follows it.</summary>
+        public static string Link(string html, string page)
+        {
+            return HttpUtility.HtmlDecode(Regex.Match(html, Regex.Escape(page) + "\\?([^\"]*)").Groups[1].Value);
+        }
+
         /// <summary>Asserts that each script function the view's HTML calls (on… attributes, javascript: links) is defined in it.</summary>
         public static void Scripted(string html)
         {

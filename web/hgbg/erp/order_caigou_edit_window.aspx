@@ -1,10 +1,10 @@
 <%@ Page Language="C#" Inherits="Norritec.ERP.Bussiness.pagebase.order_caigou_edit" %>
 <html><head><meta charset="utf-8"><title>caigou</title></head><body>
 <script>
-function saveline(action, data) { var x = new XMLHttpRequest(); x.open("POST", "ajax_erp.aspx?__Action=" + action); x.setRequestHeader("Content-Type", "application/x-www-form-urlencoded");
-  x.onload = function () { var msg = JSON.parse(x.responseText).msg; if (msg != "OK") alert(msg); location.reload(); }; x.send("orderid=<%= order.id %>&id=" + data); }
-function autosave(pid, type) { saveline("order_productautosave", pid + "&type=" + type + "&count=" + encodeURIComponent(document.getElementById("orderproductcount" + type + "_" + pid).value)); }
-function autosaveprice(pid) { saveline("order_productautosaveprice", pid + "&Price=" + encodeURIComponent(document.getElementById("Price" + pid).value)); }
+function saveline(action, pid, values) { var x = new XMLHttpRequest(); x.open("POST", "ajax_erp.aspx?__Action=" + action); x.setRequestHeader("Content-Type", "application/x-www-form-urlencoded");
+  x.onload = function () { var msg = JSON.parse(x.responseText).msg; if (msg != "OK") alert(msg); location.reload(); }; x.send("orderid=<%= order.id %>&id=" + pid + values); }
+function autosave(pid, type) { saveline("order_productautosave", pid, "&type=" + type + "&count=" + encodeURIComponent(document.getElementById("orderproductcount" + type + "_" + pid).value)); }
+function autosaveprice(pid) { saveline("order_productautosaveprice", pid, "&Price=" + encodeURIComponent(document.getElementById("Price" + pid).value)); }
 </script>
 <form method="post" action="ajax_erp.aspx?__Action=order_caigou_edit&amp;id=<%= order.id %>">
 <p>Code <input name="Code" value="<%: order.Code %>"> 状态 <%: order.orderstatus %></p>
