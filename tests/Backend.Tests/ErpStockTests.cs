@@ -172,6 +172,7 @@ namespace Backend.Tests
             Norritec_Product apple = Product("A1");
             int purchase = Purchase(store, apple);
             string window = Host.View("hgbg/erp/order_caigoutuihuo_edit_window.aspx", Host.Link(Host.View("hgbg/erp/order.aspx", "type=caigou"), "order_caigoutuihuo_edit_window.aspx"));
+            Assert.Equal("id=0&pid=" + purchase, Host.Form(Host.View("hgbg/erp/order.aspx", "type=caigoutuihuo"), "order_caigoutuihuo_edit_window.aspx", "pid=" + purchase));
             int id = Host.Id(Host.Action(new ajax_erp(), "order_caigoutuihuo_edit", Host.Form(window, "order_caigoutuihuo_edit", "orderproductcount1_" + apple.id + "=12")));
             Assert.Equal("{\"msg\":\"退货数量异常\"}", Host.Action(new ajax_erp(), "order_status", "orderid=" + id + "&status=quren"));
 
@@ -213,7 +214,7 @@ namespace Backend.Tests
             shirts.Name = "Shirts";
             shirts.Parentid = B_Norritec_Pro_Type.Add(clothes);
             B_Norritec_Pro_Type.Add(shirts);
-            Purchase(store, small);
+            int purchase = Purchase(store, small);
 
             selectproduct_list_window list = new selectproduct_list_window();
             Host.Load(list, "storeid=0&isparent=0");
@@ -226,8 +227,11 @@ namespace Backend.Tests
             Host.Load(window, "storeid=" + store + "&key=S-");
             Assert.Equal(new[] { small.id }, Host.Field<List<Norritec_Product>>(window, "products").Select(p => p.id));
             // The category tree (its sub-categories opened by ShowTree) and the pager call the views' functions.
-            string picker = Host.View("hgbg/erp/selectproduct_window.aspx", "storeid=" + store);
+            // 添加 sends the ticked spid by script and goes back to the document's window.
+            string picker = Host.View("hgbg/erp/selectproduct_window.aspx", "orderid=" + purchase + "&storeid=" + store);
             Assert.Contains("onclick=\"ShowTree(", picker);
+            Assert.Contains("onclick=\"addproducts(this.form)\"", picker);
+            Assert.Contains("location.href = \"order_caigou_edit_window.aspx?id=" + purchase + "\"", picker);
             Host.Scripted(picker);
             Host.Scripted(Host.View("hgbg/erp/selectproduct_list_window.aspx", "storeid=" + store));
         }

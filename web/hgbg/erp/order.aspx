@@ -5,7 +5,8 @@
 关键词 <input name="key" value="<%: key %>"> 日期 <input name="dateFrom" value="<%: dateFrom %>">-<input name="dateTo" value="<%: dateTo %>">
 调出仓库 <input name="store_from" value="<%= store_from %>"> 调入仓库 <input name="store_to" value="<%= store_to %>"> 供应商 <input name="supplier" value="<%: supplier %>">
 商品 <input name="product" value="<%: product %>"> 状态 <input name="code" value="<%: code %>"> <button>搜索</button></form>
-<p><a href="<%= editurl %>?id=0&amp;db=<%: diaobotype %>">新建</a></p>
+<% if (type == "caigoutuihuo") { %><form method="get" action="order_caigoutuihuo_edit_window.aspx"><input type="hidden" name="id" value="0">采购单id <input name="pid"> <button>新建</button></form>
+<% } else { %><p><a href="<%= editurl %>?id=0&amp;db=<%: diaobotype %>">新建</a></p><% } %>
 <table border="1"><tr><th>id</th><th>Code</th><th>状态</th><th>调出</th><th>调入</th><th>供应商</th><th>金额</th><th>已付</th><th>Time_add</th><th></th></tr>
 <% foreach (var o in orders) { %>
 <tr><td><%= o.id %></td><td><%: o.Code %></td><td><%: orderstatus(o.orderstatus) %></td><td><%: o.store_Name_from %></td><td><%: o.store_Name_to %></td><td><%: o.supplier_Name %></td>

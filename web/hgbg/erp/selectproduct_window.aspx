@@ -14,10 +14,11 @@ function ShowTree(path, id) {
   }
   document.cookie = "showTypeids=" + encodeURIComponent(open ? shown + id + "," : shown) + "; path=/";
 }
+function addproducts(form) { fetch(form.action, { method: "POST", body: new URLSearchParams(new FormData(form)) }).then(function () { location.href = "order_<%= order.ordertype %>_edit_window.aspx?id=<%= orderid %>"; }); }
 </script>
 <table><%= CreateTree(0, 0) %></table>
 <form method="post" action="ajax_erp.aspx?__Action=order_addproduct&amp;orderid=<%= orderid %>">
 <% foreach (var p in products) { %><label><input type="checkbox" name="spid" value="<%= p.id %>"><%: p.Number %> <%: Lang(p.Name) %> <%: GetUnitName(p.Units_id) %></label><br><% } %>
-<button>添加</button></form>
+<button type="button" onclick="addproducts(this.form)">添加</button></form>
 <%= PageString %>
 </body></html>
