@@ -454,7 +454,7 @@ namespace DB.SyneLor
 			string md5 = "";
 			if (BaseUtils.BaseUtilsInstance.MemcacheInstance != null && seconds > 0)
 			{
-				cachekey = TableName + "|" + para.Order + "|" + strWhere + "|" + PageSize + "|" + page + "|" + seconds;
+				cachekey = TableName + "|" + para.Order + "|" + strWhere + "|" + para.ValueString + "|" + PageSize + "|" + page + "|" + seconds;
 				md5 = Utils.MD5(cachekey);
 				object data = (object)DB.Instance.GetMemchche(md5);
 				if (data != null)
