@@ -394,7 +394,7 @@ namespace DB.SyneLor
             string mdkey = "";
             if (LB.DataAccess.BaseUtils.BaseUtilsInstance.MemcacheInstance != null && seconds > 0)
             {
-                mcKey = TableName + "|" + strFieldOrder + "|" + strWhere + "|" + PageSize + "|" + page + "|" + seconds;
+                mcKey = TableName + "|" + strFieldOrder + "|" + strWhere + "|" + para.ValueString + "|" + PageSize + "|" + page + "|" + seconds;
                 mdkey = Utils.MD5(mcKey);
                 object obj = LB.DataAccess.DB.Instance.GetMemchche(mdkey);
                 if (obj != null)
