@@ -501,7 +501,7 @@ namespace DB.SyneLor
             //Memcache
             if (BaseUtils.BaseUtilsInstance.MemcacheInstance != null && seconds > 0)
             {
-                mkey = tablename + "|" + para.Order + "|" + para.Where + "|" + PageSize + "|" + page + "|" + seconds;
+                mkey = tablename + "|" + para.Order + "|" + para.Where + "|" + para.ValueString + "|" + PageSize + "|" + page + "|" + seconds;
                 mkeyMD5 = Utils.MD5(mkey);
                 object m = DB.Instance.GetMemchche(mkeyMD5);
                 if (m != null)
