@@ -27,6 +27,8 @@ namespace Norritec.ERP.Bussiness.pagebase
                 for (int i = 0; i < products.Count; i++)
                 {
                     Norritec_Order_Product op = B_Norritec_Order_Product.GetModel("Order_id=" + this.order.Order_id + " and Product_id=" + products[i].Product_id + "");
+                    if (op == null)
+                        continue;
                     products[i].Count_Received = op.Count;
                     products[i].Count_Return = op.Count_Return;
                 }
