@@ -71,14 +71,11 @@ namespace Norritec.ERP.Bussiness.pagebase
                 this.order.Code = head + "-" + DateTime.Now.ToString("yyyyMMddHHmm") + "-" + DateTime.Now.Millisecond;
                 this.order.Admin_id_mangage = CurrentAdmin.id;
             }
-            else
+            PNorritecERP_store store = new PNorritecERP_store(this.order.store_id_to);
+            if (!("," + store.Admin_ids + ",").Contains("," + CurrentAdmin.id + ","))
             {
-                PNorritecERP_store store = new PNorritecERP_store(this.order.store_id_to);
-                if (!("," + store.Admin_ids + ",").Contains("," + CurrentAdmin.id + ","))
-                {
-                    PageNoPower();
-                    return;
-                }
+                PageNoPower();
+                return;
             }
             foreach (PNorritecERP_order_product p in sonproducts)
             {
