@@ -246,14 +246,7 @@ namespace Norritec.ERP
 		/// </summary>
 		public int Add()
 		{
-            // The insert's own result is ignored; the id is read back afterwards as the largest id
-            // in the table.
-            D_PNorritecERP_hetong.Instance.Add(this);
-            // If another row is inserted between these two calls, the id returned can belong to
-            // that other row.
-            int id = D_PNorritecERP_hetong.Instance.GetMaxID("");
-
-            return id;
+            return D_PNorritecERP_hetong.Instance.Add(this);
 		}
 		
 		/// <summary>
