@@ -24,6 +24,7 @@ namespace Norritec.ProductCsv.Admin.plugin
             if (!EX_Admin.Power("plugin_ProductCsv_Export", "导入导出"))
             {
                 WindowNoPower();
+                return;
             }
 
             id = RequestTool.RequestInt("id", 0);
