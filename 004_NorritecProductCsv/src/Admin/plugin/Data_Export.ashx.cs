@@ -137,34 +137,34 @@ namespace Norritec.ProductCsv.Admin.plugin
                     {
                         if (pi.Name == "Name" || pi.Name == "Introduction" || pi.Name == "Description" || pi.Name == "MobileDescription" || pi.Name == "SEO_Title" || pi.Name == "SEO_Description" || pi.Name == "SEO_Keywords")
                         {
-                            thisLine.Append(Language.Content(pi.GetValue(model, null).ToString(), lang));
+                            thisLine.Append(CsvQuote(Language.Content(pi.GetValue(model, null).ToString(), lang)));
                         }
                         else if (pi.Name == "Units_id")
                         {
                             Norritec_Units pu = B_Norritec_Units.GetModel("id = " + pi.GetValue(model, null).ToString());
                             if (pu == null) pu = new Norritec_Units();
-                            thisLine.Append(Language.Content(pu.Name, lang));
+                            thisLine.Append(CsvQuote(Language.Content(pu.Name, lang)));
                         }
                         else if (pi.Name == "Brand_id")
                         {
                             Norritec_Brand pu = B_Norritec_Brand.GetModel("id = " + pi.GetValue(model, null).ToString());
                             if (pu == null) pu = new Norritec_Brand();
-                            thisLine.Append(Language.Content(pu.Name, lang));
+                            thisLine.Append(CsvQuote(Language.Content(pu.Name, lang)));
                         }
 
                         else
                         {
-                            thisLine.Append(DelQuota(pi.GetValue(model, null).ToString()));
+                            thisLine.Append(CsvQuote(DelQuota(pi.GetValue(model, null).ToString())));
                         }
-                        j++;
-                        if (j < colssss.Count())
-                        {
-                            thisLine.Append(",");
-                        }
-                        else
-                        {
-                            thisLine.Append("\r\n");
-                        }
+                    }
+                    j++;
+                    if (j < colssss.Count())
+                    {
+                        thisLine.Append(",");
+                    }
+                    else
+                    {
+                        thisLine.Append("\r\n");
                     }
 
 
@@ -240,7 +240,11 @@ namespace Norritec.ProductCsv.Admin.plugin
                         }
                         else if (iRowNum >2)
                         {
-                            string[] splitValues = strLine.Split(splitChar);
+                            while (strLine.Count(c => c == '"') % 2 == 1 && !sr.EndOfStream)
+                            {
+                                strLine += "\r\n" + sr.ReadLine();
+                            }
+                            string[] splitValues = SplitCsvLine(strLine, splitChar);
                             DataRow dataRow = dataTable.NewRow();
                             int iColNum = 0;
                             foreach (string splitValue in splitValues)
@@ -521,6 +525,46 @@ namespace Norritec.ProductCsv.Admin.plugin
             str = str.Trim().Trim('\t');
             return str;
 
+        }
+
+        private string CsvQuote(string str)
+        {
+            if (str.IndexOfAny(new char[] { ',', '"', '\r', '\n' }) < 0) return str;
+            return "\"" + str.Replace("\"", "\"\"") + "\"";
+        }
+
+        private string[] SplitCsvLine(string line, char splitChar)
+        {
+            List<string> values = new List<string>();
+            StringBuilder current = new StringBuilder();
+            bool inQuotes = false;
+            for (int k = 0; k < line.Length; k++)
+            {
+                char ch = line[k];
+                if (ch == '"')
+                {
+                    if (inQuotes && k + 1 < line.Length && line[k + 1] == '"')
+                    {
+                        current.Append('"');
+                        k++;
+                    }
+                    else
+                    {
+                        inQuotes = !inQuotes;
+                    }
+                }
+                else if (ch == splitChar && !inQuotes)
+                {
+                    values.Add(current.ToString());
+                    current.Length = 0;
+                }
+                else
+                {
+                    current.Append(ch);
+                }
+            }
+            values.Add(current.ToString());
+            return values.ToArray();
         }
 
 
