@@ -51,6 +51,17 @@ namespace Norritec.UserCsv.Admin.plugin
             model.TableName = "Norritec_User";
 
         }
+
+        /// <summary>
+        /// 页面卸载
+        /// </summary>
+        protected void Page_Unload(object sender, EventArgs e)
+        {
+            if (conn != null)
+            {
+                conn.Dispose();
+            }
+        }
         #endregion
         /// <summary>
         /// 获取数据表的列
