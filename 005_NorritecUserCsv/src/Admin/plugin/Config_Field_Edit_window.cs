@@ -53,6 +53,17 @@ namespace Norritec.UserCsv.Admin.plugin
         }
 
         #endregion
+
+        /// <summary>
+        /// 页面卸载，释放数据库连接
+        /// </summary>
+        protected void Page_Unload(object sender, EventArgs e)
+        {
+            if (conn != null)
+            {
+                conn.Dispose();
+            }
+        }
         /// <summary>
         /// 获取数据表的列
         /// </summary>
