@@ -225,13 +225,16 @@ namespace Norritec.UserCsv.Admin.plugin
                         switch (prop.PropertyType.ToString())
                         {
                             case "System.Decimal":
-                                prop.SetValue(model, Convert.ToDecimal(excelTable.Rows[i][col]), null);
+                                if (!string.IsNullOrWhiteSpace(excelTable.Rows[i][col].ToString()))
+                                    prop.SetValue(model, Convert.ToDecimal(excelTable.Rows[i][col]), null);
                                 break;
                             case "System.Int32":
-                                prop.SetValue(model, Convert.ToInt32(excelTable.Rows[i][col]), null);
+                                if (!string.IsNullOrWhiteSpace(excelTable.Rows[i][col].ToString()))
+                                    prop.SetValue(model, Convert.ToInt32(excelTable.Rows[i][col]), null);
                                 break;
                             case "System.DateTime":
-                                prop.SetValue(model, Convert.ToDateTime(excelTable.Rows[i][col]), null);
+                                if (!string.IsNullOrWhiteSpace(excelTable.Rows[i][col].ToString()))
+                                    prop.SetValue(model, Convert.ToDateTime(excelTable.Rows[i][col]), null);
                                 break;
                             default:
                                 prop.SetValue(model, excelTable.Rows[i][col].ToString(), null);
