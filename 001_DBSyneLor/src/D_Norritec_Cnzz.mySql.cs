@@ -414,7 +414,7 @@ namespace DB.SyneLor
             string memcacheKey = "";
             if (BaseUtils.BaseUtilsInstance.MemcacheInstance != null && seconds > 0)
             {
-                key = TableName + "|" + strFieldOrder + "|" + strWhere + "|" + PageSize + "|" + page + "|" + seconds;
+                key = TableName + "|" + strFieldOrder + "|" + strWhere + "|" + para.ValueString + "|" + PageSize + "|" + page + "|" + seconds;
                 memcacheKey = Utils.MD5(key);
 
                 object memobj = LB.DataAccess.DB.Instance.GetMemchche(memcacheKey);

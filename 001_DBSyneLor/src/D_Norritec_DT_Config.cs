@@ -502,7 +502,7 @@ namespace DB.SyneLor
 
             if (LB.DataAccess.BaseUtils.BaseUtilsInstance.MemcacheInstance != null && seconds > 0)
             {
-                key = TableName + "|" + strFieldOrder + "|" + strWhere + "|" + PageSize + "|" + page + "|" + seconds;
+                key = TableName + "|" + strFieldOrder + "|" + strWhere + "|" + para.ValueString + "|" + PageSize + "|" + page + "|" + seconds;
                 MD5 = Utils.MD5(key);
                 object obj = DB.Instance.GetMemchche(MD5);
                 if (obj != null)

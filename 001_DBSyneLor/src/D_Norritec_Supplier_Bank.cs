@@ -520,7 +520,7 @@ namespace DB.SyneLor
             string memkeymd = "";
             if (BaseUtilsInstance.MemcacheInstance != null && seconds > 0)
             {
-                memkey = strTable + "|" + strOrder + "|" + strWhere + "|" + PageSize + "|" + page + "|" + seconds;
+                memkey = strTable + "|" + strOrder + "|" + strWhere + "|" + wp.ValueString + "|" + PageSize + "|" + page + "|" + seconds;
                 memkeymd = LB.Tools.Utils.MD5(memkey);
                 object memvalue = LB.DataAccess.DB.Instance.GetMemchche(memkeymd);
                 if (memvalue != null)

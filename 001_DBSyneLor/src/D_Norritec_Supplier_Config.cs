@@ -462,7 +462,7 @@ DB.Instance.TextExecuteNonQuery(strSql.ToString().Replace(", where id=@id"," whe
 			string md5="";
 			if (BaseUtils.BaseUtilsInstance.MemcacheInstance  != null && seconds > 0)
 			{
-                cachekey = tablename + "|" + strFieldOrder + "|" + strWhere + "|" + PageSize + "|" + page + "|" + seconds;
+                cachekey = tablename + "|" + strFieldOrder + "|" + strWhere + "|" + para.ValueString + "|" + PageSize + "|" + page + "|" + seconds;
                 md5 = Utils.MD5(cachekey);
 				object cacheValue=DB.Instance.GetMemchche(md5);
 				if (cacheValue!=null)

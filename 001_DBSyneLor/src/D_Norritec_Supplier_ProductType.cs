@@ -581,7 +581,7 @@ namespace DB.SyneLor
             /*缓存*/
             if (BaseUtils.BaseUtilsInstance.MemcacheInstance != null && seconds > 0)
             {
-                strKey = TableName + "|" + para.Order + "|" + para.Where + "|" + PageSize + "|" + page + "|" + seconds;
+                strKey = TableName + "|" + para.Order + "|" + para.Where + "|" + para.ValueString + "|" + PageSize + "|" + page + "|" + seconds;
                 strDepKey = Utils.MD5(strKey);
                 /*从缓存中取值*/
                 object dbmc = DB.Instance.GetMemchche(strDepKey);

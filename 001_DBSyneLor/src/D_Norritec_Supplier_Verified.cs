@@ -357,7 +357,7 @@ namespace DB.SyneLor
             string md5key = "";
             if (BaseUtils.BaseUtilsInstance.MemcacheInstance != null && seconds > 0)
             {
-                mecachekey = tbname + "|" + order + "|" + strWhere + "|" + PageSize + "|" + page + "|" + seconds;
+                mecachekey = tbname + "|" + order + "|" + strWhere + "|" + para.ValueString + "|" + PageSize + "|" + page + "|" + seconds;
                 md5key = Utils.MD5(mecachekey);
                 object mecache = DB.Instance.GetMemchche(md5key);
                 if (mecache != null)

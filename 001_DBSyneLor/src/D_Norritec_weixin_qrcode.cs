@@ -488,7 +488,7 @@ int rtValue=0;
 			        // 使用memcache缓存
 			        if (BaseUtils.BaseUtilsInstance.MemcacheInstance != null && seconds>0) 
 					{
-			            memcachestr = TableName + "|" + strFieldOrder + "|" + strWhere + "|" + PageSize + "|" + page + "|" + seconds;
+			            memcachestr = TableName + "|" + strFieldOrder + "|" + strWhere + "|" + para.ValueString + "|" + PageSize + "|" + page + "|" + seconds;
 			            memcachekey = LB.Tools.Utils.MD5(memcachestr);
 			            object memstr = DB.Instance.GetMemchche(memcachekey);
 			            if (memstr != null) return memstr as List<Norritec_weixin_qrcode>;
