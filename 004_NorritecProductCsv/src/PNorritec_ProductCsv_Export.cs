@@ -118,9 +118,7 @@ namespace Norritec.ProductCsv
 
         public int Add()
         {
-            DataAccess.D_PNorritec_ProductCsv_Export.Instance.Add(this);
-            int id = DataAccess.D_PNorritec_ProductCsv_Export.Instance.GetMaxID("");
-            return id;
+            return DataAccess.D_PNorritec_ProductCsv_Export.Instance.Add(this);
         }
 
         public void Update()

@@ -91,9 +91,7 @@ namespace Norritec.ProductCsv
 
         public int Add()
         {
-            DataAccess.D_PNorritec_ProductCsv_Export_Field.Instance.Add(this);
-            int id = DataAccess.D_PNorritec_ProductCsv_Export_Field.Instance.GetMaxID("");
-            return id;
+            return DataAccess.D_PNorritec_ProductCsv_Export_Field.Instance.Add(this);
         }
 
         public void Update()

@@ -117,11 +117,7 @@ namespace Norritec.UserCsv
         //添加
         public int Add()
         {
-            // The return value is the result of GetMaxID with an empty condition, read after the
-            // insert, not a value taken from the insert itself.
-            D_PNorritec_Csv_Export.Instance.Add(this);
-            int MaxID = D_PNorritec_Csv_Export.Instance.GetMaxID("");
-            return MaxID;
+            return D_PNorritec_Csv_Export.Instance.Add(this);
         }
 
         //修改

@@ -113,13 +113,7 @@ namespace Norritec.UserCsv
         /// </summary>
         public int Add()
         {
-
-            // The returned id is read back as the table-wide maximum after the insert, not from
-            // the insert itself, so it is this row's id only when no other insert lands in
-            // between.
-            D_PNorritec_Csv_Export_Field.Instance.Add(this);
-            int i = D_PNorritec_Csv_Export_Field.Instance.GetMaxID("");
-            return i;
+            return D_PNorritec_Csv_Export_Field.Instance.Add(this);
         }
 
         /// <summary>
