@@ -108,16 +108,15 @@ namespace Norritec.UserCsv.Admin.plugin
                     if (prop != null)
                     {
                         stringbuilder.Append(DelQuota(prop.GetValue(model, null).ToString()));
-
-                        m++;
-                        if (m < colnames.Count())
-                        {
-                            stringbuilder.Append(",");
-                        }
-                        else
-                        {
-                            stringbuilder.Append("\r\n");
-                        }
+                    }
+                    m++;
+                    if (m < colnames.Count())
+                    {
+                        stringbuilder.Append(",");
+                    }
+                    else
+                    {
+                        stringbuilder.Append("\r\n");
                     }
                 }
             }
