@@ -41,6 +41,14 @@ namespace Norritec.ProductCsv.Admin.plugin
                 model.TableName = "Norritec_Product";
         }
 
+        protected void Page_Unload(object sender, EventArgs e)
+        {
+            if (conn != null)
+            {
+                conn.Dispose();
+            }
+        }
+
         /// <summary>
         /// Uses the connection opened in Page_Load, so it works only after a permitted Page_Load.
         /// </summary>

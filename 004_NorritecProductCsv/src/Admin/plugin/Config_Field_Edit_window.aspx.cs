@@ -36,6 +36,14 @@ namespace Norritec.ProductCsv.Admin.plugin
             export = new PNorritec_ProductCsv_Export(id);
         }
 
+        protected void Page_Unload(object sender, EventArgs e)
+        {
+            if (conn != null)
+            {
+                conn.Dispose();
+            }
+        }
+
         public DataTable GetCols(string name)
         {
             return conn.GetSchema(SqlClientMetaDataCollectionNames.Columns, new string[] { null, null, name, null });
