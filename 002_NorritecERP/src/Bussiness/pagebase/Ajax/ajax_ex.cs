@@ -450,7 +450,7 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
                         product.Count = Convert.ToInt32(strArray[num2]);
                         if (flag)
                         {
-                            Norritec_Order_Product product2 = B_Norritec_Order_Product.GetModel("Order_id=" + order.Order_id + " and Product_id=" + product.Product_id, 0);
+                            Norritec_Order_Product product2 = B_Norritec_Order_Product.GetModel("Order_id=" + order.Order_id + " and Product_id=" + product.Product_id, 0) ?? new Norritec_Order_Product();
                             if ((product2.Count - product2.Count_Return) < product.Count)
                             {
                                 base.Response.Write("{\"msg\":\"退货数量异常\"}");
@@ -567,7 +567,7 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
                         num4++;
                         if (flag)
                         {
-                            Norritec_Order_Product product3 = B_Norritec_Order_Product.GetModel("Order_id=" + order.Order_id + " and Product_id=" + product2.Product_id, 0);
+                            Norritec_Order_Product product3 = B_Norritec_Order_Product.GetModel("Order_id=" + order.Order_id + " and Product_id=" + product2.Product_id, 0) ?? new Norritec_Order_Product();
                             if ((product3.Count - product3.Count_Return) < product2.Count)
                             {
                                 base.Response.Write("{\"msg\":\"退货数量异常\"}");
