@@ -205,7 +205,14 @@ namespace Backend.Tests
             int back = Host.Id(Host.Action(new ajax_ex(), "createtuihuo", "id=" + order.id));
             Assert.Equal(order.id, B_Norritec_Order.GetModel(back, 0).Order_id);
             Assert.Equal("{\"msg\":\"退货数量异常\"}", Host.Action(new ajax_ex(), "checkout_order_save", "id=" + back + "&opcount=4"));
-            Host.Action(new ajax_ex(), "checkout_order_save", "id=" + back + "&opcount=2");
+            // A product the order did not hold is listed with nothing received, and none of it can be returned.
+            Norritec_Product pear = ErpStockTests.Product("P1");
+            Host.Action(new ajax_ex(), "checkout_order_addproduct", "id=0&orderid=" + back + "&pids=" + pear.id);
+            checkout_product_list_window lines = new checkout_product_list_window();
+            Host.Load(lines, "id=" + back);
+            Assert.Equal(new[] { 3, 0 }, Host.Field<List<Norritec_Order_Product>>(lines, "products").Select(p => p.Count_Received));
+            Assert.Equal("{\"msg\":\"退货数量异常\"}", Host.Action(new ajax_ex(), "checkout_order_save", "id=" + back + "&opcount=2,1"));
+            Host.Action(new ajax_ex(), "checkout_order_save", "id=" + back + "&opcount=2,0");
             Host.Action(new ajax_ex(), "checkout_order_pay", "id=" + back + "&t=k&store_id=" + store);
             Assert.Equal(212, B_Norritec_Order.GetModel(back, 0).Type_id_OrderType);
             Assert.Equal(2, B_Norritec_Order_Product.GetList("Order_id=lbsql{" + order.id + "}", "", 0).Single().Count_Return);
