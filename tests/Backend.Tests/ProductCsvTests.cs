@@ -106,6 +106,15 @@ namespace Backend.Tests
             string csv = Host.Action(new Data_Export(), "Export", "Export_id=" + id + "&key=Apple");
             Assert.Equal("version 1.00,,,\r\nUnits_id,Price,Name,Number\r\nUnits_id,Price,Name,Number\r\nbox,9.50,Apple,A-1\r\n", csv);
             Assert.Contains("导出配置错误", Host.Action(new Data_Export(), "Export", "Export_id=99"));
+            // A name with a comma and a line break is quoted, a field that is no product property keeps its empty cell,
+            // and the import reads the name back whole.
+            int quoted = NewFormat("Quoted", "Number,Name,Nope,Supplier_id");
+            Product("C-3", "Cherry, red\r\nsweet", 3);
+            csv = Host.Action(new Data_Export(), "Export", "Export_id=" + quoted + "&key=Cherry");
+            Assert.EndsWith("\r\n3,,\"Cherry, red\r\nsweet\",C-3\r\n", csv);
+            Shop.DataAccess.SqliteStore.NonQuery("update Norritec_Product set Name = ''", null);
+            Assert.Equal("{\"msg\":\"OK\",\"count\":\"1\"}", Host.Action(new Data_Export(), "Import", "Export_id=" + quoted + "&tb_file=" + Host.Upload(csv)));
+            Assert.Equal("Cherry, red\r\nsweet", B_Norritec_Product.GetModel("Number='C-3'", 0).Name);
             Assert.Contains("<option value=\"" + id + "\" >Feed</option>", EX_ProductCsv.ExportOption(0));
             Assert.Equal("", EX_ProductCsv.ExportOption(5));
         }

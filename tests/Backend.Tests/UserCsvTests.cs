@@ -94,6 +94,8 @@ namespace Backend.Tests
             Assert.Equal("version 1.00,\r\nUserName,NickName\r\nUserName,NickName\r\nann,ann-nick\r\n", Host.Action(new Data_Export(), "Export", "Export_id=" + id + "&key=ann"));
             Assert.EndsWith("NickName\r\nbob,bob-nick\r\nann,ann-nick\r\n", Host.Action(new Data_Export(), "Export", "Export_id=" + id));
             Assert.EndsWith("NickName\r\nbob,bob-nick\r\n", Host.Action(new Data_Export(), "Export", "Export_id=" + id + "&ids=" + bob + ",99"));
+            // A field that is no member property keeps its empty cell, and each member still ends its line.
+            Assert.EndsWith("\r\nann,\r\n", Host.Action(new Data_Export(), "Export", "Export_id=" + NewFormat("Odd", "Nope,UserName") + "&key=ann"));
             // The members the administrator gives, through the export page and its window.
             string chosen = Host.Form(Host.View("admin/plugin/usercsv/Export.aspx"), "Export_window.aspx", "ids=" + ann + "," + bob);
             string export = Host.Form(Host.View("admin/plugin/usercsv/Export_window.aspx", chosen), "Data_Export.aspx");
@@ -105,12 +107,14 @@ namespace Backend.Tests
         {
             int id = NewFormat("Members", "UserName");
             int ann = Member("ann");
-            string file = Host.Upload("version 1.00,,\r\nid,UserName,Money\r\nid,User,Money\r\n" + ann + ",ann2,12.5\r\n0,carl,0\r\n");
-            Assert.Equal("{\"msg\":\"OK\",\"count\":\"2\"}", Host.Action(new Data_Export(), "Import", "Export_id=" + id + "&filename=" + file));
+            string file = Host.Upload("version 1.00,,\r\nid,UserName,Money\r\nid,User,Money\r\n" + ann + ",ann2,12.5\r\n0,carl,0\r\n0,dan,\r\n");
+            Assert.Equal("{\"msg\":\"OK\",\"count\":\"3\"}", Host.Action(new Data_Export(), "Import", "Export_id=" + id + "&filename=" + file));
             Norritec_User read = B_Norritec_User.GetModel(ann, 0);
             Assert.Equal("ann2", read.UserName);
             Assert.Equal(12.5m, read.Money);
             Assert.Equal(1, B_Norritec_User.Counts("UserName='carl'", 0));
+            // A row with an empty number cell is imported, the number left as the member has it.
+            Assert.Equal(0m, B_Norritec_User.GetModel("UserName='dan'", 0).Money);
         }
 
         [Fact]
