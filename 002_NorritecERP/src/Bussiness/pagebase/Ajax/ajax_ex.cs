@@ -40,10 +40,10 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
 
         public void orderassemble_del()
         {
-            string str = SafeIdList(RequestTool.RequestString("id"));
-            if (str != "")
+            string ids = SafeIdList(RequestTool.RequestString("id"));
+            if (ids != "")
             {
-                B_PNorritecERP_orderassemble.Delete("id in (" + str + ")" + other.ProjectWhere());
+                B_PNorritecERP_orderassemble.Delete("id in (" + ids + ")" + other.ProjectWhere());
             }
             base.Response.Write("{\"msg\":\"OK\"}");
         }
@@ -58,8 +58,7 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
             }
             else
             {
-                string str = RequestTool.RequestString("remark");
-                entity.Remark_admin = str;
+                entity.Remark_admin = RequestTool.RequestString("remark");
                 entity.Update();
                 base.Response.Write("{\"msg\":\"OK\"}");
             }
@@ -84,12 +83,12 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
 
         public void bankaccount_del()
         {
-            string str = SafeIdList(RequestTool.RequestString("id"));
-            if (str != "")
+            string ids = SafeIdList(RequestTool.RequestString("id"));
+            if (ids != "")
             {
                 if (RequestTool.GetConfigKey("IsDelFalse").ToLower() == "true")
                 {
-                    foreach (PNorritecERP_bankaccount account in B_PNorritecERP_bankaccount.GetList("id in (lbsql{" + str + "})" + other.ProjectWhere(), "", 0))
+                    foreach (PNorritecERP_bankaccount account in B_PNorritecERP_bankaccount.GetList("id in (lbsql{" + ids + "})" + other.ProjectWhere(), "", 0))
                     {
                         account.IsDel = 1;
                         account.Update();
@@ -97,7 +96,7 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
                 }
                 else
                 {
-                    B_PNorritecERP_bankaccount.Delete("id in (" + str + ")" + other.ProjectWhere());
+                    B_PNorritecERP_bankaccount.Delete("id in (" + ids + ")" + other.ProjectWhere());
                 }
             }
             base.Response.Write("{\"msg\":\"OK\"}");
@@ -112,14 +111,14 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
             else
             {
                 int id = RequestTool.RequestInt("id", 0);
-                int num2 = RequestTool.RequestInt("User_id_parent", 0);
-                string str = RequestTool.RequestString("UserName");
-                string condition = "UserName=lbsql{'" + str + "'}";
+                int parent_id = RequestTool.RequestInt("User_id_parent", 0);
+                string userName = RequestTool.RequestString("UserName");
+                string condition = "UserName=lbsql{'" + userName + "'}";
                 if (id > 0)
                 {
                     condition = condition + " and id!=" + id;
                 }
-                if ((B_Norritec_User.Counts(condition, 0) > 0) && (str != ""))
+                if ((B_Norritec_User.Counts(condition, 0) > 0) && (userName != ""))
                 {
                     base.Response.Write("{\"msg\":\"帐号已存在\"}");
                 }
@@ -136,10 +135,10 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
                     }
                     else
                     {
-                        if (num2 > 0)
+                        if (parent_id > 0)
                         {
-                            int num4 = B_Norritec_User.Counts("User_id_parent = " + num2, 0);
-                            string sql = "update [Norritec_User] set Count_sonuser=" + num4 + " where id=" + num2;
+                            int sonCount = B_Norritec_User.Counts("User_id_parent = " + parent_id, 0);
+                            string sql = "update [Norritec_User] set Count_sonuser=" + sonCount + " where id=" + parent_id;
                             Common.ExecuteSql(sql);
                         }
                         user.Count_sonuser = B_Norritec_User.Counts("User_id_parent = " + id, 0);
@@ -154,34 +153,33 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
                     {
                         B_Norritec_Product_Limit.Delete("User_id=" + user.id);
                         List<Norritec_Product_Limit> list = B_Norritec_Product_Limit.GetList("UserLevel_id=" + user.UserLevel_id + " and User_id=0", "", 0);
-                        foreach (Norritec_Product_Limit limit2 in list)
+                        foreach (Norritec_Product_Limit limit in list)
                         {
-                            limit2.UserLevel_id = 0;
-                            limit2.User_id = user.id;
-                            B_Norritec_Product_Limit.Add(limit2);
+                            limit.UserLevel_id = 0;
+                            limit.User_id = user.id;
+                            B_Norritec_Product_Limit.Add(limit);
                         }
                         ProductLimit.UserLimitRemove(user.id);
                     }
                     Log.Add("编辑会员信息", "User", id.ToString(), CurrentAdmin, user.UserName);
-                    string str2 = "{\"msg\":\"OK\", \"id\":\"" + id + "\"}";
-                    base.Response.Write(str2);
+                    base.Response.Write("{\"msg\":\"OK\", \"id\":\"" + id + "\"}");
                 }
             }
         }
 
         public void Proudct_limit_batch()
         {
-            string str = SafeIdList(RequestTool.RequestString("ids"));
-            string str2 = RequestTool.RequestString("UserLevel_ids_show");
-            string str3 = RequestTool.RequestString("UserLevel_ids_priceshow");
-            string str4 = RequestTool.RequestString("UserLevel_ids_buy");
-            if (str != "")
+            string ids = SafeIdList(RequestTool.RequestString("ids"));
+            string userLevel_ids_show = RequestTool.RequestString("UserLevel_ids_show");
+            string userLevel_ids_priceshow = RequestTool.RequestString("UserLevel_ids_priceshow");
+            string userLevel_ids_buy = RequestTool.RequestString("UserLevel_ids_buy");
+            if (ids != "")
             {
-                foreach (Norritec_Product product in B_Norritec_Product.GetList("id in (" + str + ")", "", 0))
+                foreach (Norritec_Product product in B_Norritec_Product.GetList("id in (" + ids + ")", "", 0))
                 {
-                    product.UserLevel_ids_show = str2;
-                    product.UserLevel_ids_priceshow = str3;
-                    product.UserLevel_ids_buy = str4;
+                    product.UserLevel_ids_show = userLevel_ids_show;
+                    product.UserLevel_ids_priceshow = userLevel_ids_priceshow;
+                    product.UserLevel_ids_buy = userLevel_ids_buy;
                     B_Norritec_Product.Update(product);
                 }
             }
@@ -197,9 +195,9 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
             else
             {
                 int id = RequestTool.RequestInt("id", 0);
-                string str = SafeIdList(RequestTool.RequestString("pids"));
-                int num2 = RequestTool.RequestInt("orderid", 0);
-                Norritec_Order model = B_Norritec_Order.GetModel("id = " + num2 + " and ((1=1" + other.ProjectWhere() + ") or (1 = 1" + other.SiteWhere() + other.SupplierWhere() + "))", 0);
+                string pids = SafeIdList(RequestTool.RequestString("pids"));
+                int orderid = RequestTool.RequestInt("orderid", 0);
+                Norritec_Order model = B_Norritec_Order.GetModel("id = " + orderid + " and ((1=1" + other.ProjectWhere() + ") or (1 = 1" + other.SiteWhere() + other.SupplierWhere() + "))", 0);
                 if (model == null)
                 {
                     base.Response.Write("{\"msg\":\"" + Tag("参数错误") + "\"}");
@@ -212,78 +210,78 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
                 {
                     base.Response.Write("{\"msg\":\"已确认订单不能进行此操作\"}");
                 }
-                else if (str == "")
+                else if (pids == "")
                 {
                     base.Response.Write("{\"msg\":\"OK\"}");
                 }
                 else
                 {
-                    foreach (Norritec_Product product in B_Norritec_Product.GetList("id in (" + str + ")", "", 0))
+                    foreach (Norritec_Product product in B_Norritec_Product.GetList("id in (" + pids + ")", "", 0))
                     {
-                        Norritec_Product product2 = EX_Product.GetProduct(product.id);
-                        Norritec_Order_Product product3 = B_Norritec_Order_Product.GetModel(id, 0);
-                        if (product3 == null)
+                        Norritec_Product productModel = EX_Product.GetProduct(product.id);
+                        Norritec_Order_Product orderProduct = B_Norritec_Order_Product.GetModel(id, 0);
+                        if (orderProduct == null)
                         {
-                            int num4;
+                            int existing;
                             Norritec_User user;
                             Norritec_UserLevel level;
-                            decimal d;
-                            decimal d2;
-                            product3 = new Norritec_Order_Product();
-                            if (product2.IsSupplierTransport == 1)
+                            decimal price;
+                            decimal point;
+                            orderProduct = new Norritec_Order_Product();
+                            if (productModel.IsSupplierTransport == 1)
                             {
-                                int num5 = B_Norritec_Order_Product.Counts("Order_id=" + model.id, 0);
-                                int num6 = B_Norritec_Order_Product.Counts("Order_id=" + model.id + " and Supplier_id = " + product2.Supplier_id, 0);
-                                if ((num5 > 0) && (num5 > num6))
+                                int lineCount = B_Norritec_Order_Product.Counts("Order_id=" + model.id, 0);
+                                int supplierLineCount = B_Norritec_Order_Product.Counts("Order_id=" + model.id + " and Supplier_id = " + productModel.Supplier_id, 0);
+                                if ((lineCount > 0) && (lineCount > supplierLineCount))
                                 {
                                     base.Response.Write("{\"msg\":\"不能添加供应商发货商品\"}");
                                     return;
                                 }
                                 if (model.Supplier_id == 0)
                                 {
-                                    model.Supplier_id = product2.Supplier_id;
+                                    model.Supplier_id = productModel.Supplier_id;
                                     B_Norritec_Order.Update(model);
                                 }
                             }
-                            num4 = B_Norritec_Order_Product.Counts("Order_id=" + model.id + " and Product_id=" + product2.id, 0);
-                            if (num4 > 0)
+                            existing = B_Norritec_Order_Product.Counts("Order_id=" + model.id + " and Product_id=" + productModel.id, 0);
+                            if (existing > 0)
                             {
                                 continue;
                             }
                             user = B_Norritec_User.GetModel(model.User_id, 0);
                             level = B_Norritec_UserLevel.GetModel(user.UserLevel_id, 0);
-                            product3.Count = 1;
-                            d = EX_Product.ProductPrice(product2, level, user, product3.Count);
-                            d2 = 0M;
+                            orderProduct.Count = 1;
+                            price = EX_Product.ProductPrice(productModel, level, user, orderProduct.Count);
+                            point = 0M;
                             if (level.MoneyToPoint > 0M)
                             {
-                                d2 = d * level.MoneyToPoint;
+                                point = price * level.MoneyToPoint;
                             }
-                            product3.Point_Product = Math.Round(d2, 2);
-                            product3.ImageBig = product2.ImageBig;
-                            product3.ImageMedium = product2.ImageMedium;
-                            product3.ImageOriginal = product2.ImageOriginal;
-                            product3.ImageSmall = product2.ImageSmall;
-                            product3.Money = product2.Price;
-                            product3.Order_Code = model.Code;
-                            product3.Order_id = model.id;
-                            product3.Price = d;
-                            product3.Product_id = product2.id;
-                            product3.Product_Name = product2.Name;
-                            product3.Product_Number = product2.Number;
-                            product3.Type_id_OrderProductType = 251;
-                            product3.User_id = model.User_id;
-                            product3.Weight = product2.Weight;
-                            product3.Supplier_id = model.Supplier_id;
-                            product3.IsSupplierTransport = product2.IsSupplierTransport;
-                            product3.PackageRate = product2.PackageRate;
-                            product3.NetWeight = product2.NetWeight;
-                            product3.Units_id = product2.Units_id;
-                            product3.Volume = ((product2.VolumeH * product2.VolumeL) * product2.VolumeW) / 1000000M;
-                            B_Norritec_Order_Product.Add(product3);
+                            orderProduct.Point_Product = Math.Round(point, 2);
+                            orderProduct.ImageBig = productModel.ImageBig;
+                            orderProduct.ImageMedium = productModel.ImageMedium;
+                            orderProduct.ImageOriginal = productModel.ImageOriginal;
+                            orderProduct.ImageSmall = productModel.ImageSmall;
+                            orderProduct.Money = productModel.Price;
+                            orderProduct.Order_Code = model.Code;
+                            orderProduct.Order_id = model.id;
+                            orderProduct.Price = price;
+                            orderProduct.Product_id = productModel.id;
+                            orderProduct.Product_Name = productModel.Name;
+                            orderProduct.Product_Number = productModel.Number;
+                            orderProduct.Type_id_OrderProductType = 251;
+                            orderProduct.User_id = model.User_id;
+                            orderProduct.Weight = productModel.Weight;
+                            orderProduct.Supplier_id = model.Supplier_id;
+                            orderProduct.IsSupplierTransport = productModel.IsSupplierTransport;
+                            orderProduct.PackageRate = productModel.PackageRate;
+                            orderProduct.NetWeight = productModel.NetWeight;
+                            orderProduct.Units_id = productModel.Units_id;
+                            orderProduct.Volume = ((productModel.VolumeH * productModel.VolumeL) * productModel.VolumeW) / 1000000M;
+                            B_Norritec_Order_Product.Add(orderProduct);
                             if (ShopCache.GetBaseConfig().ProductStockFreezeTime == "orderadd")
                             {
-                                EX_Product.ProductStock_Change(product2, -1 * product3.Count, 302, model, "");
+                                EX_Product.ProductStock_Change(productModel, -1 * orderProduct.Count, 302, model, "");
                             }
                         }
                     }
@@ -299,8 +297,8 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
             int id = RequestTool.RequestInt("id", 0);
             SearchUser user = new SearchUser(CurrentAdmin, CurrentLanguage.Code);
             decimal money = RequestTool.RequestDecimal("Money", 0M);
-            int num2 = RequestTool.RequestInt("Type_id_MoneyType", 0);
-            string str = RequestTool.RequestString("Remark");
+            int moneyType = RequestTool.RequestInt("Type_id_MoneyType", 0);
+            string remark = RequestTool.RequestString("Remark");
             if (id > 0)
             {
                 if (!EX_Admin.Power("user_money_edit", "编辑会员资金"))
@@ -309,17 +307,17 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
                     return;
                 }
                 Norritec_User_Money model = B_Norritec_User_Money.GetModel(id, 0);
-                Norritec_User user2 = B_Norritec_User.GetModel(model.User_id, 0);
-                if (user2 == null)
+                Norritec_User member = B_Norritec_User.GetModel(model.User_id, 0);
+                if (member == null)
                 {
                     base.Response.Write("{\"msg\":\"" + Tag("会员账号不存在") + "\"}");
                     return;
                 }
-                Log.Add("编辑会员资金", "User_Money", id.ToString(), CurrentAdmin, user2.UserName);
-                model.Type_id_MoneyType = num2;
+                Log.Add("编辑会员资金", "User_Money", id.ToString(), CurrentAdmin, member.UserName);
+                model.Type_id_MoneyType = moneyType;
                 model.Admin_UserName = CurrentAdmin.UserName;
                 model.Admin_id = CurrentAdmin.id;
-                model.Remark = str;
+                model.Remark = remark;
                 model.Time_Update = DateTime.Now;
                 B_Norritec_User_Money.Update(model);
             }
@@ -330,82 +328,81 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
                     AjaxNoPower();
                     return;
                 }
-                string str2 = RequestTool.RequestString("mode");
-                string str3 = RequestTool.RequestString("User_Name_To");
-                string str4 = RequestTool.RequestString("UserLevel_ids");
-                string str5 = SafeIdList(RequestTool.RequestString("User_ids"));
-                string str6 = RequestTool.RequestString("UserName_ids");
+                string mode = RequestTool.RequestString("mode");
+                string userName_to = RequestTool.RequestString("User_Name_To");
+                string userLevel_ids = RequestTool.RequestString("UserLevel_ids");
+                string user_ids = SafeIdList(RequestTool.RequestString("User_ids"));
+                string userName_ids = RequestTool.RequestString("UserName_ids");
                 int bank_id_to = RequestTool.RequestInt("Bank_id_to");
                 PNorritecERP_bankaccount account = new PNorritecERP_bankaccount(bank_id_to);
-                if (str2 == "user")
+                if (mode == "user")
                 {
-                    Norritec_User user3 = B_Norritec_User.GetModel("UserName = lbsql{'" + str3 + "'}", 0);
-                    if (user3 == null)
+                    Norritec_User member = B_Norritec_User.GetModel("UserName = lbsql{'" + userName_to + "'}", 0);
+                    if (member == null)
                     {
                         base.Response.Write("{\"msg\":\"" + Tag("会员账号不存在") + "\"}");
                         return;
                     }
-                    Log.Add("添加会员资金", "User_Money", id.ToString(), CurrentAdmin, str3 + " ->" + RequestTool.RequestDecimal("Money", 0M));
-                    Money.AddMoney(user3, money, num2, CurrentAdmin, "", str, false);
+                    Log.Add("添加会员资金", "User_Money", id.ToString(), CurrentAdmin, userName_to + " ->" + RequestTool.RequestDecimal("Money", 0M));
+                    Money.AddMoney(member, money, moneyType, CurrentAdmin, "", remark, false);
                     if (account.id > 0)
                     {
-                        PNorritecERP_Money money3 = new PNorritecERP_Money();
-                        money3.NorritecERP_Money_Type_id = RequestTool.RequestInt("Money_Type_id", 0);
-                        money3.Administrator_id = CurrentAdmin.id;
-                        money3.Administrator_UserName = CurrentAdmin.UserName;
-                        money3.MoneyType = 0;
-                        money3.NorritecERP_bankaccount_id = RequestTool.RequestInt("Bank_id_to");
-                        money3.Money = money;
-                        money3.Status = 1;
-                        money3.Code = "MO-" + DateTime.Now.ToString("yyyyMMddHHmm") + "-" + DateTime.Now.Millisecond;
-                        money3.Remark = account.Name + " " + str;
-                        money3.User_id = user3.id;
-                        money3.User_UserName = user3.UserName;
-                        money3.other_id = B_Norritec_User_Money.GetMaxId();
-                        money3.Add();
+                        PNorritecERP_Money erpMoney = new PNorritecERP_Money();
+                        erpMoney.NorritecERP_Money_Type_id = RequestTool.RequestInt("Money_Type_id", 0);
+                        erpMoney.Administrator_id = CurrentAdmin.id;
+                        erpMoney.Administrator_UserName = CurrentAdmin.UserName;
+                        erpMoney.MoneyType = 0;
+                        erpMoney.NorritecERP_bankaccount_id = RequestTool.RequestInt("Bank_id_to");
+                        erpMoney.Money = money;
+                        erpMoney.Status = 1;
+                        erpMoney.Code = "MO-" + DateTime.Now.ToString("yyyyMMddHHmm") + "-" + DateTime.Now.Millisecond;
+                        erpMoney.Remark = account.Name + " " + remark;
+                        erpMoney.User_id = member.id;
+                        erpMoney.User_UserName = member.UserName;
+                        erpMoney.other_id = B_Norritec_User_Money.GetMaxId();
+                        erpMoney.Add();
                     }
                 }
                 else
                 {
-                    string text2;
-                    if (str5 == "")
+                    string where;
+                    if (user_ids == "")
                     {
                         base.Response.Write("{\"msg\":\"" + Tag("没有选择任何数据") + "\"}");
                         return;
                     }
-                    text2 = "id in (" + str5 + ")";
-                    Log.Add("添加会员资金", "User_Money", "", CurrentAdmin, str6 + " ->" + RequestTool.RequestDecimal("Money", 0M));
-                    foreach (Norritec_User user4 in B_Norritec_User.GetList(text2, "", 0))
+                    where = "id in (" + user_ids + ")";
+                    Log.Add("添加会员资金", "User_Money", "", CurrentAdmin, userName_ids + " ->" + RequestTool.RequestDecimal("Money", 0M));
+                    foreach (Norritec_User member in B_Norritec_User.GetList(where, "", 0))
                     {
-                        Money.AddMoney(user4, money, num2, CurrentAdmin, "", str, false);
+                        Money.AddMoney(member, money, moneyType, CurrentAdmin, "", remark, false);
                         if (account.id > 0)
                         {
-                            PNorritecERP_Money money4 = new PNorritecERP_Money();
-                            money4.NorritecERP_Money_Type_id = RequestTool.RequestInt("Money_Type_id", 0);
-                            money4.User_UserName = user4.UserName;
-                            money4.User_id = user4.id;
-                            money4.Administrator_id = CurrentAdmin.id;
-                            money4.Administrator_UserName = CurrentAdmin.UserName;
-                            money4.MoneyType = 0;
-                            money4.NorritecERP_bankaccount_id = RequestTool.RequestInt("Bank_id_to");
-                            money4.Money = money;
-                            money4.Code = "MO-" + DateTime.Now.ToString("yyyyMMddHHmm") + "-" + DateTime.Now.Millisecond;
-                            money4.Remark = account.Name + " " + str;
-                            money4.Status = 1;
-                            money4.other_id = B_Norritec_User_Money.GetMaxId();
-                            money4.Add();
+                            PNorritecERP_Money erpMoney = new PNorritecERP_Money();
+                            erpMoney.NorritecERP_Money_Type_id = RequestTool.RequestInt("Money_Type_id", 0);
+                            erpMoney.User_UserName = member.UserName;
+                            erpMoney.User_id = member.id;
+                            erpMoney.Administrator_id = CurrentAdmin.id;
+                            erpMoney.Administrator_UserName = CurrentAdmin.UserName;
+                            erpMoney.MoneyType = 0;
+                            erpMoney.NorritecERP_bankaccount_id = RequestTool.RequestInt("Bank_id_to");
+                            erpMoney.Money = money;
+                            erpMoney.Code = "MO-" + DateTime.Now.ToString("yyyyMMddHHmm") + "-" + DateTime.Now.Millisecond;
+                            erpMoney.Remark = account.Name + " " + remark;
+                            erpMoney.Status = 1;
+                            erpMoney.other_id = B_Norritec_User_Money.GetMaxId();
+                            erpMoney.Add();
                         }
                     }
                 }
             }
-            string str8 = "{\"msg\":\"OK\"}";
-            base.Response.Write(str8);
+            base.Response.Write("{\"msg\":\"OK\"}");
         }
 
         public void checkout_order_save()
         {
             int id = RequestTool.RequestInt("id");
-            string str = RequestTool.RequestString("opcount");
+            string opcount = RequestTool.RequestString("opcount");
             Norritec_Order order = B_Norritec_Order.GetModel("id = " + id + " and ((1=1" + other.ProjectWhere() + ") or (1 = 1" + other.SiteWhere() + other.SupplierWhere() + "))", 0);
             if (order == null)
             {
@@ -425,13 +422,13 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
             }
             else
             {
-                string[] strArray = str.Split(new char[] { ',' });
+                string[] counts = opcount.Split(new char[] { ',' });
                 List<Norritec_Order_Product> list = B_Norritec_Order_Product.GetList("Order_id=" + id, "", 0);
-                int num2 = 0;
-                bool flag = false;
+                int index = 0;
+                bool isReturn = false;
                 if (order.Order_id > 0)
                 {
-                    flag = true;
+                    isReturn = true;
                 }
                 Norritec_User u = B_Norritec_User.GetModel(order.User_id, 0);
                 if (u == null)
@@ -447,11 +444,11 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
                     }
                     foreach (Norritec_Order_Product product in list)
                     {
-                        product.Count = Convert.ToInt32(strArray[num2]);
-                        if (flag)
+                        product.Count = Convert.ToInt32(counts[index]);
+                        if (isReturn)
                         {
-                            Norritec_Order_Product product2 = B_Norritec_Order_Product.GetModel("Order_id=" + order.Order_id + " and Product_id=" + product.Product_id, 0) ?? new Norritec_Order_Product();
-                            if ((product2.Count - product2.Count_Return) < product.Count)
+                            Norritec_Order_Product bought = B_Norritec_Order_Product.GetModel("Order_id=" + order.Order_id + " and Product_id=" + product.Product_id, 0) ?? new Norritec_Order_Product();
+                            if ((bought.Count - bought.Count_Return) < product.Count)
                             {
                                 base.Response.Write("{\"msg\":\"退货数量异常\"}");
                                 return;
@@ -459,18 +456,18 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
                         }
                         else
                         {
-                            Norritec_Product product3 = B_Norritec_Product.GetModel(product.Product_id, 0);
-                            if (product3.Type_id_ProductType == 324)
+                            Norritec_Product productModel = B_Norritec_Product.GetModel(product.Product_id, 0);
+                            if (productModel.Type_id_ProductType == 324)
                             {
-                                product.Price = product3.Price_reserve;
+                                product.Price = productModel.Price_reserve;
                             }
                             else
                             {
-                                product.Price = EX_Product.ProductPrice(product3, level, u, product.Count);
+                                product.Price = EX_Product.ProductPrice(productModel, level, u, product.Count);
                             }
                             product.Money = product.Price * product.Count;
                         }
-                        num2++;
+                        index++;
                         B_Norritec_Order_Product.Update(product);
                     }
                     order = B_Norritec_Order.BindForm(order);
@@ -496,7 +493,7 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
                         order.Pay = pay.Name;
                         order.Pay_id = pay.id;
                     }
-                    int num3 = RequestTool.RequestInt("store_id");
+                    int store_id = RequestTool.RequestInt("store_id");
                     order.Project_ids = EX_Admin.CurrentAdmin().Project_ids;
                     Order.ResetOrder(order);
                     order = B_Norritec_Order.GetModel(order.id, 0);
@@ -508,9 +505,9 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
         public void checkout_order_pay()
         {
             int id = RequestTool.RequestInt("id");
-            string str = RequestTool.RequestString("t");
-            int num2 = RequestTool.RequestInt("store_id");
-            decimal d = RequestTool.RequestDecimal("Money_fanxianpay");
+            string mode = RequestTool.RequestString("t");
+            int store_id = RequestTool.RequestInt("store_id");
+            decimal fanxianpay = RequestTool.RequestDecimal("Money_fanxianpay");
             Norritec_Order order = B_Norritec_Order.GetModel("id = " + id + " and ((1=1" + other.ProjectWhere() + ") or (1 = 1" + other.SiteWhere() + other.SupplierWhere() + "))", 0);
             if (order == null)
             {
@@ -527,55 +524,55 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
                 {
                     base.Response.Write("{\"msg\":\"已付款订单不能进行此操作\"}");
                 }
-                else if (d > user.Money_fanxian)
+                else if (fanxianpay > user.Money_fanxian)
                 {
                     base.Response.Write("{\"msg\":\"返利余额不足\"}");
                 }
-                else if ((d > order.Money_Pay) && (order.Money_Pay > 0M))
+                else if ((fanxianpay > order.Money_Pay) && (order.Money_Pay > 0M))
                 {
                     base.Response.Write("{\"msg\":\"返利金额错误\"}");
                 }
                 else
                 {
-                    bool flag = false;
+                    bool isReturn = false;
                     if (order.Order_id > 0)
                     {
-                        flag = true;
+                        isReturn = true;
                     }
                     List<Norritec_Order_Product> list = B_Norritec_Order_Product.GetList("Order_id=" + order.id, "", 0);
-                    int num3 = 0;
-                    int num4 = 0;
-                    foreach (Norritec_Order_Product product2 in list)
+                    int firstType = 0;
+                    int index = 0;
+                    foreach (Norritec_Order_Product product in list)
                     {
-                        if (num4 == 0)
+                        if (index == 0)
                         {
-                            num3 = product2.Type_id_OrderProductType;
+                            firstType = product.Type_id_OrderProductType;
                         }
-                        else if (num3 == 0x100)
+                        else if (firstType == 0x100)
                         {
-                            if (product2.Type_id_OrderProductType != 0x100)
+                            if (product.Type_id_OrderProductType != 0x100)
                             {
                                 base.Response.Write("{\"msg\":\"预定商品不能和其它商品同时下单\"}");
                                 return;
                             }
                         }
-                        else if (product2.Type_id_OrderProductType == 0x100)
+                        else if (product.Type_id_OrderProductType == 0x100)
                         {
                             base.Response.Write("{\"msg\":\"预定商品不能和其它商品同时下单\"}");
                             return;
                         }
-                        num4++;
-                        if (flag)
+                        index++;
+                        if (isReturn)
                         {
-                            Norritec_Order_Product product3 = B_Norritec_Order_Product.GetModel("Order_id=" + order.Order_id + " and Product_id=" + product2.Product_id, 0) ?? new Norritec_Order_Product();
-                            if ((product3.Count - product3.Count_Return) < product2.Count)
+                            Norritec_Order_Product bought = B_Norritec_Order_Product.GetModel("Order_id=" + order.Order_id + " and Product_id=" + product.Product_id, 0) ?? new Norritec_Order_Product();
+                            if ((bought.Count - bought.Count_Return) < product.Count)
                             {
                                 base.Response.Write("{\"msg\":\"退货数量异常\"}");
                                 return;
                             }
                         }
                     }
-                    if (str.Contains("p"))
+                    if (mode.Contains("p"))
                     {
                         Norritec_Pay pay = B_Norritec_Pay.GetModel("Code='yuefukuan'", 0);
                         if (pay == null)
@@ -586,9 +583,9 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
                         order.Pay_id = pay.id;
                         Norritec_UserLevel level = B_Norritec_UserLevel.GetModel(user.UserLevel_id, 0);
                         order.Money_UserCut = order.Money_Pay;
-                        order.Point = (order.Money_Pay - d) * level.MoneyToPoint;
-                        order.Money_fanxianpay = d;
-                        if (flag)
+                        order.Point = (order.Money_Pay - fanxianpay) * level.MoneyToPoint;
+                        order.Money_fanxianpay = fanxianpay;
+                        if (isReturn)
                         {
                             Money.AddMoney(user, 0M - order.Money_Pay, 0xc3, order, null, "", "订单:" + order.Code, true);
                         }
@@ -605,10 +602,10 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
                             Order.PaySuccess(order, "ERP");
                         }
                     }
-                    if (str.Contains("k"))
+                    if (mode.Contains("k"))
                     {
-                        PNorritecERP_store store = new PNorritecERP_store(num2);
-                        if (flag)
+                        PNorritecERP_store store = new PNorritecERP_store(store_id);
+                        if (isReturn)
                         {
                             PNorritec_Transport_Order model = new PNorritec_Transport_Order();
                             model.Code = RequestTool.RequestString("Code");
@@ -623,177 +620,177 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
                             model.T_Phone = order.T_Phone;
                             model.Transport_Name = "收银台退货";
                             model.User_id = order.User_id;
-                            List<TransportProduct> list2 = new List<TransportProduct>();
-                            bool flag2 = true;
-                            string str2 = "";
-                            int num5 = 0;
+                            List<TransportProduct> transportProducts = new List<TransportProduct>();
+                            bool shipsAll = true;
+                            string combos = "";
+                            int shippedCount = 0;
                             JavaScriptSerializer serializer = new JavaScriptSerializer();
-                            foreach (Norritec_Order_Product product4 in list)
+                            foreach (Norritec_Order_Product product in list)
                             {
-                                if (product4.Type_id_OrderProductType == 0x100)
+                                if (product.Type_id_OrderProductType == 0x100)
                                 {
-                                    flag2 = false;
+                                    shipsAll = false;
                                 }
                                 else
                                 {
-                                    Norritec_Product product5 = B_Norritec_Product.GetModel(product4.Product_id, 0);
-                                    if (product5 == null)
+                                    Norritec_Product productModel = B_Norritec_Product.GetModel(product.Product_id, 0);
+                                    if (productModel == null)
                                     {
                                         continue;
                                     }
-                                    List<TransportProduct> list3 = new List<TransportProduct>();
-                                    if (product5.IsCombo == 1)
+                                    List<TransportProduct> sons = new List<TransportProduct>();
+                                    if (productModel.IsCombo == 1)
                                     {
-                                        list3 = new List<TransportProduct>();
-                                        foreach (Norritec_Product_Combo combo in B_Norritec_Product_Combo.GetList("Product_id=" + product5.id, "", 0))
+                                        sons = new List<TransportProduct>();
+                                        foreach (Norritec_Product_Combo combo in B_Norritec_Product_Combo.GetList("Product_id=" + productModel.id, "", 0))
                                         {
-                                            Norritec_Product product6 = B_Norritec_Product.GetModel(combo.Product_id_son, 0);
-                                            if (product6 == null)
+                                            Norritec_Product son = B_Norritec_Product.GetModel(combo.Product_id_son, 0);
+                                            if (son == null)
                                             {
                                                 continue;
                                             }
-                                            if (product4.Count > 0)
+                                            if (product.Count > 0)
                                             {
-                                                TransportProduct product7 = new TransportProduct();
-                                                product7.Count = product4.Count * combo.Count;
-                                                product7.ImageBig = product6.ImageBig;
-                                                product7.ImageMedium = product6.ImageMedium;
-                                                product7.ImageOriginal = product6.ImageOriginal;
-                                                product7.ImageSmall = product6.ImageSmall;
-                                                product7.Product_Number = product6.Number;
-                                                product7.Product_id = product6.id;
-                                                product7.Product_Name = product6.Name;
-                                                list3.Add(product7);
+                                                TransportProduct sonItem = new TransportProduct();
+                                                sonItem.Count = product.Count * combo.Count;
+                                                sonItem.ImageBig = son.ImageBig;
+                                                sonItem.ImageMedium = son.ImageMedium;
+                                                sonItem.ImageOriginal = son.ImageOriginal;
+                                                sonItem.ImageSmall = son.ImageSmall;
+                                                sonItem.Product_Number = son.Number;
+                                                sonItem.Product_id = son.id;
+                                                sonItem.Product_Name = son.Name;
+                                                sons.Add(sonItem);
                                             }
                                         }
                                     }
-                                    if (product4.Count > 0)
+                                    if (product.Count > 0)
                                     {
                                         TransportProduct item = new TransportProduct();
-                                        item.Count = product4.Count;
-                                        item.ImageBig = product4.ImageBig;
-                                        item.ImageMedium = product4.ImageMedium;
-                                        item.ImageOriginal = product4.ImageOriginal;
-                                        item.ImageSmall = product4.ImageSmall;
-                                        item.Product_Number = product4.Product_Number;
-                                        item.Product_id = product4.Product_id;
-                                        item.Product_Name = product4.Product_Name;
-                                        item.Son = list3;
-                                        list2.Add(item);
+                                        item.Count = product.Count;
+                                        item.ImageBig = product.ImageBig;
+                                        item.ImageMedium = product.ImageMedium;
+                                        item.ImageOriginal = product.ImageOriginal;
+                                        item.ImageSmall = product.ImageSmall;
+                                        item.Product_Number = product.Product_Number;
+                                        item.Product_id = product.Product_id;
+                                        item.Product_Name = product.Product_Name;
+                                        item.Son = sons;
+                                        transportProducts.Add(item);
                                     }
-                                    num5++;
+                                    shippedCount++;
                                 }
                             }
-                            if (list2.Count > 0)
+                            if (transportProducts.Count > 0)
                             {
                                 model.Admin_id = CurrentAdmin.id;
                                 model.AdminName = CurrentAdmin.UserName;
-                                model.Product = serializer.Serialize(list2);
+                                model.Product = serializer.Serialize(transportProducts);
                                 model.Type_id_TransportOrderStatus = 0xdd;
-                                model.Ramark = "组合商品：\r\n" + str2;
+                                model.Ramark = "组合商品：\r\n" + combos;
                                 model.id = model.Add();
                                 order.IsShipped_All = 1;
                             }
                         }
                         else
                         {
-                            PNorritec_Transport_Order order3 = new PNorritec_Transport_Order();
-                            order3.Code = RequestTool.RequestString("Code");
-                            order3.Money = RequestTool.RequestDecimal("Money");
-                            order3.Order_id = order.id;
-                            order3.NorritecERP_store_id = store.id;
-                            order3.NorritecERP_store_Name = store.Name;
-                            order3.T_Address = order.T_Address;
-                            order3.T_Email = order.T_Email;
-                            order3.T_MobilePhone = order.T_MobilePhone;
-                            order3.T_Name = order.T_Name;
-                            order3.T_Phone = order.T_Phone;
-                            order3.User_id = order.User_id;
-                            List<TransportProduct> list4 = new List<TransportProduct>();
-                            bool flag3 = true;
-                            string str3 = "";
-                            int num6 = 0;
-                            JavaScriptSerializer serializer2 = new JavaScriptSerializer();
-                            foreach (Norritec_Order_Product product8 in list)
+                            PNorritec_Transport_Order model = new PNorritec_Transport_Order();
+                            model.Code = RequestTool.RequestString("Code");
+                            model.Money = RequestTool.RequestDecimal("Money");
+                            model.Order_id = order.id;
+                            model.NorritecERP_store_id = store.id;
+                            model.NorritecERP_store_Name = store.Name;
+                            model.T_Address = order.T_Address;
+                            model.T_Email = order.T_Email;
+                            model.T_MobilePhone = order.T_MobilePhone;
+                            model.T_Name = order.T_Name;
+                            model.T_Phone = order.T_Phone;
+                            model.User_id = order.User_id;
+                            List<TransportProduct> transportProducts = new List<TransportProduct>();
+                            bool shipsAll = true;
+                            string combos = "";
+                            int shippedCount = 0;
+                            JavaScriptSerializer serializer = new JavaScriptSerializer();
+                            foreach (Norritec_Order_Product product in list)
                             {
-                                if (product8.Type_id_OrderProductType == 0x100)
+                                if (product.Type_id_OrderProductType == 0x100)
                                 {
-                                    flag3 = false;
+                                    shipsAll = false;
                                 }
                                 else
                                 {
-                                    Norritec_Product product9 = B_Norritec_Product.GetModel(product8.Product_id, 0);
-                                    if (product9 == null)
+                                    Norritec_Product productModel = B_Norritec_Product.GetModel(product.Product_id, 0);
+                                    if (productModel == null)
                                     {
                                         continue;
                                     }
-                                    List<TransportProduct> list5 = new List<TransportProduct>();
-                                    if (product9.IsCombo == 1)
+                                    List<TransportProduct> sons = new List<TransportProduct>();
+                                    if (productModel.IsCombo == 1)
                                     {
-                                        list5 = new List<TransportProduct>();
-                                        foreach (Norritec_Product_Combo combo2 in B_Norritec_Product_Combo.GetList("Product_id=" + product9.id, "", 0))
+                                        sons = new List<TransportProduct>();
+                                        foreach (Norritec_Product_Combo combo in B_Norritec_Product_Combo.GetList("Product_id=" + productModel.id, "", 0))
                                         {
-                                            Norritec_Product product10 = B_Norritec_Product.GetModel(combo2.Product_id_son, 0);
-                                            if (product10 == null)
+                                            Norritec_Product son = B_Norritec_Product.GetModel(combo.Product_id_son, 0);
+                                            if (son == null)
                                             {
                                                 continue;
                                             }
-                                            TransportProduct product11 = new TransportProduct();
-                                            product11.Count = product8.Count * combo2.Count;
-                                            product11.ImageBig = product10.ImageBig;
-                                            product11.ImageMedium = product10.ImageMedium;
-                                            product11.ImageOriginal = product10.ImageOriginal;
-                                            product11.ImageSmall = product10.ImageSmall;
-                                            product11.Product_Number = product10.Number;
-                                            product11.Product_id = product10.id;
-                                            product11.Product_Name = product10.Name;
-                                            list5.Add(product11);
+                                            TransportProduct sonItem = new TransportProduct();
+                                            sonItem.Count = product.Count * combo.Count;
+                                            sonItem.ImageBig = son.ImageBig;
+                                            sonItem.ImageMedium = son.ImageMedium;
+                                            sonItem.ImageOriginal = son.ImageOriginal;
+                                            sonItem.ImageSmall = son.ImageSmall;
+                                            sonItem.Product_Number = son.Number;
+                                            sonItem.Product_id = son.id;
+                                            sonItem.Product_Name = son.Name;
+                                            sons.Add(sonItem);
                                         }
                                     }
-                                    TransportProduct product12 = new TransportProduct();
-                                    product12.Count = product8.Count;
-                                    product12.ImageBig = product8.ImageBig;
-                                    product12.ImageMedium = product8.ImageMedium;
-                                    product12.ImageOriginal = product8.ImageOriginal;
-                                    product12.ImageSmall = product8.ImageSmall;
-                                    product12.Product_Number = product8.Product_Number;
-                                    product12.Product_id = product8.Product_id;
-                                    product12.Product_Name = product8.Product_Name;
-                                    product12.Son = list5;
-                                    list4.Add(product12);
-                                    num6++;
+                                    TransportProduct item = new TransportProduct();
+                                    item.Count = product.Count;
+                                    item.ImageBig = product.ImageBig;
+                                    item.ImageMedium = product.ImageMedium;
+                                    item.ImageOriginal = product.ImageOriginal;
+                                    item.ImageSmall = product.ImageSmall;
+                                    item.Product_Number = product.Product_Number;
+                                    item.Product_id = product.Product_id;
+                                    item.Product_Name = product.Product_Name;
+                                    item.Son = sons;
+                                    transportProducts.Add(item);
+                                    shippedCount++;
                                 }
                             }
-                            if (list4.Count > 0)
+                            if (transportProducts.Count > 0)
                             {
-                                order3.Admin_id = CurrentAdmin.id;
-                                order3.AdminName = CurrentAdmin.UserName;
-                                order3.Product = serializer2.Serialize(list4);
-                                order3.Type_id_TransportOrderStatus = 0xdd;
-                                order3.Ramark = "组合商品：\r\n" + str3;
-                                order3.id = order3.Add();
-                                if (flag3)
+                                model.Admin_id = CurrentAdmin.id;
+                                model.AdminName = CurrentAdmin.UserName;
+                                model.Product = serializer.Serialize(transportProducts);
+                                model.Type_id_TransportOrderStatus = 0xdd;
+                                model.Ramark = "组合商品：\r\n" + combos;
+                                model.id = model.Add();
+                                if (shipsAll)
                                 {
                                     order.IsShipped_All = 1;
                                 }
-                                else if (num6 > 0)
+                                else if (shippedCount > 0)
                                 {
                                     order.IsShipped = 1;
                                 }
                             }
                         }
                     }
-                    if (flag)
+                    if (isReturn)
                     {
-                        foreach (Norritec_Order_Product product13 in list)
+                        foreach (Norritec_Order_Product product in list)
                         {
-                            if (product13.Count > 0)
+                            if (product.Count > 0)
                             {
-                                Norritec_Order_Product product14 = B_Norritec_Order_Product.GetModel("Order_id=" + order.Order_id + " and Product_id=" + product13.Product_id, 0);
-                                if (product14 != null)
+                                Norritec_Order_Product bought = B_Norritec_Order_Product.GetModel("Order_id=" + order.Order_id + " and Product_id=" + product.Product_id, 0);
+                                if (bought != null)
                                 {
-                                    product14.Count_Return += product13.Count;
-                                    B_Norritec_Order_Product.Update(product14);
+                                    bought.Count_Return += product.Count;
+                                    B_Norritec_Order_Product.Update(bought);
                                 }
                             }
                         }
@@ -803,7 +800,7 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
                     {
                         order.Type_id_OrderType = 0xd3;
                     }
-                    if (str.Contains("s"))
+                    if (mode.Contains("s"))
                     {
                         order.Time_Add = DateTime.Now;
                     }
@@ -836,46 +833,46 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
                     }
                     else
                     {
-                        Norritec_Order model1 = new Norritec_Order();
-                        model1.Code = Order.CreateOrderCode();
-                        model1.User_id = user.id;
-                        model1.User_NickName = user.NickName;
-                        model1.User_UserName = user.UserName;
-                        model1.Type_id_OrderType = 0xda;
-                        Norritec_Order order2 = B_Norritec_Order.GetModel("User_id=" + user.id + " and Type_id_OrderType=211 and T_Address!='' and ((1=1" + other.ProjectWhere() + ") or (1 = 1" + other.SiteWhere() + other.SupplierWhere() + ")) order by id desc", 0);
-                        if (order2 != null)
+                        Norritec_Order order = new Norritec_Order();
+                        order.Code = Order.CreateOrderCode();
+                        order.User_id = user.id;
+                        order.User_NickName = user.NickName;
+                        order.User_UserName = user.UserName;
+                        order.Type_id_OrderType = 0xda;
+                        Norritec_Order lastOrder = B_Norritec_Order.GetModel("User_id=" + user.id + " and Type_id_OrderType=211 and T_Address!='' and ((1=1" + other.ProjectWhere() + ") or (1 = 1" + other.SiteWhere() + other.SupplierWhere() + ")) order by id desc", 0);
+                        if (lastOrder != null)
                         {
-                            model1.T_Address = user.Company_shouhuo_address;
-                            model1.T_Area_id = order2.T_Area_id;
-                            model1.T_Email = user.Company_shouhuo_email;
-                            model1.T_MobilePhone = user.Company_shouhuo_phone;
-                            model1.T_Name = user.Company_shouhuo_name;
-                            model1.T_Phone = user.Company_shouhuo_phone;
-                            model1.Transport_Code = order2.Transport_Code;
-                            model1.Transport_id = order2.Transport_id;
-                            model1.Transport_Name = order2.Transport_Name;
-                            model1.Language_id = order2.Language_id;
-                            model1.Site_id = order2.Site_id;
-                            model1.BillType_id = order2.BillType_id;
-                            model1.BillType_Name = order2.BillType_Name;
-                            model1.BillType_TaxRate = order2.BillType_TaxRate;
+                            order.T_Address = user.Company_shouhuo_address;
+                            order.T_Area_id = lastOrder.T_Area_id;
+                            order.T_Email = user.Company_shouhuo_email;
+                            order.T_MobilePhone = user.Company_shouhuo_phone;
+                            order.T_Name = user.Company_shouhuo_name;
+                            order.T_Phone = user.Company_shouhuo_phone;
+                            order.Transport_Code = lastOrder.Transport_Code;
+                            order.Transport_id = lastOrder.Transport_id;
+                            order.Transport_Name = lastOrder.Transport_Name;
+                            order.Language_id = lastOrder.Language_id;
+                            order.Site_id = lastOrder.Site_id;
+                            order.BillType_id = lastOrder.BillType_id;
+                            order.BillType_Name = lastOrder.BillType_Name;
+                            order.BillType_TaxRate = lastOrder.BillType_TaxRate;
                         }
-                        model1.Site_id = ShopCache.GetMainSite().id;
+                        order.Site_id = ShopCache.GetMainSite().id;
                         Norritec_Currency currency = B_Norritec_Currency.GetModel("id>0 order by IsDefault desc,Sort desc", 0);
                         if (currency == null)
                         {
                             currency = new Norritec_Currency();
                         }
-                        model1.Currency_Code = currency.Code;
-                        model1.Currency_ExchangeRate = currency.ExchangeRate;
-                        model1.Currency_id = currency.id;
-                        model1.Currency_Msige = currency.Msige;
-                        model1.Source = 1;
-                        model1.Project_ids = EX_Admin.CurrentAdmin().Project_ids;
-                        B_Norritec_Order.Add(model1);
-                        model1.id = B_Norritec_Order.GetMaxId();
-                        Log.Add("建单", "Order", model1.id.ToString(), CurrentAdmin, "");
-                        base.Response.Write(string.Concat(new object[] { "{\"msg\":\"OK\",\"id\":\"", model1.id, "\"}" }));
+                        order.Currency_Code = currency.Code;
+                        order.Currency_ExchangeRate = currency.ExchangeRate;
+                        order.Currency_id = currency.id;
+                        order.Currency_Msige = currency.Msige;
+                        order.Source = 1;
+                        order.Project_ids = EX_Admin.CurrentAdmin().Project_ids;
+                        B_Norritec_Order.Add(order);
+                        order.id = B_Norritec_Order.GetMaxId();
+                        Log.Add("建单", "Order", order.id.ToString(), CurrentAdmin, "");
+                        base.Response.Write(string.Concat(new object[] { "{\"msg\":\"OK\",\"id\":\"", order.id, "\"}" }));
                     }
                 }
             }
@@ -890,9 +887,9 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
             else
             {
                 int id = RequestTool.RequestInt("id", 0);
-                int num2 = RequestTool.RequestInt("orderid", 0);
-                string str = SafeIdList(RequestTool.RequestString("pids"));
-                Norritec_Order model = B_Norritec_Order.GetModel("id = " + num2, 0);
+                int orderid = RequestTool.RequestInt("orderid", 0);
+                string pids = SafeIdList(RequestTool.RequestString("pids"));
+                Norritec_Order model = B_Norritec_Order.GetModel("id = " + orderid, 0);
                 if (model == null)
                 {
                     base.Response.Write("{\"msg\":\"" + Tag("参数错误") + "\"}");
@@ -905,51 +902,51 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
                 {
                     base.Response.Write("{\"msg\":\"已确认订单不能进行此操作\"}");
                 }
-                else if (str == "")
+                else if (pids == "")
                 {
                     base.Response.Write("{\"msg\":\"" + Tag("参数错误") + "\"}");
                 }
                 else
                 {
-                    List<Norritec_Product> list = B_Norritec_Product.GetList("id in (" + str + ")", "", 0);
+                    List<Norritec_Product> list = B_Norritec_Product.GetList("id in (" + pids + ")", "", 0);
                     if (list.Count == 0)
                     {
                         base.Response.Write("{\"msg\":\"" + Tag("参数错误") + "\"}");
                     }
                     else
                     {
-                        int num3 = 0;
+                        int productType = 0;
                         foreach (Norritec_Product product in list)
                         {
-                            Norritec_Product product2 = EX_Product.GetProduct(product.id);
-                            if (num3 == 0)
+                            Norritec_Product productModel = EX_Product.GetProduct(product.id);
+                            if (productType == 0)
                             {
-                                num3 = product2.Type_id_ProductType;
+                                productType = productModel.Type_id_ProductType;
                             }
                             else
                             {
-                                if (product2.Type_id_ProductType != num3)
+                                if (productModel.Type_id_ProductType != productType)
                                 {
                                     base.Response.Write("{\"msg\":\"预定商品不能和其它商品同时下单\"}");
                                     return;
                                 }
                             }
                         }
-                        List<Norritec_Order_Product> list3 = B_Norritec_Order_Product.GetList("Order_id=" + model.id, "", 0);
-                        foreach (Norritec_Order_Product product3 in list3)
+                        List<Norritec_Order_Product> lines = B_Norritec_Order_Product.GetList("Order_id=" + model.id, "", 0);
+                        foreach (Norritec_Order_Product line in lines)
                         {
-                            foreach (Norritec_Product product4 in list)
+                            foreach (Norritec_Product product in list)
                             {
-                                Norritec_Product product5 = EX_Product.GetProduct(product4.id);
-                                if (product5.Type_id_ProductType == 0x144)
+                                Norritec_Product productModel = EX_Product.GetProduct(product.id);
+                                if (productModel.Type_id_ProductType == 0x144)
                                 {
-                                    if (product3.Type_id_OrderProductType != 0x100)
+                                    if (line.Type_id_OrderProductType != 0x100)
                                     {
                                         base.Response.Write("{\"msg\":\"预定商品不能和其它商品同时下单\"}");
                                         return;
                                     }
                                 }
-                                else if (product3.Type_id_OrderProductType == 0x100)
+                                else if (line.Type_id_OrderProductType == 0x100)
                                 {
                                     base.Response.Write("{\"msg\":\"预定商品不能和其它商品同时下单\"}");
                                     return;
@@ -958,120 +955,120 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
                         }
                         Norritec_User user = B_Norritec_User.GetModel(model.User_id, 0);
                         Norritec_UserLevel level = B_Norritec_UserLevel.GetModel(user.UserLevel_id, 0);
-                        foreach (Norritec_Product product6 in list)
+                        foreach (Norritec_Product product in list)
                         {
-                            Norritec_Product product7 = EX_Product.GetProduct(product6.id);
-                            Norritec_Order_Product product8 = B_Norritec_Order_Product.GetModel(id, 0);
-                            if (product8 == null)
+                            Norritec_Product productModel = EX_Product.GetProduct(product.id);
+                            Norritec_Order_Product orderProduct = B_Norritec_Order_Product.GetModel(id, 0);
+                            if (orderProduct == null)
                             {
-                                int num4 = B_Norritec_Order_Product.Counts("Order_id=" + model.id + " and Product_id=" + product7.id, 0);
-                                if (num4 > 0)
+                                int existing = B_Norritec_Order_Product.Counts("Order_id=" + model.id + " and Product_id=" + productModel.id, 0);
+                                if (existing > 0)
                                 {
                                     continue;
                                 }
-                                product8 = new Norritec_Order_Product();
-                                int num5 = EX_Product.ProductLevelCount(product7, level, user);
-                                if (num5 > 1)
+                                orderProduct = new Norritec_Order_Product();
+                                int levelCount = EX_Product.ProductLevelCount(productModel, level, user);
+                                if (levelCount > 1)
                                 {
-                                    product8.Count = num5;
+                                    orderProduct.Count = levelCount;
                                 }
                                 else
                                 {
-                                    product8.Count = 1;
+                                    orderProduct.Count = 1;
                                 }
-                                decimal d = EX_Product.ProductPrice(product7, level, user, product8.Count);
-                                decimal num6 = 0M;
+                                decimal price = EX_Product.ProductPrice(productModel, level, user, orderProduct.Count);
+                                decimal point = 0M;
                                 if (level.MoneyToPoint > 0M)
                                 {
-                                    num6 = d * level.MoneyToPoint;
+                                    point = price * level.MoneyToPoint;
                                 }
-                                product8.Point_Product = Math.Round(num6, 2);
-                                product8.ImageBig = product7.ImageBig;
-                                product8.ImageMedium = product7.ImageMedium;
-                                product8.ImageOriginal = product7.ImageOriginal;
-                                product8.ImageSmall = product7.ImageSmall;
-                                product8.Money = product7.Price;
-                                product8.Order_Code = model.Code;
-                                product8.Order_id = model.id;
-                                product8.Price = d;
-                                product8.Product_id = product7.id;
-                                product8.Product_Name = product7.Name;
-                                product8.Product_Number = product7.Number;
-                                product8.Type_id_OrderProductType = 0xfb;
-                                product8.User_id = model.User_id;
-                                product8.Weight = product7.Weight;
-                                product8.Supplier_id = model.Supplier_id;
-                                product8.IsSupplierTransport = product7.IsSupplierTransport;
-                                product8.PackageRate = product7.PackageRate;
-                                product8.NetWeight = product7.NetWeight;
-                                product8.Units_id = product7.Units_id;
-                                product8.Volume = ((product7.VolumeH * product7.VolumeL) * product7.VolumeW) / 1000000M;
-                                switch (product7.Type_id_ProductType)
+                                orderProduct.Point_Product = Math.Round(point, 2);
+                                orderProduct.ImageBig = productModel.ImageBig;
+                                orderProduct.ImageMedium = productModel.ImageMedium;
+                                orderProduct.ImageOriginal = productModel.ImageOriginal;
+                                orderProduct.ImageSmall = productModel.ImageSmall;
+                                orderProduct.Money = productModel.Price;
+                                orderProduct.Order_Code = model.Code;
+                                orderProduct.Order_id = model.id;
+                                orderProduct.Price = price;
+                                orderProduct.Product_id = productModel.id;
+                                orderProduct.Product_Name = productModel.Name;
+                                orderProduct.Product_Number = productModel.Number;
+                                orderProduct.Type_id_OrderProductType = 0xfb;
+                                orderProduct.User_id = model.User_id;
+                                orderProduct.Weight = productModel.Weight;
+                                orderProduct.Supplier_id = model.Supplier_id;
+                                orderProduct.IsSupplierTransport = productModel.IsSupplierTransport;
+                                orderProduct.PackageRate = productModel.PackageRate;
+                                orderProduct.NetWeight = productModel.NetWeight;
+                                orderProduct.Units_id = productModel.Units_id;
+                                orderProduct.Volume = ((productModel.VolumeH * productModel.VolumeL) * productModel.VolumeW) / 1000000M;
+                                switch (productModel.Type_id_ProductType)
                                 {
                                     case 0x141:
-                                        product8.Type_id_OrderProductType = 0xfd;
+                                        orderProduct.Type_id_OrderProductType = 0xfd;
                                         break;
 
                                     case 0x142:
-                                        product8.Type_id_OrderProductType = 0xfe;
+                                        orderProduct.Type_id_OrderProductType = 0xfe;
                                         break;
 
                                     case 0x143:
-                                        product8.Type_id_OrderProductType = 0xff;
-                                        product8.Point_Buy_one = product7.Price_Sale;
+                                        orderProduct.Type_id_OrderProductType = 0xff;
+                                        orderProduct.Point_Buy_one = productModel.Price_Sale;
                                         break;
 
                                     case 0x144:
-                                        product8.Type_id_OrderProductType = 0x100;
-                                        product8.Price_Reserve = product7.Price_reserve;
+                                        orderProduct.Type_id_OrderProductType = 0x100;
+                                        orderProduct.Price_Reserve = productModel.Price_reserve;
                                         break;
 
                                     default:
-                                        product8.Type_id_OrderProductType = 0xfb;
+                                        orderProduct.Type_id_OrderProductType = 0xfb;
                                         break;
                                 }
-                                B_Norritec_Order_Product.Add(product8);
+                                B_Norritec_Order_Product.Add(orderProduct);
                             }
                             else
                             {
-                                product8.Product_id = product7.id;
-                                product8.Product_Name = product7.Name;
-                                product8.Product_Number = product7.Number;
-                                product8.ImageBig = product7.ImageBig;
-                                product8.ImageMedium = product7.ImageMedium;
-                                product8.ImageOriginal = product7.ImageOriginal;
-                                product8.ImageSmall = product7.ImageSmall;
-                                product8.Supplier_id = model.Supplier_id;
-                                product8.IsSupplierTransport = product7.IsSupplierTransport;
-                                product8.PackageRate = product7.PackageRate;
-                                product8.NetWeight = product7.NetWeight;
-                                product8.Units_id = product7.Units_id;
-                                product8.Volume = ((product7.VolumeH * product7.VolumeL) * product7.VolumeW) / 1000000M;
-                                switch (product7.Type_id_ProductType)
+                                orderProduct.Product_id = productModel.id;
+                                orderProduct.Product_Name = productModel.Name;
+                                orderProduct.Product_Number = productModel.Number;
+                                orderProduct.ImageBig = productModel.ImageBig;
+                                orderProduct.ImageMedium = productModel.ImageMedium;
+                                orderProduct.ImageOriginal = productModel.ImageOriginal;
+                                orderProduct.ImageSmall = productModel.ImageSmall;
+                                orderProduct.Supplier_id = model.Supplier_id;
+                                orderProduct.IsSupplierTransport = productModel.IsSupplierTransport;
+                                orderProduct.PackageRate = productModel.PackageRate;
+                                orderProduct.NetWeight = productModel.NetWeight;
+                                orderProduct.Units_id = productModel.Units_id;
+                                orderProduct.Volume = ((productModel.VolumeH * productModel.VolumeL) * productModel.VolumeW) / 1000000M;
+                                switch (productModel.Type_id_ProductType)
                                 {
                                     case 0x141:
-                                        product8.Type_id_OrderProductType = 0xfd;
+                                        orderProduct.Type_id_OrderProductType = 0xfd;
                                         break;
 
                                     case 0x142:
-                                        product8.Type_id_OrderProductType = 0xfe;
+                                        orderProduct.Type_id_OrderProductType = 0xfe;
                                         break;
 
                                     case 0x143:
-                                        product8.Type_id_OrderProductType = 0xff;
-                                        product8.Point_Buy_one = product7.Price_Sale;
+                                        orderProduct.Type_id_OrderProductType = 0xff;
+                                        orderProduct.Point_Buy_one = productModel.Price_Sale;
                                         break;
 
                                     case 0x144:
-                                        product8.Type_id_OrderProductType = 0x100;
-                                        product8.Price_Reserve = product7.Price_reserve;
+                                        orderProduct.Type_id_OrderProductType = 0x100;
+                                        orderProduct.Price_Reserve = productModel.Price_reserve;
                                         break;
 
                                     default:
-                                        product8.Type_id_OrderProductType = 0xfb;
+                                        orderProduct.Type_id_OrderProductType = 0xfb;
                                         break;
                                 }
-                                B_Norritec_Order_Product.Update(product8);
+                                B_Norritec_Order_Product.Update(orderProduct);
                             }
                         }
                         Order.ResetOrder(model);
@@ -1132,74 +1129,74 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
             else
             {
                 List<Norritec_Order_Product> list = B_Norritec_Order_Product.GetList("Order_id=" + order.id, "", 0);
-                bool flag = false;
+                bool returnable = false;
                 foreach (Norritec_Order_Product product in list)
                 {
                     if (product.Count_Received > product.Count_Return)
                     {
-                        flag = true;
+                        returnable = true;
                     }
                 }
-                if (!flag)
+                if (!returnable)
                 {
                     base.Response.Write("{\"msg\":\"已经全部退货\"}");
                 }
                 else
                 {
-                    Norritec_Order order2 = new Norritec_Order();
-                    order2.Code = Order.CreateOrderCode();
-                    order2.User_id = order.User_id;
-                    order2.User_NickName = order.User_NickName;
-                    order2.User_UserName = order.User_UserName;
-                    order2.Type_id_OrderType = 0xda;
-                    order2.T_Address = order.T_Address;
-                    order2.T_Area_id = order.T_Area_id;
-                    order2.T_Email = order.T_Email;
-                    order2.T_MobilePhone = order.T_MobilePhone;
-                    order2.T_Name = order.T_Name;
-                    order2.T_Phone = order.T_Phone;
-                    order2.Site_id = order.Site_id;
-                    order2.Order_id = order.id;
-                    order2.Project_ids = EX_Admin.CurrentAdmin().Project_ids;
-                    B_Norritec_Order.Add(order2);
-                    order2.id = B_Norritec_Order.GetMaxId();
-                    foreach (Norritec_Order_Product product2 in list)
+                    Norritec_Order returnOrder = new Norritec_Order();
+                    returnOrder.Code = Order.CreateOrderCode();
+                    returnOrder.User_id = order.User_id;
+                    returnOrder.User_NickName = order.User_NickName;
+                    returnOrder.User_UserName = order.User_UserName;
+                    returnOrder.Type_id_OrderType = 0xda;
+                    returnOrder.T_Address = order.T_Address;
+                    returnOrder.T_Area_id = order.T_Area_id;
+                    returnOrder.T_Email = order.T_Email;
+                    returnOrder.T_MobilePhone = order.T_MobilePhone;
+                    returnOrder.T_Name = order.T_Name;
+                    returnOrder.T_Phone = order.T_Phone;
+                    returnOrder.Site_id = order.Site_id;
+                    returnOrder.Order_id = order.id;
+                    returnOrder.Project_ids = EX_Admin.CurrentAdmin().Project_ids;
+                    B_Norritec_Order.Add(returnOrder);
+                    returnOrder.id = B_Norritec_Order.GetMaxId();
+                    foreach (Norritec_Order_Product product in list)
                     {
-                        Norritec_Order_Product product3 = new Norritec_Order_Product();
-                        product3.ImageBig = product2.ImageBig;
-                        product3.ImageMedium = product2.ImageMedium;
-                        product3.ImageOriginal = product2.ImageOriginal;
-                        product3.ImageSmall = product2.ImageSmall;
-                        product3.Money = 0M;
-                        product3.Money_Card312_one = product2.Money_Card312_one;
-                        product3.Money_Give_one = product2.Money_Give_one;
-                        product3.NetWeight = product2.NetWeight;
-                        product3.Order_Code = order2.Code;
-                        product3.Order_id = order2.id;
-                        product3.PackageRate = product2.PackageRate;
-                        product3.Point = 0M;
-                        product3.Point_Buy_one = product2.Point_Buy_one;
-                        product3.Point_Give_one = product2.Point_Give_one;
-                        product3.Point_Product = product2.Point_Product;
-                        product3.Pointagain = product2.Pointagain;
-                        product3.Price = product2.Price;
-                        product3.Price_Cost = product2.Price_Cost;
-                        product3.Price_Reserve = product2.Price_Reserve;
-                        product3.Product_id = product2.Product_id;
-                        product3.Product_Name = product2.Product_Name;
-                        product3.Product_Number = product2.Product_Number;
-                        product3.ProPerty_Price = product2.ProPerty_Price;
-                        product3.ProPerty134 = product2.ProPerty134;
-                        product3.Supplier_id = product2.Supplier_id;
-                        product3.Type_id_OrderProductType = product2.Type_id_OrderProductType;
-                        product3.Units_id = product2.Units_id;
-                        product3.User_id = product2.User_id;
-                        product3.Volume = product2.Volume;
-                        product3.Weight = product2.Weight;
-                        product3.Count = 0;
-                        B_Norritec_Order_Product.Add(product3);
+                        Norritec_Order_Product orderProduct = new Norritec_Order_Product();
+                        orderProduct.ImageBig = product.ImageBig;
+                        orderProduct.ImageMedium = product.ImageMedium;
+                        orderProduct.ImageOriginal = product.ImageOriginal;
+                        orderProduct.ImageSmall = product.ImageSmall;
+                        orderProduct.Money = 0M;
+                        orderProduct.Money_Card312_one = product.Money_Card312_one;
+                        orderProduct.Money_Give_one = product.Money_Give_one;
+                        orderProduct.NetWeight = product.NetWeight;
+                        orderProduct.Order_Code = returnOrder.Code;
+                        orderProduct.Order_id = returnOrder.id;
+                        orderProduct.PackageRate = product.PackageRate;
+                        orderProduct.Point = 0M;
+                        orderProduct.Point_Buy_one = product.Point_Buy_one;
+                        orderProduct.Point_Give_one = product.Point_Give_one;
+                        orderProduct.Point_Product = product.Point_Product;
+                        orderProduct.Pointagain = product.Pointagain;
+                        orderProduct.Price = product.Price;
+                        orderProduct.Price_Cost = product.Price_Cost;
+                        orderProduct.Price_Reserve = product.Price_Reserve;
+                        orderProduct.Product_id = product.Product_id;
+                        orderProduct.Product_Name = product.Product_Name;
+                        orderProduct.Product_Number = product.Product_Number;
+                        orderProduct.ProPerty_Price = product.ProPerty_Price;
+                        orderProduct.ProPerty134 = product.ProPerty134;
+                        orderProduct.Supplier_id = product.Supplier_id;
+                        orderProduct.Type_id_OrderProductType = product.Type_id_OrderProductType;
+                        orderProduct.Units_id = product.Units_id;
+                        orderProduct.User_id = product.User_id;
+                        orderProduct.Volume = product.Volume;
+                        orderProduct.Weight = product.Weight;
+                        orderProduct.Count = 0;
+                        B_Norritec_Order_Product.Add(orderProduct);
                     }
-                    base.Response.Write(string.Concat(new object[] { "{\"msg\":\"OK\",\"id\":\"", order2.id, "\"}" }));
+                    base.Response.Write(string.Concat(new object[] { "{\"msg\":\"OK\",\"id\":\"", returnOrder.id, "\"}" }));
                 }
             }
         }
@@ -1222,46 +1219,46 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
                 else
                 {
                     PNorritecERP_store store = new PNorritecERP_store(store_id);
-                    Norritec_Order order2 = B_Norritec_Order.GetModel(order.Order_id, 0);
-                    List<Norritec_Order_Product> list = B_Norritec_Order_Product.GetList("Order_id=" + order2.id, "", 0);
-                    bool flag = true;
+                    Norritec_Order returnOrder = B_Norritec_Order.GetModel(order.Order_id, 0);
+                    List<Norritec_Order_Product> list = B_Norritec_Order_Product.GetList("Order_id=" + returnOrder.id, "", 0);
+                    bool receivedAll = true;
                     foreach (Norritec_Order_Product product in list)
                     {
-                        int num2 = RequestTool.RequestInt("Count" + product.Product_id, 0);
-                        if (num2 == 0)
+                        int count = RequestTool.RequestInt("Count" + product.Product_id, 0);
+                        if (count == 0)
                         {
                             continue;
                         }
-                        if ((num2 > 0) && (num2 > product.Count))
+                        if ((count > 0) && (count > product.Count))
                         {
-                            num2 = product.Count;
+                            count = product.Count;
                         }
-                        product.Count_Received = num2;
+                        product.Count_Received = count;
                         if (product.Count_Received != product.Count_Shipped)
                         {
-                            flag = false;
+                            receivedAll = false;
                         }
                         B_Norritec_Order_Product.Update(product);
-                        Norritec_Product product2 = B_Norritec_Product.GetModel(product.Product_id, 0);
-                        if (product2 == null)
+                        Norritec_Product productModel = B_Norritec_Product.GetModel(product.Product_id, 0);
+                        if (productModel == null)
                         {
                             continue;
                         }
-                        if (product2.IsCombo == 1)
+                        if (productModel.IsCombo == 1)
                         {
-                            foreach (Norritec_Product_Combo combo in B_Norritec_Product_Combo.GetList("Product_id=" + product2.id, "", 0))
+                            foreach (Norritec_Product_Combo combo in B_Norritec_Product_Combo.GetList("Product_id=" + productModel.id, "", 0))
                             {
-                                Norritec_Product product3 = B_Norritec_Product.GetModel(combo.Product_id_son, 0);
-                                if (product3 == null)
+                                Norritec_Product son = B_Norritec_Product.GetModel(combo.Product_id_son, 0);
+                                if (son == null)
                                 {
                                     continue;
                                 }
-                                Store.UpdateStoreProduct(store.id, product3.id, num2 * combo.Count, "tuihuo", order2.Code, "");
+                                Store.UpdateStoreProduct(store.id, son.id, count * combo.Count, "tuihuo", returnOrder.Code, "");
                             }
                         }
                         else
                         {
-                            Store.UpdateStoreProduct(store.id, product.Product_id, num2, "tuihuo", order2.Code, "");
+                            Store.UpdateStoreProduct(store.id, product.Product_id, count, "tuihuo", returnOrder.Code, "");
                         }
                     }
                     order.Type_id_TransportOrderStatus = RequestTool.RequestInt("Type_id_TransportOrderStatus");
@@ -1270,12 +1267,12 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
                     order.NorritecERP_store_id = store.id;
                     order.NorritecERP_store_Name = store.Name;
                     order.Update();
-                    if (flag)
+                    if (receivedAll)
                     {
-                        order2.IsReceived_All = 1;
+                        returnOrder.IsReceived_All = 1;
                     }
-                    order2.IsReceived = 1;
-                    B_Norritec_Order.Update(order2);
+                    returnOrder.IsReceived = 1;
+                    B_Norritec_Order.Update(returnOrder);
                     base.Response.Write("{\"msg\":\"OK\"}");
                 }
             }
@@ -1290,12 +1287,12 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
         public void export_productsale()
         {
             string key = RequestTool.RequestString("key");
-            int num = RequestTool.RequestInt("Type_id_ProductType", 0x140);
-            int num2 = RequestTool.RequestInt("brand", 0);
-            int num3 = RequestTool.RequestInt("Pro_Type_id", 0);
-            string str = RequestTool.RequestString("dateTo");
-            string str2 = RequestTool.RequestString("dateFrom");
-            string content = HtmlEngine.CetHtml(string.Concat(new object[] { "http://", RequestTool.GetRequestDomain(), "/hgbg/statis/customxs_ex.aspx?key=", key, "&brand=", num2, "&Pro_Type_id=", num3, "&dateFrom=", str2, "&dateTo=", str }));
+            int productType = RequestTool.RequestInt("Type_id_ProductType", 0x140);
+            int brand = RequestTool.RequestInt("brand", 0);
+            int pro_Type_id = RequestTool.RequestInt("Pro_Type_id", 0);
+            string dateTo = RequestTool.RequestString("dateTo");
+            string dateFrom = RequestTool.RequestString("dateFrom");
+            string content = HtmlEngine.CetHtml(string.Concat(new object[] { "http://", RequestTool.GetRequestDomain(), "/hgbg/statis/customxs_ex.aspx?key=", key, "&brand=", brand, "&Pro_Type_id=", pro_Type_id, "&dateFrom=", dateFrom, "&dateTo=", dateTo }));
             FileTool.StringTofile(content, "data", ".xls");
         }
     }
