@@ -548,15 +548,15 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
                         {
                             firstType = product.Type_id_OrderProductType;
                         }
-                        else if (firstType == 0x100)
+                        else if (firstType == 256)
                         {
-                            if (product.Type_id_OrderProductType != 0x100)
+                            if (product.Type_id_OrderProductType != 256)
                             {
                                 base.Response.Write("{\"msg\":\"预定商品不能和其它商品同时下单\"}");
                                 return;
                             }
                         }
-                        else if (product.Type_id_OrderProductType == 0x100)
+                        else if (product.Type_id_OrderProductType == 256)
                         {
                             base.Response.Write("{\"msg\":\"预定商品不能和其它商品同时下单\"}");
                             return;
@@ -587,13 +587,13 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
                         order.Money_fanxianpay = fanxianpay;
                         if (isReturn)
                         {
-                            Money.AddMoney(user, 0M - order.Money_Pay, 0xc3, order, null, "", "订单:" + order.Code, true);
+                            Money.AddMoney(user, 0M - order.Money_Pay, 195, order, null, "", "订单:" + order.Code, true);
                         }
                         else
                         {
                             if (order.Money_fanxianpay > 0M)
                             {
-                                Money.AddMoney(user, 0M - order.Money_fanxianpay, 0xc3, order, null, "", "订单:" + order.Code, true);
+                                Money.AddMoney(user, 0M - order.Money_fanxianpay, 195, order, null, "", "订单:" + order.Code, true);
                                 order.Money_Paid = order.Money_fanxianpay;
                                 order.Money_Pay -= order.Money_fanxianpay;
                                 B_Norritec_Order.Update(order);
@@ -627,7 +627,7 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
                             JavaScriptSerializer serializer = new JavaScriptSerializer();
                             foreach (Norritec_Order_Product product in list)
                             {
-                                if (product.Type_id_OrderProductType == 0x100)
+                                if (product.Type_id_OrderProductType == 256)
                                 {
                                     shipsAll = false;
                                 }
@@ -686,7 +686,7 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
                                 model.Admin_id = CurrentAdmin.id;
                                 model.AdminName = CurrentAdmin.UserName;
                                 model.Product = serializer.Serialize(transportProducts);
-                                model.Type_id_TransportOrderStatus = 0xdd;
+                                model.Type_id_TransportOrderStatus = 221;
                                 model.Ramark = "组合商品：\r\n" + combos;
                                 model.id = model.Add();
                                 order.IsShipped_All = 1;
@@ -713,7 +713,7 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
                             JavaScriptSerializer serializer = new JavaScriptSerializer();
                             foreach (Norritec_Order_Product product in list)
                             {
-                                if (product.Type_id_OrderProductType == 0x100)
+                                if (product.Type_id_OrderProductType == 256)
                                 {
                                     shipsAll = false;
                                 }
@@ -766,7 +766,7 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
                                 model.Admin_id = CurrentAdmin.id;
                                 model.AdminName = CurrentAdmin.UserName;
                                 model.Product = serializer.Serialize(transportProducts);
-                                model.Type_id_TransportOrderStatus = 0xdd;
+                                model.Type_id_TransportOrderStatus = 221;
                                 model.Ramark = "组合商品：\r\n" + combos;
                                 model.id = model.Add();
                                 if (shipsAll)
@@ -794,11 +794,11 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
                                 }
                             }
                         }
-                        order.Type_id_OrderType = 0xd4;
+                        order.Type_id_OrderType = 212;
                     }
                     else
                     {
-                        order.Type_id_OrderType = 0xd3;
+                        order.Type_id_OrderType = 211;
                     }
                     if (mode.Contains("s"))
                     {
@@ -838,7 +838,7 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
                         order.User_id = user.id;
                         order.User_NickName = user.NickName;
                         order.User_UserName = user.UserName;
-                        order.Type_id_OrderType = 0xda;
+                        order.Type_id_OrderType = 218;
                         Norritec_Order lastOrder = B_Norritec_Order.GetModel("User_id=" + user.id + " and Type_id_OrderType=211 and T_Address!='' and ((1=1" + other.ProjectWhere() + ") or (1 = 1" + other.SiteWhere() + other.SupplierWhere() + ")) order by id desc", 0);
                         if (lastOrder != null)
                         {
@@ -938,15 +938,15 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
                             foreach (Norritec_Product product in list)
                             {
                                 Norritec_Product productModel = EX_Product.GetProduct(product.id);
-                                if (productModel.Type_id_ProductType == 0x144)
+                                if (productModel.Type_id_ProductType == 324)
                                 {
-                                    if (line.Type_id_OrderProductType != 0x100)
+                                    if (line.Type_id_OrderProductType != 256)
                                     {
                                         base.Response.Write("{\"msg\":\"预定商品不能和其它商品同时下单\"}");
                                         return;
                                     }
                                 }
-                                else if (line.Type_id_OrderProductType == 0x100)
+                                else if (line.Type_id_OrderProductType == 256)
                                 {
                                     base.Response.Write("{\"msg\":\"预定商品不能和其它商品同时下单\"}");
                                     return;
@@ -994,7 +994,7 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
                                 orderProduct.Product_id = productModel.id;
                                 orderProduct.Product_Name = productModel.Name;
                                 orderProduct.Product_Number = productModel.Number;
-                                orderProduct.Type_id_OrderProductType = 0xfb;
+                                orderProduct.Type_id_OrderProductType = 251;
                                 orderProduct.User_id = model.User_id;
                                 orderProduct.Weight = productModel.Weight;
                                 orderProduct.Supplier_id = model.Supplier_id;
@@ -1005,26 +1005,26 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
                                 orderProduct.Volume = ((productModel.VolumeH * productModel.VolumeL) * productModel.VolumeW) / 1000000M;
                                 switch (productModel.Type_id_ProductType)
                                 {
-                                    case 0x141:
-                                        orderProduct.Type_id_OrderProductType = 0xfd;
+                                    case 321:
+                                        orderProduct.Type_id_OrderProductType = 253;
                                         break;
 
-                                    case 0x142:
-                                        orderProduct.Type_id_OrderProductType = 0xfe;
+                                    case 322:
+                                        orderProduct.Type_id_OrderProductType = 254;
                                         break;
 
-                                    case 0x143:
-                                        orderProduct.Type_id_OrderProductType = 0xff;
+                                    case 323:
+                                        orderProduct.Type_id_OrderProductType = 255;
                                         orderProduct.Point_Buy_one = productModel.Price_Sale;
                                         break;
 
-                                    case 0x144:
-                                        orderProduct.Type_id_OrderProductType = 0x100;
+                                    case 324:
+                                        orderProduct.Type_id_OrderProductType = 256;
                                         orderProduct.Price_Reserve = productModel.Price_reserve;
                                         break;
 
                                     default:
-                                        orderProduct.Type_id_OrderProductType = 0xfb;
+                                        orderProduct.Type_id_OrderProductType = 251;
                                         break;
                                 }
                                 B_Norritec_Order_Product.Add(orderProduct);
@@ -1046,26 +1046,26 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
                                 orderProduct.Volume = ((productModel.VolumeH * productModel.VolumeL) * productModel.VolumeW) / 1000000M;
                                 switch (productModel.Type_id_ProductType)
                                 {
-                                    case 0x141:
-                                        orderProduct.Type_id_OrderProductType = 0xfd;
+                                    case 321:
+                                        orderProduct.Type_id_OrderProductType = 253;
                                         break;
 
-                                    case 0x142:
-                                        orderProduct.Type_id_OrderProductType = 0xfe;
+                                    case 322:
+                                        orderProduct.Type_id_OrderProductType = 254;
                                         break;
 
-                                    case 0x143:
-                                        orderProduct.Type_id_OrderProductType = 0xff;
+                                    case 323:
+                                        orderProduct.Type_id_OrderProductType = 255;
                                         orderProduct.Point_Buy_one = productModel.Price_Sale;
                                         break;
 
-                                    case 0x144:
-                                        orderProduct.Type_id_OrderProductType = 0x100;
+                                    case 324:
+                                        orderProduct.Type_id_OrderProductType = 256;
                                         orderProduct.Price_Reserve = productModel.Price_reserve;
                                         break;
 
                                     default:
-                                        orderProduct.Type_id_OrderProductType = 0xfb;
+                                        orderProduct.Type_id_OrderProductType = 251;
                                         break;
                                 }
                                 B_Norritec_Order_Product.Update(orderProduct);
@@ -1148,7 +1148,7 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
                     returnOrder.User_id = order.User_id;
                     returnOrder.User_NickName = order.User_NickName;
                     returnOrder.User_UserName = order.User_UserName;
-                    returnOrder.Type_id_OrderType = 0xda;
+                    returnOrder.Type_id_OrderType = 218;
                     returnOrder.T_Address = order.T_Address;
                     returnOrder.T_Area_id = order.T_Area_id;
                     returnOrder.T_Email = order.T_Email;
@@ -1287,7 +1287,7 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
         public void export_productsale()
         {
             string key = RequestTool.RequestString("key");
-            int productType = RequestTool.RequestInt("Type_id_ProductType", 0x140);
+            int productType = RequestTool.RequestInt("Type_id_ProductType", 320);
             int brand = RequestTool.RequestInt("brand", 0);
             int pro_Type_id = RequestTool.RequestInt("Pro_Type_id", 0);
             string dateTo = RequestTool.RequestString("dateTo");
