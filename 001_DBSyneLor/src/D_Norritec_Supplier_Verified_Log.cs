@@ -34,7 +34,7 @@ namespace DB.SyneLor
 		}
 		public string GetValue(string colName, string strWhere, int seconds = 0)
 		{
-			string text = "";
+			string value = "";
 			string result;
 			try
 			{
@@ -44,30 +44,30 @@ namespace DB.SyneLor
 				{
 					stringBuilder.Append(" where " + strWhere);
 				}
-				string text2 = "";
-				string text3 = "";
+				string cacheKey = "";
+				string md5Key = "";
 				if (BaseUtils.BaseUtilsInstance.MemcacheInstance != null && seconds > 0)
 				{
-					text2 = stringBuilder.ToString() + "|" + seconds;
-					text3 = Utils.MD5(text2);
-					object memchche = DB.Instance.GetMemchche(text3);
+					cacheKey = stringBuilder.ToString() + "|" + seconds;
+					md5Key = Utils.MD5(cacheKey);
+					object memchche = DB.Instance.GetMemchche(md5Key);
 					if (memchche != null)
 					{
 						result = memchche.ToString();
 						return result;
 					}
 				}
-				text = Convert.ToString(DB.Instance.TextExecute(stringBuilder.ToString(), null));
-				if (text3 != "")
+				value = Convert.ToString(DB.Instance.TextExecute(stringBuilder.ToString(), null));
+				if (md5Key != "")
 				{
-					DB.Instance.SetMemchche(text3, text, "Norritec_Supplier_Verified_Log", 0, text2, seconds);
+					DB.Instance.SetMemchche(md5Key, value, "Norritec_Supplier_Verified_Log", 0, cacheKey, seconds);
 				}
 			}
 			catch
 			{
-				text = "";
+				value = "";
 			}
-			result = text;
+			result = value;
 			return result;
 		}
 		public string GetValue(string colName, SQLPara para, int seconds = 0)
@@ -78,11 +78,11 @@ namespace DB.SyneLor
 			{
 				stringBuilder.Append(" where " + para.Where);
 			}
-			string text = "";
-			string text2 = "";
+			string cacheKey = "";
+			string md5Key = "";
 			if (BaseUtils.BaseUtilsInstance.MemcacheInstance != null && seconds > 0)
 			{
-				text = string.Concat(new object[]
+				cacheKey = string.Concat(new object[]
 				{
 					stringBuilder.ToString(),
 					"|",
@@ -90,20 +90,20 @@ namespace DB.SyneLor
 					"|",
 					seconds
 				});
-				text2 = Utils.MD5(text);
-				object memchche = DB.Instance.GetMemchche(text2);
+				md5Key = Utils.MD5(cacheKey);
+				object memchche = DB.Instance.GetMemchche(md5Key);
 				if (memchche != null)
 				{
 					return memchche.ToString();
 				}
 			}
-			string text3 = "";
-			text3 = Convert.ToString(DB.Instance.TextExecute(stringBuilder.ToString(), para.Para));
-			if (text2 != "")
+			string value = "";
+			value = Convert.ToString(DB.Instance.TextExecute(stringBuilder.ToString(), para.Para));
+			if (md5Key != "")
 			{
-				DB.Instance.SetMemchche(text2, text3, "Norritec_Supplier_Verified_Log", 0, text, seconds);
+				DB.Instance.SetMemchche(md5Key, value, "Norritec_Supplier_Verified_Log", 0, cacheKey, seconds);
 			}
-			return text3;
+			return value;
 		}
 		public int Counts(string strWhere, int seconds = 0)
 		{
@@ -121,26 +121,26 @@ namespace DB.SyneLor
 				{
 					stringBuilder.Append(" where " + strWhere);
 				}
-				string text = "";
-				string text2 = "";
+				string cacheKey = "";
+				string md5Key = "";
 				if (BaseUtils.BaseUtilsInstance.MemcacheInstance != null && seconds > 0)
 				{
-					text = stringBuilder.ToString() + "|" + seconds;
-					text2 = Utils.MD5(text);
-					object memchche = DB.Instance.GetMemchche(text2);
+					cacheKey = stringBuilder.ToString() + "|" + seconds;
+					md5Key = Utils.MD5(cacheKey);
+					object memchche = DB.Instance.GetMemchche(md5Key);
 					if (memchche != null)
 					{
 						result = Convert.ToInt32(memchche);
 						return result;
 					}
 				}
-				int num = 0;
-				num = Convert.ToInt32(DB.Instance.TextExecute(stringBuilder.ToString(), null));
-				if (text2 != "")
+				int count = 0;
+				count = Convert.ToInt32(DB.Instance.TextExecute(stringBuilder.ToString(), null));
+				if (md5Key != "")
 				{
-					DB.Instance.SetMemchche(text2, num, "Norritec_Supplier_Verified_Log", 0, text, seconds);
+					DB.Instance.SetMemchche(md5Key, count, "Norritec_Supplier_Verified_Log", 0, cacheKey, seconds);
 				}
-				result = num;
+				result = count;
 			}
 			return result;
 		}
@@ -152,12 +152,12 @@ namespace DB.SyneLor
 			{
 				stringBuilder.Append(" where " + para.Where);
 			}
-			string text = "";
-			string text2 = "";
+			string cacheKey = "";
+			string md5Key = "";
 			int result;
 			if (BaseUtils.BaseUtilsInstance.MemcacheInstance != null && seconds > 0)
 			{
-				text = string.Concat(new object[]
+				cacheKey = string.Concat(new object[]
 				{
 					stringBuilder.ToString(),
 					"|",
@@ -165,21 +165,21 @@ namespace DB.SyneLor
 					"|",
 					seconds
 				});
-				text2 = Utils.MD5(text);
-				object memchche = DB.Instance.GetMemchche(text2);
+				md5Key = Utils.MD5(cacheKey);
+				object memchche = DB.Instance.GetMemchche(md5Key);
 				if (memchche != null)
 				{
 					result = Convert.ToInt32(memchche);
 					return result;
 				}
 			}
-			int num = 0;
-			num = Convert.ToInt32(DB.Instance.TextExecute(stringBuilder.ToString(), para.Para));
-			if (text2 != "")
+			int count = 0;
+			count = Convert.ToInt32(DB.Instance.TextExecute(stringBuilder.ToString(), para.Para));
+			if (md5Key != "")
 			{
-				DB.Instance.SetMemchche(text2, num, "Norritec_Supplier_Verified_Log", 0, text, seconds);
+				DB.Instance.SetMemchche(md5Key, count, "Norritec_Supplier_Verified_Log", 0, cacheKey, seconds);
 			}
-			result = num;
+			result = count;
 			return result;
 		}
 		public int GetMaxID(string strWhere)
@@ -318,12 +318,12 @@ namespace DB.SyneLor
 			string sTableName = this.TableName;
 			string sColName = "*";
 			string sWhere = "id=" + id;
-			string text = "";
-			string str = "";
+			string cacheKey = "";
+			string md5Key = "";
 			Norritec_Supplier_Verified_Log norritec_Supplier_Verified_Log;
 			if (BaseUtils.BaseUtilsInstance.MemcacheInstance != null && seconds > 0)
 			{
-				text = string.Concat(new object[]
+				cacheKey = string.Concat(new object[]
 				{
 					"select * ",
 					this.TableName,
@@ -332,8 +332,8 @@ namespace DB.SyneLor
 					"|",
 					seconds
 				});
-				str = Utils.MD5(text);
-				object memchche = DB.Instance.GetMemchche(str);
+				md5Key = Utils.MD5(cacheKey);
+				object memchche = DB.Instance.GetMemchche(md5Key);
 				if (memchche != null)
 				{
 					norritec_Supplier_Verified_Log = (memchche as Norritec_Supplier_Verified_Log);
@@ -351,9 +351,9 @@ namespace DB.SyneLor
 				while (dataReader.Read())
 				{
                     norritec_Supplier_Verified_Log = this.ReaderBind(dataReader);
-					if (str != "")
+					if (md5Key != "")
 					{
-						DB.Instance.SetMemchche(str, norritec_Supplier_Verified_Log, "Norritec_Supplier_Verified_Log", id, text, seconds);
+						DB.Instance.SetMemchche(md5Key, norritec_Supplier_Verified_Log, "Norritec_Supplier_Verified_Log", id, cacheKey, seconds);
 					}
 					return norritec_Supplier_Verified_Log;
 				}
@@ -374,12 +374,12 @@ namespace DB.SyneLor
 				string sTableName = this.TableName;
 				string sColName = "*";
 				string sWhere = strWhere;
-				string text = "";
-				string str = "";
+				string cacheKey = "";
+				string md5Key = "";
 				Norritec_Supplier_Verified_Log norritec_Supplier_Verified_Log;
 				if (BaseUtils.BaseUtilsInstance.MemcacheInstance != null && seconds > 0)
 				{
-					text = string.Concat(new object[]
+					cacheKey = string.Concat(new object[]
 					{
 						"select * ",
 						this.TableName,
@@ -388,8 +388,8 @@ namespace DB.SyneLor
 						"|",
 						seconds
 					});
-					str = Utils.MD5(text);
-					object memchche = DB.Instance.GetMemchche(str);
+					md5Key = Utils.MD5(cacheKey);
+					object memchche = DB.Instance.GetMemchche(md5Key);
 					if (memchche != null)
 					{
 						norritec_Supplier_Verified_Log = (memchche as Norritec_Supplier_Verified_Log);
@@ -409,9 +409,9 @@ namespace DB.SyneLor
 					while (dataReader.Read())
 					{
                         norritec_Supplier_Verified_Log = this.ReaderBind(dataReader);
-						if (str != "")
+						if (md5Key != "")
 						{
-							DB.Instance.SetMemchche(str, norritec_Supplier_Verified_Log, "Norritec_Supplier_Verified_Log", norritec_Supplier_Verified_Log.id, text, seconds);
+							DB.Instance.SetMemchche(md5Key, norritec_Supplier_Verified_Log, "Norritec_Supplier_Verified_Log", norritec_Supplier_Verified_Log.id, cacheKey, seconds);
 						}
 						result = norritec_Supplier_Verified_Log;
 						return result;
@@ -427,12 +427,12 @@ namespace DB.SyneLor
 			string sTableName = this.TableName;
 			string sColName = "*";
 			string sWhere = para.Where;
-			string text = "";
-			string str = "";
+			string cacheKey = "";
+			string md5Key = "";
 			Norritec_Supplier_Verified_Log norritec_Supplier_Verified_Log;
 			if (BaseUtils.BaseUtilsInstance.MemcacheInstance != null && seconds > 0)
 			{
-				text = string.Concat(new object[]
+				cacheKey = string.Concat(new object[]
 				{
 					"select * ",
 					this.TableName,
@@ -443,8 +443,8 @@ namespace DB.SyneLor
 					"|",
 					seconds
 				});
-				str = Utils.MD5(text);
-				object memchche = DB.Instance.GetMemchche(str);
+				md5Key = Utils.MD5(cacheKey);
+				object memchche = DB.Instance.GetMemchche(md5Key);
 				if (memchche != null)
 				{
 					norritec_Supplier_Verified_Log = (memchche as Norritec_Supplier_Verified_Log);
@@ -462,9 +462,9 @@ namespace DB.SyneLor
 				while (dataReader.Read())
 				{
                     norritec_Supplier_Verified_Log = this.ReaderBind(dataReader);
-					if (str != "")
+					if (md5Key != "")
 					{
-						DB.Instance.SetMemchche(str, norritec_Supplier_Verified_Log, "Norritec_Supplier_Verified_Log", norritec_Supplier_Verified_Log.id, text, seconds);
+						DB.Instance.SetMemchche(md5Key, norritec_Supplier_Verified_Log, "Norritec_Supplier_Verified_Log", norritec_Supplier_Verified_Log.id, cacheKey, seconds);
 					}
 					return norritec_Supplier_Verified_Log;
 				}
@@ -485,12 +485,12 @@ namespace DB.SyneLor
 				string sTableName = this.TableName;
 				string sKey = "id";
 				string sColName = "*";
-				string text = "";
-				string str = "";
+				string cacheKey = "";
+				string md5Key = "";
 				List<Norritec_Supplier_Verified_Log> list;
 				if (BaseUtils.BaseUtilsInstance.MemcacheInstance != null && seconds > 0)
 				{
-					text = string.Concat(new object[]
+					cacheKey = string.Concat(new object[]
 					{
 						sTableName,
 						"|",
@@ -504,8 +504,8 @@ namespace DB.SyneLor
 						"|",
 						seconds
 					});
-					str = Utils.MD5(text);
-					object memchche = DB.Instance.GetMemchche(str);
+					md5Key = Utils.MD5(cacheKey);
+					object memchche = DB.Instance.GetMemchche(md5Key);
 					if (memchche != null)
 					{
 						list = (memchche as List<Norritec_Supplier_Verified_Log>);
@@ -524,9 +524,9 @@ namespace DB.SyneLor
 						}
 					}
 				}
-				if (str != "" && list.Count > 0)
+				if (md5Key != "" && list.Count > 0)
 				{
-					DB.Instance.SetMemchche(str, list, "Norritec_Supplier_Verified_Log", 0, text, seconds);
+					DB.Instance.SetMemchche(md5Key, list, "Norritec_Supplier_Verified_Log", 0, cacheKey, seconds);
 				}
 				result = list;
 			}
@@ -539,12 +539,12 @@ namespace DB.SyneLor
 			string sColName = "*";
 			string order = para.Order;
 			string strWhere = para.Where;
-			string text = "";
-			string str = "";
+			string cacheKey = "";
+			string md5Key = "";
 			List<Norritec_Supplier_Verified_Log> list;
 			if (BaseUtils.BaseUtilsInstance.MemcacheInstance != null && seconds > 0)
 			{
-				text = string.Concat(new object[]
+				cacheKey = string.Concat(new object[]
 				{
 					sTableName,
 					"|",
@@ -560,8 +560,8 @@ namespace DB.SyneLor
 					"|",
 					seconds
 				});
-				str = Utils.MD5(text);
-				object memchche = DB.Instance.GetMemchche(str);
+				md5Key = Utils.MD5(cacheKey);
+				object memchche = DB.Instance.GetMemchche(md5Key);
 				if (memchche != null)
 				{
 					list = (memchche as List<Norritec_Supplier_Verified_Log>);
@@ -579,9 +579,9 @@ namespace DB.SyneLor
 					}
 				}
 			}
-			if (str != "" && list.Count > 0)
+			if (md5Key != "" && list.Count > 0)
 			{
-				DB.Instance.SetMemchche(str, list, "Norritec_Supplier_Verified_Log", 0, text, seconds);
+				DB.Instance.SetMemchche(md5Key, list, "Norritec_Supplier_Verified_Log", 0, cacheKey, seconds);
 			}
 			return list;
 		}
@@ -605,14 +605,14 @@ namespace DB.SyneLor
 				{
 					stringBuilder.Append(" order by " + strFieldOrder);
 				}
-				string text = "";
-				string str = "";
+				string cacheKey = "";
+				string md5Key = "";
 				List<Norritec_Supplier_Verified_Log> list;
 				if (BaseUtils.BaseUtilsInstance.MemcacheInstance != null && seconds > 0)
 				{
-					text = stringBuilder.ToString() + "|" + seconds;
-					str = Utils.MD5(text);
-					object memchche = DB.Instance.GetMemchche(str);
+					cacheKey = stringBuilder.ToString() + "|" + seconds;
+					md5Key = Utils.MD5(cacheKey);
+					object memchche = DB.Instance.GetMemchche(md5Key);
 					if (memchche != null)
 					{
 						list = (memchche as List<Norritec_Supplier_Verified_Log>);
@@ -631,9 +631,9 @@ namespace DB.SyneLor
 						}
 					}
 				}
-				if (str != "" && list.Count > 0)
+				if (md5Key != "" && list.Count > 0)
 				{
-					DB.Instance.SetMemchche(str, list, "Norritec_Supplier_Verified_Log", 0, text, seconds);
+					DB.Instance.SetMemchche(md5Key, list, "Norritec_Supplier_Verified_Log", 0, cacheKey, seconds);
 				}
 				result = list;
 			}
@@ -652,12 +652,12 @@ namespace DB.SyneLor
 			{
 				stringBuilder.Append(" order by " + para.Order + "");
 			}
-			string text = "";
-			string str = "";
+			string cacheKey = "";
+			string md5Key = "";
 			List<Norritec_Supplier_Verified_Log> list;
 			if (BaseUtils.BaseUtilsInstance.MemcacheInstance != null && seconds > 0)
 			{
-				text = string.Concat(new object[]
+				cacheKey = string.Concat(new object[]
 				{
 					stringBuilder.ToString(),
 					"|",
@@ -665,8 +665,8 @@ namespace DB.SyneLor
 					"|",
 					seconds
 				});
-				str = Utils.MD5(text);
-				object memchche = DB.Instance.GetMemchche(str);
+				md5Key = Utils.MD5(cacheKey);
+				object memchche = DB.Instance.GetMemchche(md5Key);
 				if (memchche != null)
 				{
 					list = (memchche as List<Norritec_Supplier_Verified_Log>);
@@ -684,9 +684,9 @@ namespace DB.SyneLor
 					}
 				}
 			}
-			if (str != "" && list.Count > 0)
+			if (md5Key != "" && list.Count > 0)
 			{
-				DB.Instance.SetMemchche(str, list, "Norritec_Supplier_Verified_Log", 0, text, seconds);
+				DB.Instance.SetMemchche(md5Key, list, "Norritec_Supplier_Verified_Log", 0, cacheKey, seconds);
 			}
 			return list;
 		}
