@@ -364,7 +364,7 @@ namespace Norritec.ERP
 
                             Count_Stock_Total = Count_Stock_Total + stocktotal2_int;
                         }
-                        string sql = "update [Norritec_Product] set Count_Stock=" + Count_Stock_Total + " where (IsDel!=1 or IsDel is null) and Product_id=" + product.Product_id;
+                        string sql = "update [Norritec_Product] set Count_Stock=" + Count_Stock_Total + " where (IsDel!=1 or IsDel is null) and id=" + product.Product_id;
                         Common.ExecuteSql(sql);
                     }
                 }

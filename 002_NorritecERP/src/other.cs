@@ -183,7 +183,7 @@ namespace Norritec.ERP
             {
                 string selected = "";
                 if (sid == store.id) selected = "selected";
-                result += "<option " + selected + " value=\"" + store.id + "\">" + store.Code + store.Name + "</option>";
+                result += "<option " + selected + " value=\"" + store.id + "\">" + HttpUtility.HtmlEncode(store.Code + store.Name) + "</option>";
             }
             return result;
         }
@@ -196,7 +196,7 @@ namespace Norritec.ERP
             {
                 string selected = "";
                 if (sid == store.id) selected = "selected";
-                result += "<option " + selected + " value=\"" + store.id + "\">" + store.Code + store.Name + "</option>";
+                result += "<option " + selected + " value=\"" + store.id + "\">" + HttpUtility.HtmlEncode(store.Code + store.Name) + "</option>";
             }
             return result;
         }
@@ -435,7 +435,7 @@ namespace Norritec.ERP
             {
                 string selected = "";
                 if (sid == store.id) selected = "selected";
-                result += "<option " + selected + " value=\"" + store.id + "\">" + store.UserName + "</option>";
+                result += "<option " + selected + " value=\"" + store.id + "\">" + HttpUtility.HtmlEncode(store.UserName) + "</option>";
             }
             return result;
         }
@@ -719,7 +719,7 @@ namespace Norritec.ERP
             string result = "";
             if (!string.IsNullOrEmpty(EX_Admin.Project().Site_ids))
             {
-                string[] list = EX_Admin.CurrentAdmin().Site_ids.Split(',');
+                string[] list = EX_Admin.Project().Site_ids.Split(',');
                 string str = "";
                 foreach (string temp in list)
                 {

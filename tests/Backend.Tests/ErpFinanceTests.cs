@@ -166,6 +166,8 @@ namespace Backend.Tests
             hetong_list list = new hetong_list();
             Host.Load(list, "sstatus=0");
             Assert.Equal(new[] { id }, Host.Field<List<PNorritecERP_hetong>>(list, "models").Select(m => m.id));
+            Host.Load(list, "key=Bob");
+            Assert.Empty(Host.Field<List<PNorritecERP_hetong>>(list, "models"));
             Assert.Equal("ann", list.Getuser(user).UserName);
             hetong_edit_window window = new hetong_edit_window();
             Host.Load(window, "id=" + id);

@@ -149,6 +149,15 @@ namespace Backend.Tests
             Host.Action(new ajax_ex(), "checkout_order_pay", "id=" + id + "&t=pk&store_id=" + ErpStockTests.Store("Main"));
             Assert.Matches("(?s)<td>A1</td><td>P2</td><td>P P2</td><td>2</td>.*<td>B2</td><td>P1</td><td>P P1</td><td>1</td>",
                 Host.View("hgbg/erp/print_shipping_sort.aspx", "id=" + Shipment(id).id));
+            // Without the shipping permission neither the picking list nor the slip is shown.
+            Norritec_Administrator clerk = new Norritec_Administrator();
+            clerk.UserName = "clerk";
+            clerk.Password = Shop.Bussiness.EX_User.MD5("pw");
+            B_Norritec_Administrator.Add(clerk);
+            Host.Request("");
+            Assert.NotNull(Shop.Bussiness.EX_Admin.Login("clerk", "pw"));
+            Assert.Contains("没有权限", Host.Load(new print_shipping_sort(), "id=" + Shipment(id).id));
+            Assert.Contains("没有权限", Host.Load(new print_shipping(), "id=" + Shipment(id).id));
         }
 
         [Fact]
@@ -341,9 +350,34 @@ namespace Backend.Tests
             orderassemble_admin list = new orderassemble_admin();
             Host.Load(list, "key=Site");
             Assert.Single(Host.Field<List<PNorritecERP_orderassemble>>(list, "orders"));
+            Host.Load(list, "pagesize=1&page=2");
+            Assert.Empty(Host.Field<List<PNorritecERP_orderassemble>>(list, "orders"));
             Assert.Contains("<td>&lt;B&gt;Site</td>", Host.View("hgbg/erp/orderassemble_admin.aspx", "key=Site"));
             Host.Action(new ajax_ex(), "orderassemble_del", "id=" + project.id);
             Assert.Equal(0, B_PNorritecERP_orderassemble.Counts("", 0));
+        }
+
+        [Fact]
+        public void A_project_administrator_changes_only_the_projects_orders_and_finds_only_its_sites_products()
+        {
+            Norritec_Project project = new Norritec_Project();
+            project.Site_ids = "1";
+            int projectId = B_Norritec_Project.Add(project);
+            Norritec_Product mine = ErpStockTests.Product("M1"), theirs = ErpStockTests.Product("T1");
+            Shop.DataAccess.SqliteStore.NonQuery("update Norritec_Product set Site_ids = case when Number = 'M1' then '1' else '2' end", null);
+            int foreign = Host.Id(Host.Action(new ajax_ex(), "checkout_orde_Add", "userid=" + Member("ann").id));
+            Shop.DataAccess.SqliteStore.NonQuery("update Norritec_Order set Site_id = 2", null);
+            Shop.DataAccess.SqliteStore.NonQuery("update Norritec_Administrator set Project_ids = '" + projectId + "'", null);
+
+            Assert.Contains("参数错误", Host.Action(new ajax_ex(), "checkout_order_addproduct", "id=0&orderid=" + foreign + "&pids=" + mine.id));
+            selectproduct_window picker = new selectproduct_window();
+            Host.Load(picker, "key=1");
+            Assert.Equal(new[] { mine.id }, Host.Field<List<Norritec_Product>>(picker, "products").Select(p => p.id));
+            Host.Action(new ajax_erp(), "assemble_Add", "pnumber=M1");
+            Host.Action(new ajax_erp(), "assemble_Add", "pnumber=T1");
+            assembleproduct bundles = new assembleproduct();
+            Host.Load(bundles, "key=P");
+            Assert.Equal(new[] { mine.id }, Host.Field<List<PNorritecERP_assemble>>(bundles, "models").Select(b => b.Product_id));
         }
 
         [Fact]

@@ -234,6 +234,10 @@ namespace Backend.Tests
             Assert.Contains("location.href = \"order_caigou_edit_window.aspx?id=" + purchase + "\"", picker);
             Host.Scripted(picker);
             Host.Scripted(Host.View("hgbg/erp/selectproduct_list_window.aspx", "storeid=" + store));
+            // The pager hands the search key on to the script as a string, whatever quotes it holds.
+            for (int i = 0; i < 11; i++) Product("Q'\"" + i);
+            Host.Load(window, "storeid=" + store + "&key=" + HttpUtility.UrlEncode("Q'\""));
+            Assert.Contains("onclick=\"reloadproducts(2," + store + ",0,'Q\\u0027\\&quot;');\"", Host.Field<string>(window, "PageString"));
         }
 
         [Fact]
@@ -274,6 +278,13 @@ namespace Backend.Tests
             Shop.DataAccess.SqliteStore.NonQuery("update Norritec_Product set Number = 'A1-new', Code = 'X'", null);
             Assert.Equal("{\"msg\":\"OK\"}", Host.Action(new ajax_erp(), "store_product_updateinfo"));
             Assert.Equal("A1-new", B_PNorritecERP_store_product.GetList("", "", 0).Single().Product_Number);
+
+            // A variant's reset gives its parent the family's stock and leaves its sibling's own.
+            Norritec_Product shirt = Product("S"), small = Product("S-S", 2, shirt.id), large = Product("S-L", 2, shirt.id);
+            Purchase(store, small);
+            System.Threading.Thread.Sleep(300);
+            Norritec.ERP.Store.Thread_Reset_Count_Stock(small.id);
+            Assert.Equal(new[] { 10, 10, 0 }, new[] { shirt, small, large }.Select(p => B_Norritec_Product.GetModel(p.id, 0).Count_Stock));
         }
 
         [Fact]

@@ -76,6 +76,13 @@ namespace Backend.Tests
             order_caigou_edit window = new order_caigou_edit();
             Host.Request("");
             Assert.Equal("<option  value=\"" + mine + "\">Mine</option>", window.fromstoreoptions(0));
+            // Warehouse and administrator names are shown as text.
+            Store("<i>", "1");
+            Norritec_Administrator bob = new Norritec_Administrator();
+            bob.UserName = "<b>bob";
+            B_Norritec_Administrator.Add(bob);
+            Assert.Contains(">&lt;i&gt;</option>", other.storeoptions(0, 1));
+            Assert.Contains(">&lt;b&gt;bob</option>", other.AdministratorOption(0));
         }
 
         /// <summary>Changes the IsDelFalse setting of the configuration the program reads (web/Web.config's copy).</summary>
@@ -92,6 +99,9 @@ namespace Backend.Tests
             int a = Store("A", "1"), b = Store("B", "1"), c = Store("C", "1");
             try
             {
+                // Only ids reach the delete: a list that carries SQL text deletes nothing.
+                Host.Action(new ajax_erp(), "store_Del", "ids=" + System.Uri.EscapeDataString("0}) or 1=1 or id in (lbsql{0"));
+                Assert.Equal(0, B_PNorritecERP_store.Counts("IsDel=1", 0));
                 Assert.Equal("{\"msg\":\"OK\"}", Host.Action(new ajax_erp(), "store_Del", "ids=" + a + "," + b));
                 Assert.Equal(3, B_PNorritecERP_store.Counts("", 0));
                 Assert.Equal(2, B_PNorritecERP_store.Counts("IsDel=1", 0));

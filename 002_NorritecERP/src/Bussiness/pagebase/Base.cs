@@ -305,7 +305,10 @@ namespace Norritec.ERP.Bussiness.pagebase
         protected string UserLanguage;
         protected void Page_Load(object sender, System.EventArgs e)
         {
-   
+            if (!EX_Admin.Power("lebierp_shipping", "订单发货-仓库"))
+            {
+                WindowNoPower();
+            }
             config = ShopCache.GetBaseConfig();
             int id = RequestTool.RequestInt("id", 0);
             torder = new PNorritec_Transport_Order(id);
@@ -489,7 +492,7 @@ namespace Norritec.ERP.Bussiness.pagebase
             // The end date gets 23:59:59 so the last day is included.
             if (dateFrom != "" && dateTo != "")
                 where += " and Time_add>='" + this.FormatDate(date1) + "'and Time_Add<='" + this.FormatDate(date2) + " 23:59:59'";
-            this.orders = B_PNorritecERP_orderassemble.GetList(where + other.ProjectWhere(), "id desc", 0);
+            this.orders = B_PNorritecERP_orderassemble.GetList(where + other.ProjectWhere(), "id desc", PageSize, page, 0);
             int count = B_PNorritecERP_orderassemble.Counts(where + other.ProjectWhere(), 0);
             this.PageString = Pager.GetPaginationString(("?page={0}&key=" + key + "&dateFrom=" + dateFrom + "&dateTo=" + dateTo + ""), page, base.PageSize, count);
         }

@@ -45,6 +45,10 @@ namespace Norritec.ERP.Bussiness.pagebase
 			{
 				strWhere = strWhere + " and status=" + this.status;
 			}
+			if (this.key != "")
+			{
+				strWhere = strWhere + " and Company_Name like lbsql{'%" + this.key.Replace("'", "''") + "%'}";
+			}
 			this.models = B_PNorritecERP_hetong.GetList(strWhere + other.ProjectWhere(), "id desc", PageSize, page);
 			int Count = B_PNorritecERP_hetong.Counts(strWhere);
 			// Pager links carry sstatus, the dates and key so these filters survive page changes;

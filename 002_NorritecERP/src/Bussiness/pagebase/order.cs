@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Web;
 using LB.Tools;
 using Shop.Bussiness;
 using DB.SyneLor;
@@ -306,7 +307,7 @@ namespace Norritec.ERP.Bussiness.pagebase
             PageSize = 10;
             Sql += other.Pro_TypeWhere() + other.SitesWhere() + other.SupplierWhere();
             int count = B_Norritec_Product.Counts(Sql);
-            PageString = Pager.GetPaginationStringForJS("reloadproducts({0}," + storeid + "," + typeid + ",'" + key + "');", page, PageSize, count);
+            PageString = Pager.GetPaginationStringForJS("reloadproducts({0}," + storeid + "," + typeid + ",'" + HttpUtility.HtmlAttributeEncode(HttpUtility.JavaScriptStringEncode(key)) + "');", page, PageSize, count);
             products = B_Norritec_Product.GetList(Sql, "", PageSize, page, 0);
             string combo = RequestTool.RequestString("combo");
             CookieTool.SetCookieString("combo", combo, 60);
@@ -371,7 +372,7 @@ namespace Norritec.ERP.Bussiness.pagebase
             PageSize = 20;
             Sql += other.Pro_TypeWhere() + other.SitesWhere() + other.SupplierWhere();
             int count = B_Norritec_Product.Counts(Sql);
-            PageString = Pager.GetPaginationStringForJS("reloadproducts({0}," + storeid + "," + typeid + ",'" + key + "');", page, PageSize, count);
+            PageString = Pager.GetPaginationStringForJS("reloadproducts({0}," + storeid + "," + typeid + ",'" + HttpUtility.HtmlAttributeEncode(HttpUtility.JavaScriptStringEncode(key)) + "');", page, PageSize, count);
             products = B_Norritec_Product.GetList(Sql,"id desc,Sort desc",PageSize,page,0);
 
             stores = B_PNorritecERP_store.GetList("", "");
@@ -445,7 +446,7 @@ namespace Norritec.ERP.Bussiness.pagebase
             {
                 string s = "";
                 if (sid == item.id) s = "selected";
-                str += "<option " + s + " value=\"" + item.id + "\">" + item.Code + item.Name + "</option>";
+                str += "<option " + s + " value=\"" + item.id + "\">" + HttpUtility.HtmlEncode(item.Code + item.Name) + "</option>";
             }
             return str;
         }
@@ -463,7 +464,7 @@ namespace Norritec.ERP.Bussiness.pagebase
             {
                 string s = "";
                 if (sid == item.id) s = "selected";
-                str += "<option " + s + " value=\"" + item.id + "\">" + item.Code + item.Name + "</option>";
+                str += "<option " + s + " value=\"" + item.id + "\">" + HttpUtility.HtmlEncode(item.Code + item.Name) + "</option>";
             }
             return str;
         }
@@ -475,7 +476,7 @@ namespace Norritec.ERP.Bussiness.pagebase
             {
                 string s = "";
                 if (sid == item.id) s = "selected";
-                str += "<option " + s + " value=\"" + item.id + "\">" + item.UserName + "</option>";
+                str += "<option " + s + " value=\"" + item.id + "\">" + HttpUtility.HtmlEncode(item.UserName) + "</option>";
             }
             return str;
         }
@@ -743,7 +744,7 @@ namespace Norritec.ERP.Bussiness.pagebase
             key = RequestTool.RequestString("key");
             string Sql = "1=1";
             if(key!=null){
-                Sql += " and Product_id in (select p.id from [Norritec_Product] as p where p.Name like '%" + SqlText.Escape(key) + "%' or p.Number like '%" + SqlText.Escape(key) + "%' or p.Code like '%" + SqlText.Escape(key) + "%'"+other.Pro_TypeWhere()+other.SitesWhere()+other.SupplierWhere()+")";
+                Sql += " and Product_id in (select p.id from [Norritec_Product] as p where (p.Name like '%" + SqlText.Escape(key) + "%' or p.Number like '%" + SqlText.Escape(key) + "%' or p.Code like '%" + SqlText.Escape(key) + "%')"+other.Pro_TypeWhere()+other.SitesWhere()+other.SupplierWhere()+")";
             }
             models = B_PNorritecERP_assemble.GetList(Sql+other.ProjectWhere(), "id desc", 0);
             int count = B_PNorritecERP_assemble.Counts(Sql);

@@ -21,7 +21,10 @@ namespace Norritec.ERP.Bussiness.pagebase
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            
+            if (!EX_Admin.Power("lebierp_shipping", "订单发货-仓库"))
+            {
+                WindowNoPower();
+            }
             config = ShopCache.GetBaseConfig();
 
             int tid = RequestTool.RequestInt("id", 0); //出库单ID

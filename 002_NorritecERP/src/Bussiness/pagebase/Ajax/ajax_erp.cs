@@ -53,7 +53,7 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
 
         public void store_Del()
         {
-            String ids = RequestTool.RequestString("ids");
+            String ids = ajax_ex.SafeIdList(RequestTool.RequestString("ids"));
             if (ids != "")
             {
                 if ((RequestTool.GetConfigKey("IsDelFalse").ToLower() == "true"))
@@ -75,7 +75,7 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
 
         public void order_Del()
         {
-            String ids = RequestTool.RequestString("ids");
+            String ids = ajax_ex.SafeIdList(RequestTool.RequestString("ids"));
             if (ids != "")
             {
                 if ((RequestTool.GetConfigKey("IsDelFalse").ToLower() == "true"))
@@ -106,7 +106,7 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
         public void order_addproduct()
         {
             int orderid = RequestTool.RequestInt("orderid");
-            String spid = RequestTool.RequestString("spid");
+            String spid = ajax_ex.SafeIdList(RequestTool.RequestString("spid"));
             if (spid == "")
             {
                 Response.Write("");
@@ -177,7 +177,7 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
 
         public void order_delproduct()
         {
-            String ids = RequestTool.RequestString("ids");
+            String ids = ajax_ex.SafeIdList(RequestTool.RequestString("ids"));
             int orderid = RequestTool.RequestInt("orderid");
             PNorritecERP_order porder = new PNorritecERP_order("id = " + orderid + other.ProjectWhere());
             if(ids != "") B_PNorritecERP_order_product.Delete("erporder_id=" + porder.id +" and Product_id in (lbsql{" + ids + "})");
@@ -643,7 +643,7 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
 
         public void assemble_Del()
         {
-            String ids = RequestTool.RequestString("ids");
+            String ids = ajax_ex.SafeIdList(RequestTool.RequestString("ids"));
             if (ids != "")
             {
                 List<PNorritecERP_assemble> ms = B_PNorritecERP_assemble.GetList("id in (lbsql{" + ids + "})" + other.ProjectWhere(), "",0);
@@ -1387,7 +1387,7 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
                 return;
             }
 
-            String ids = RequestTool.RequestString("ids");
+            String ids = ajax_ex.SafeIdList(RequestTool.RequestString("ids"));
             if (ids != "")
             {
                 if ((RequestTool.GetConfigKey("IsDelFalse").ToLower() == "true"))
@@ -1537,7 +1537,7 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
                 return;
             }
 
-            String ids = RequestTool.RequestString("id");
+            String ids = ajax_ex.SafeIdList(RequestTool.RequestString("id"));
             if (ids != "")
             {
                 if ((RequestTool.GetConfigKey("IsDelFalse").ToLower() == "true"))

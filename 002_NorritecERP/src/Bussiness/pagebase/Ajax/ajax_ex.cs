@@ -24,7 +24,7 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
             }
         }
 
-        private static string SafeIdList(string ids)
+        internal static string SafeIdList(string ids)
         {
             List<string> list = new List<string>();
             foreach (string part in (ids ?? "").Split(new char[] { ',' }))
@@ -889,7 +889,7 @@ namespace Norritec.ERP.Bussiness.pagebase.Ajax
                 int id = RequestTool.RequestInt("id", 0);
                 int orderid = RequestTool.RequestInt("orderid", 0);
                 string pids = SafeIdList(RequestTool.RequestString("pids"));
-                Norritec_Order model = B_Norritec_Order.GetModel("id = " + orderid, 0);
+                Norritec_Order model = B_Norritec_Order.GetModel("id = " + orderid + " and ((1=1" + other.ProjectWhere() + ") or (1 = 1" + other.SiteWhere() + other.SupplierWhere() + "))", 0);
                 if (model == null)
                 {
                     base.Response.Write("{\"msg\":\"" + Tag("参数错误") + "\"}");
