@@ -345,14 +345,12 @@ namespace Norritec.PetInfo
 
         #region 成员方法
         /// <summary>
-        /// Inserts this object, then returns the highest id in the table. The new row's id is not
-        /// written back into _id, so id stays 0 after Add.
+        /// Inserts this object, then returns the new row's id. The id is not written back into
+        /// _id, so id stays 0 after Add.
         /// </summary>
         public int Add()
         {
-            Norritec.PetInfo.DataAccess.D_PNorritec_PetInfo_User.Instance.Add(this);
-            int maxId = Norritec.PetInfo.DataAccess.D_PNorritec_PetInfo_User.Instance.GetMaxID("");
-            return maxId;
+            return Norritec.PetInfo.DataAccess.D_PNorritec_PetInfo_User.Instance.Add(this);
         }
 
         public void Update()

@@ -65,6 +65,11 @@ namespace Backend.Tests
 
             Assert.Equal(new[] { "pet1" }, B_PNorritec_PetInfo_User.GetList("", "id desc", 2, 2).ConvertAll(p => p.NickName));
             Assert.Equal(new[] { "pet3", "pet2" }, B_PNorritec_PetInfo_User.GetList(new Shop.SQLDataAccess.SQLPara("NickName like lbsql{'pet%'}", "id desc", ""), 2, 1).ConvertAll(p => p.NickName));
+            // A parameter object with no condition reads every row, paged or not.
+            Assert.Equal(new[] { "pet1" }, B_PNorritec_PetInfo_User.GetList(new Shop.SQLDataAccess.SQLPara("", "id desc", ""), 2, 2).ConvertAll(p => p.NickName));
+            Assert.Equal(3, B_PNorritec_PetInfo_User.GetList(new Shop.SQLDataAccess.SQLPara("", "", "")).Count);
+            // The data class's insert answers the new row's id, which the profile's Add hands on.
+            Assert.Equal(4, Norritec.PetInfo.DataAccess.D_PNorritec_PetInfo_User.Instance.Add(new PNorritec_PetInfo_User()));
         }
 
         [Fact]

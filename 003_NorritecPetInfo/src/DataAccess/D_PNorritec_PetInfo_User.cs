@@ -204,7 +204,7 @@ namespace Norritec.PetInfo.DataAccess
                         new SqlParameter("@VaccineBrand", model.VaccineBrand),                        
                         new SqlParameter("@User_id", model.User_id),                        
                         new SqlParameter("@User_UserName", model.User_UserName)};
-                object obj = SqlUtils.SqlUtilsInstance.TextExecuteNonQuery(strSql.ToString(), parameters);
+                object obj = SqlUtils.SqlUtilsInstance.TextExecuteScalar(strSql.ToString(), parameters);
                 if (obj == null)
                 {
                     return 1;
@@ -769,14 +769,14 @@ namespace Norritec.PetInfo.DataAccess
                 StringBuilder strSql = new StringBuilder();
                 strSql.Append("select top " + PageSize + " " + para.ShowField + " from " + TableName);
 
-                if (para != null)
+                if (para.Where != "")
                 {
                     strSql.Append(" where " + para.Where);
                 }
 
                 if (page > 1)
                 {
-                    if (para != null)
+                    if (para.Where != "")
                     {
                         strSql.Append(" and ");
                     }
@@ -786,7 +786,7 @@ namespace Norritec.PetInfo.DataAccess
                     }
                     strSql.Append(PrimaryKey + " not in (select top " + PageSize * (page - 1) + " " + PrimaryKey + " from " + TableName);
 
-                    if (para != null)
+                    if (para.Where != "")
                     {
                         strSql.Append(" where " + para.Where);
                     }
@@ -854,7 +854,7 @@ namespace Norritec.PetInfo.DataAccess
                 string TableName = "[Norritec_PetInfo_User]";
                 StringBuilder strSql = new StringBuilder();
                 strSql.Append("select " + para.ShowField + " from " + TableName);
-                if (para != null)
+                if (para.Where != "")
                 {
                     strSql.Append(" where " + para.Where);
                 }
@@ -1658,14 +1658,14 @@ namespace Norritec.PetInfo.DataAccess
                 StringBuilder strSql = new StringBuilder();
                 strSql.Append("select top " + PageSize + " " + para.ShowField + " from " + TableName);
 
-                if (para != null)
+                if (para.Where != "")
                 {
                     strSql.Append(" where " + para.Where);
                 }
 
                 if (page > 1)
                 {
-                    if (para != null)
+                    if (para.Where != "")
                     {
                         strSql.Append(" and ");
                     }
@@ -1675,7 +1675,7 @@ namespace Norritec.PetInfo.DataAccess
                     }
                     strSql.Append(PrimaryKey + " not in (select top " + PageSize * (page - 1) + " " + PrimaryKey + " from " + TableName);
 
-                    if (para != null)
+                    if (para.Where != "")
                     {
                         strSql.Append(" where " + para.Where);
                     }
@@ -1750,7 +1750,7 @@ namespace Norritec.PetInfo.DataAccess
                 string TableName = "[Norritec_PetInfo_User]";
                 StringBuilder strSql = new StringBuilder();
                 strSql.Append("select " + para.ShowField + " from " + TableName);
-                if (para != null)
+                if (para.Where != "")
                 {
                     strSql.Append(" where " + para.Where);
                 }
