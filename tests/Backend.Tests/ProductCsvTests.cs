@@ -109,12 +109,12 @@ namespace Backend.Tests
             // A name with a comma and a line break is quoted, a field that is no product property keeps its empty cell,
             // and the import reads the name back whole.
             int quoted = NewFormat("Quoted", "Number,Name,Nope,Supplier_id");
-            Product("C-3", "Cherry, red\r\nsweet", 3);
+            Product("C/3", "Cherry, red\r\nsweet", 3);
             csv = Host.Action(new Data_Export(), "Export", "Export_id=" + quoted + "&key=Cherry");
-            Assert.EndsWith("\r\n3,,\"Cherry, red\r\nsweet\",C-3\r\n", csv);
+            Assert.EndsWith("\r\n3,,\"Cherry, red\r\nsweet\",C/3\r\n", csv);
             Shop.DataAccess.SqliteStore.NonQuery("update Norritec_Product set Name = ''", null);
             Assert.Equal("{\"msg\":\"OK\",\"count\":\"1\"}", Host.Action(new Data_Export(), "Import", "Export_id=" + quoted + "&tb_file=" + Host.Upload(csv)));
-            Assert.Equal("Cherry, red\r\nsweet", B_Norritec_Product.GetModel("Number='C-3'", 0).Name);
+            Assert.Equal("Cherry, red\r\nsweet", B_Norritec_Product.GetModel("Number='C/3'", 0).Name);
             Assert.Contains("<option value=\"" + id + "\" >Feed</option>", EX_ProductCsv.ExportOption(0));
             Assert.Equal("", EX_ProductCsv.ExportOption(5));
         }
@@ -124,15 +124,17 @@ namespace Backend.Tests
         {
             int id = NewFormat("Feed", "Number");
             Product("A-1", "Apple", 3);
-            string file = Host.Upload("version 1.00,,,\r\nNumber,Supplier_id,Name,Brand_id,Price\r\nNo.,Supplier,Name,Brand,Price\r\nA-1,3,Green apple,Acme,4.25\r\nC-3,3,Cherry,,1\r\n");
+            string file = Host.Upload("version 1.00,,,\r\nNumber,Supplier_id,Name,Brand_id,Price\r\nNo.,Supplier,Name,Brand,Price\r\nA-1,3,Green apple,Acme,4.25\r\nC-3,3,Cherry,,1\r\nD-4,3,Date,,\r\n");
 
-            Assert.Equal("{\"msg\":\"OK\",\"count\":\"2\"}", Host.Action(new Data_Export(), "Import", "Export_id=" + id + "&tb_file=" + file));
+            Assert.Equal("{\"msg\":\"OK\",\"count\":\"3\"}", Host.Action(new Data_Export(), "Import", "Export_id=" + id + "&tb_file=" + file));
             Norritec_Product apple = B_Norritec_Product.GetModel("Number='A-1'", 0);
             Assert.Equal("Green apple", apple.Name);
             Assert.Equal(4.25m, apple.Price);
             Assert.Equal("Acme", B_Norritec_Brand.GetModel(apple.Brand_id, 0).Name);
             Assert.Equal(320, B_Norritec_Product.GetModel("Number='C-3'", 0).Type_id_ProductType);
-            Assert.Equal(2, B_Norritec_Product.Counts(""));
+            // A row with an empty number cell is imported, the number left as a new product has it.
+            Assert.Equal(0m, B_Norritec_Product.GetModel("Number='D-4'", 0).Price);
+            Assert.Equal(3, B_Norritec_Product.Counts(""));
         }
 
         [Fact]

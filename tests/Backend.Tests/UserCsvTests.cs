@@ -46,6 +46,9 @@ namespace Backend.Tests
             Assert.Equal(new[] { id }, Host.Field<List<PNorritec_Csv_Export>>(list, "models").Select(m => m.id));
             Assert.Contains("<option value=\"" + id + "\" >Members</option>", EX_Csv.ExportOption(0));
 
+            // Only ids reach the delete: a list that carries SQL text deletes nothing.
+            Assert.Contains("请选择要删除的信息", Host.Action(new ajax(), "Config_Del", "Delid=" + HttpUtility.UrlEncode("0}) or 1=1 or id in (lbsql{0")));
+            Assert.Equal(1, B_PNorritec_Csv_Export.Counts(""));
             Assert.Equal("{\"msg\":\"OK\"}", Host.Action(new ajax(), "Config_Del", "Delid=" + id));
             Assert.Equal(0, B_PNorritec_Csv_Export.Counts("") + B_PNorritec_Csv_Export_Field.Counts(""));
         }
@@ -59,6 +62,7 @@ namespace Backend.Tests
 
             int user = fields[0].id, nick = fields[1].id;
             Host.Action(new ajax(), "Config_Field_Update", "id=" + id + "&Uid=" + user + "&Name" + user + "=Account&Sort" + user + "=3");
+            Host.Action(new ajax(), "Config_Field_Update", "id=" + id + "&Uid=" + HttpUtility.UrlEncode("0}) or 1=1 or id in (lbsql{0"));
             Assert.Equal("Account", B_PNorritec_Csv_Export_Field.GetList("id=lbsql{" + user + "}", "id").Single().Name);
             Config_Field page = new Config_Field();
             Host.Load(page, "id=" + id + "&pagesize=1");
@@ -120,15 +124,15 @@ namespace Backend.Tests
         [Fact]
         public void A_format_over_any_member_column_exports_a_line_a_member_and_imports_it_back()
         {
-            int id = NewFormat("Members", "MobilePhone,Point,id");
+            int id = NewFormat("Members", "Email,MobilePhone,Point,id");
             int ann = Member("ann"), bob = Member("bob");
-            Shop.DataAccess.SqliteStore.NonQuery("update Norritec_User set MobilePhone = '555', Point = 7", null);
+            Shop.DataAccess.SqliteStore.NonQuery("update Norritec_User set MobilePhone = '555', Point = 7, Email = 'a.b@example.com'", null);
             string csv = Host.Action(new Data_Export(), "Export", "Export_id=" + id);
-            Assert.EndsWith("\r\n" + bob + ",7.00,555\r\n" + ann + ",7.00,555\r\n", csv);
+            Assert.EndsWith("\r\n" + bob + ",7.00,555,a.b@example.com\r\n" + ann + ",7.00,555,a.b@example.com\r\n", csv);
 
-            Shop.DataAccess.SqliteStore.NonQuery("update Norritec_User set MobilePhone = '', Point = 0", null);
+            Shop.DataAccess.SqliteStore.NonQuery("update Norritec_User set MobilePhone = '', Point = 0, Email = ''", null);
             Assert.Equal("{\"msg\":\"OK\",\"count\":\"2\"}", Host.Action(new Data_Export(), "Import", "Export_id=" + id + "&filename=" + Host.Upload(csv)));
-            Assert.Equal(2, B_Norritec_User.Counts("MobilePhone = '555' and Point = 7", 0));
+            Assert.Equal(2, B_Norritec_User.Counts("MobilePhone = '555' and Point = 7 and Email = 'a.b@example.com'", 0));
         }
 
         [Fact]

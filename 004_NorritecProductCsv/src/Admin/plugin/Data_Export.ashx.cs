@@ -422,13 +422,16 @@ namespace Norritec.ProductCsv.Admin.plugin
                                 switch (pi.PropertyType.ToString())
                                 {
                                     case "System.Decimal":
-                                        pi.SetValue(product, Convert.ToDecimal(dataTable.Rows[j][col]), null);
+                                        if (!string.IsNullOrWhiteSpace(dataTable.Rows[j][col].ToString()))
+                                            pi.SetValue(product, Convert.ToDecimal(dataTable.Rows[j][col]), null);
                                         continue;
                                     case "System.Int32":
-                                        pi.SetValue(product, Convert.ToInt32(dataTable.Rows[j][col]), null);
+                                        if (!string.IsNullOrWhiteSpace(dataTable.Rows[j][col].ToString()))
+                                            pi.SetValue(product, Convert.ToInt32(dataTable.Rows[j][col]), null);
                                         continue;
                                     case "System.DateTime":
-                                        pi.SetValue(product, Convert.ToDateTime(dataTable.Rows[j][col]), null);
+                                        if (!string.IsNullOrWhiteSpace(dataTable.Rows[j][col].ToString()))
+                                            pi.SetValue(product, Convert.ToDateTime(dataTable.Rows[j][col]), null);
                                         continue;
                                 }
                                 pi.SetValue(product, StringClear(dataTable.Rows[j][col].ToString()), null);
@@ -501,7 +504,8 @@ namespace Norritec.ProductCsv.Admin.plugin
 
             string result = str;
 
-            string[] strQuota = { "~","!","@","#","$","%","^","&","*","(",")","`",";","'",",","/",":","/,","<",">","?" };
+            // CsvQuote keeps commas, quotes and line breaks, so no character is removed.
+            string[] strQuota = { };
             for (int i = 0; i < strQuota.Length; ++i)
             {
                 if (result.IndexOf(strQuota[i]) > -1)

@@ -44,7 +44,7 @@ namespace Norritec.UserCsv.Admin.plugin
             string strwhere = "IsAnonymous=0";
             if (ids != "")
             {
-                strwhere = strwhere + " and id in (lbsql{" + ids + "})";
+                strwhere = strwhere + " and id in (lbsql{" + ajax.ToIdList(ids) + "})";
             }
             else
             {
@@ -269,12 +269,12 @@ namespace Norritec.UserCsv.Admin.plugin
             return PWD;
         }
         /// <summary>
-        /// 删除特殊字符
+        /// Removes the comma, which the import splits a line on.
         /// </summary>
         public string DelQuota(string str)
         {
             string result = str;
-            string[] strQuota = { "~", "!", "@", "#", "$", "%", "^", "&", "*", "(", ")", "`", ";", "'", ",", "/,", "<", ">", "?" };
+            string[] strQuota = { "," };
             for (int i = 0; i < strQuota.Length; i++)
             {
                 if (result.IndexOf(strQuota[i]) > -1)

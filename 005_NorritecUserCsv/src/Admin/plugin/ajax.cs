@@ -26,6 +26,15 @@ namespace Norritec.UserCsv.Admin.plugin
             }
         }
 
+        /// <summary>
+        /// The numbers of a comma-separated id list, so that only ids reach lbsql{…}.
+        /// </summary>
+        internal static string ToIdList(string value)
+        {
+            int n;
+            return string.Join(",", value.Split(',').Where(s => int.TryParse(s.Trim(), out n)).Select(s => int.Parse(s.Trim()).ToString()).ToArray());
+        }
+
 
         public void Config_Edit()
         {
@@ -55,7 +64,7 @@ namespace Norritec.UserCsv.Admin.plugin
                 AjaxNoPower();
                 return;
             }
-            string Delid = RequestTool.RequestString("Delid");
+            string Delid = ToIdList(RequestTool.RequestString("Delid"));
             if (Delid == "")
             {
                 Response.Write("{\"msg\":\"" + Tag("请选择要删除的信息") + "\"}");
@@ -101,7 +110,7 @@ namespace Norritec.UserCsv.Admin.plugin
                 return;
             }
             int id = RequestTool.RequestInt("id");
-            string Delid = RequestTool.RequestString("Delid");
+            string Delid = ToIdList(RequestTool.RequestString("Delid"));
             if (Delid == "")
             {
                 Response.Write("{\"msg\":\"" + Tag("请选择要删除的信息") + "\"}");
@@ -119,7 +128,7 @@ namespace Norritec.UserCsv.Admin.plugin
                 return;
             }
             int id = RequestTool.RequestInt("id");
-            string Uid = RequestTool.RequestString("Uid");
+            string Uid = ToIdList(RequestTool.RequestString("Uid"));
             List<PNorritec_Csv_Export_Field> models = B_PNorritec_Csv_Export_Field.GetList("Export_id = " + id + " and id in (lbsql{" + Uid + "})", "Sort desc");
             foreach (PNorritec_Csv_Export_Field model in models)
             {
