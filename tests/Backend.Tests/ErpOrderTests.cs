@@ -150,12 +150,7 @@ namespace Backend.Tests
             Assert.Matches("(?s)<td>A1</td><td>P2</td><td>P P2</td><td>2</td>.*<td>B2</td><td>P1</td><td>P P1</td><td>1</td>",
                 Host.View("hgbg/erp/print_shipping_sort.aspx", "id=" + Shipment(id).id));
             // Without the shipping permission neither the picking list nor the slip is shown.
-            Norritec_Administrator clerk = new Norritec_Administrator();
-            clerk.UserName = "clerk";
-            clerk.Password = Shop.Bussiness.EX_User.MD5("pw");
-            B_Norritec_Administrator.Add(clerk);
-            Host.Request("");
-            Assert.NotNull(Shop.Bussiness.EX_Admin.Login("clerk", "pw"));
+            Host.SignInClerk();
             Assert.Contains("没有权限", Host.Load(new print_shipping_sort(), "id=" + Shipment(id).id));
             Assert.Contains("没有权限", Host.Load(new print_shipping(), "id=" + Shipment(id).id));
         }

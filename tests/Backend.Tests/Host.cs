@@ -79,6 +79,17 @@ namespace Backend.Tests
             EX_Admin.Login("admin", "admin123");
         }
 
+        /// <summary>A new administrator holding no permission key, signed in on a new request.</summary>
+        public static void SignInClerk()
+        {
+            DB.SyneLor.Norritec_Administrator clerk = new DB.SyneLor.Norritec_Administrator();
+            clerk.UserName = "clerk";
+            clerk.Password = EX_User.MD5("pw");
+            DB.SyneLor.B_Norritec_Administrator.Add(clerk);
+            Request("");
+            Assert.NotNull(EX_Admin.Login("clerk", "pw"));
+        }
+
         /// <summary>A new request with the query string's parameters, keeping the session.</summary>
         public static StringWriter Request(string query)
         {

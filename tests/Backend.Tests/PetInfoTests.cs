@@ -41,12 +41,7 @@ namespace Backend.Tests
         [Fact]
         public void Without_the_user_edit_permission_the_action_answers_no_power_and_writes_nothing()
         {
-            Norritec_Administrator clerk = new Norritec_Administrator();
-            clerk.UserName = "clerk";
-            clerk.Password = Shop.Bussiness.EX_User.MD5("pw");
-            B_Norritec_Administrator.Add(clerk);
-            Host.Request("");
-            Assert.NotNull(Shop.Bussiness.EX_Admin.Login("clerk", "pw"));
+            Host.SignInClerk();
 
             string reply = Host.Action(new ajax(), "PetInfo_Edit", "user_id=7&NickName=Bobo");
             Assert.Contains("没有权限", reply);
