@@ -113,6 +113,10 @@ namespace Backend.Tests
             Assert.Equal("wire", new PNorritecERP_Money(entry).Remark);
             supplier.id = sid;
             Assert.Equal(25m, other.getsupplierMoney(supplier));
+            Entry(2, 10m, "Supplier_id=" + sid + "&Bank_id_from=" + bank + "&Bank_id_to=" + prepaid);
+            Money list = new Money();
+            Host.Load(list, "supplierid=" + sid + "&pagesize=1");
+            Assert.EndsWith("&supplierid=" + sid, Host.Link(Host.Field<string>(list, "PageString"), "\""));
         }
 
         [Fact]

@@ -112,6 +112,10 @@ namespace Backend.Tests
             Host.Action(new ajax_erp(), "order_Del", "ids=" + a);
             Host.Load(list, "type=caigou");
             Assert.Empty(Host.Field<List<PNorritecERP_order>>(list, "orders"));
+            Host.Action(new ajax_erp(), "order_caigou_edit", "id=0&Code=CG-1&store_id_to=" + mine);
+            Host.Action(new ajax_erp(), "order_caigou_edit", "id=0&Code=CG-2&store_id_to=" + mine);
+            Host.Load(list, "type=caigou&key=CG&pagesize=1");
+            Assert.EndsWith("&key=CG", Host.Link(Host.Field<string>(list, "PageString"), "\""));
         }
 
         [Fact]
@@ -329,6 +333,11 @@ namespace Backend.Tests
             Assert.Equal(new[] { bolt.id }, B_PNorritecERP_assemble_product.GetList("", "", 0).Select(c => c.Product_id));
             Host.Action(new ajax_erp(), "assemble_Del", "ids=" + bundle);
             Assert.Equal(0, B_PNorritecERP_assemble_product.Counts("", 0));
+            Host.Action(new ajax_erp(), "assemble_Add", "pnumber=NUT");
+            Host.Action(new ajax_erp(), "assemble_Add", "pnumber=BOLT");
+            assembleproduct bundles = new assembleproduct();
+            Host.Load(bundles, "key=T&pagesize=1");
+            Assert.EndsWith("&key=T", Host.Link(Host.Field<string>(bundles, "PageString"), "\""));
         }
     }
 }

@@ -621,7 +621,7 @@ namespace Norritec.ERP.Bussiness.pagebase
                 where += " and Supplier_id="+supplierid+" and NorritecERP_bankaccount_id="+bak.id;
             this.models = B_PNorritecERP_Money.GetList(where + other.ProjectWhere(), "id desc", base.PageSize, base.page, 0);
             int count = B_PNorritecERP_Money.Counts(where,0);
-            this.PageString = Pager.GetPaginationString(("?page={0}&type=" + this.type + "&type_id=" + type_id + "&status=" + status + "&dateFrom=" + dateFrom + "&dateTo=" + dateTo + "&key=" + key), page, base.PageSize, count);
+            this.PageString = Pager.GetPaginationString(("?page={0}&type=" + this.type + "&type_id=" + type_id + "&status=" + status + "&dateFrom=" + dateFrom + "&dateTo=" + dateTo + "&key=" + key + "&supplierid=" + supplierid), page, base.PageSize, count);
         }
     }
 }

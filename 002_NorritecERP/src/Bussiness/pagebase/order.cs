@@ -132,7 +132,7 @@ namespace Norritec.ERP.Bussiness.pagebase
                     break;
             }
             int count = B_PNorritecERP_order.Counts(Sql + other.ProjectWhere());
-            PageString = Pager.GetPaginationString("?page={0}&type=" + type + "&db=" + diaobotype + "&supplierid=" + supplierid + "&supplier=" + supplier + "&product=" + product + "&store_from=" + store_from + "&store_to=" + store_to + "&dateFrom=" + dateFrom + "&dateTo=" + dateTo + "&code=" + code, page, PageSize, count);
+            PageString = Pager.GetPaginationString("?page={0}&type=" + type + "&db=" + diaobotype + "&supplierid=" + supplierid + "&supplier=" + supplier + "&product=" + product + "&store_from=" + store_from + "&store_to=" + store_to + "&dateFrom=" + dateFrom + "&dateTo=" + dateTo + "&code=" + code + "&key=" + key, page, PageSize, count);
             //看是否付款
             for (int i = 0; i < orders.Count; i++)
             {
@@ -748,7 +748,7 @@ namespace Norritec.ERP.Bussiness.pagebase
             }
             models = B_PNorritecERP_assemble.GetList(Sql+other.ProjectWhere(), "id desc", 0);
             int count = B_PNorritecERP_assemble.Counts(Sql);
-            PageString = Pager.GetPaginationString("?page={0}&type=" + key, page, PageSize, count);
+            PageString = Pager.GetPaginationString("?page={0}&key=" + key, page, PageSize, count);
         }
         public List<PNorritecERP_assemble_product> GetPros(int aid)
         {
